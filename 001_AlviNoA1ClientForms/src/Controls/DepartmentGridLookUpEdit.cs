@@ -1,0 +1,12 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Container;
+using DevExpress.XtraEditors.Popup;
+namespace AlviNo.A1Client.Forms.Controls {
+	/// <summary>
+	/// Has no members; the constructor does nothing.
+	/// </summary>
+	class DepartmentGridLookUpEdit {
+		public DepartmentGridLookUpEdit() {
+		}
+	}
+}

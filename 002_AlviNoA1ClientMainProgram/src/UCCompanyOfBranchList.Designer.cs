@@ -1,0 +1,289 @@
+namespace AlviNo.A1Client.MainProgram {
+    partial class UCCompanyOfBranchList {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent() {
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton1 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton2 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton3 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton4 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton5 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.gc_List = new DevExpress.XtraGrid.GridControl();
+            this.gv_List = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_Name = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Tel = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Fax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Address = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_IsEnabled = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Remark = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_RegionName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Street = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lcg_List = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gc_List)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_List)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcg_List)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.gc_List);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(566, 244, 250, 350);
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(800, 450);
+            this.layoutControl1.TabIndex = 0;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // gc_List
+            // 
+            this.gc_List.Location = new System.Drawing.Point(5, 25);
+            this.gc_List.MainView = this.gv_List;
+            this.gc_List.Name = "gc_List";
+            this.gc_List.Size = new System.Drawing.Size(790, 420);
+            this.gc_List.TabIndex = 4;
+            this.gc_List.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gv_List});
+            // 
+            // gv_List
+            // 
+            this.gv_List.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.col_Name,
+            this.col_Tel,
+            this.col_Fax,
+            this.col_Address,
+            this.col_IsEnabled,
+            this.col_Remark,
+            this.col_RegionName,
+            this.col_Street});
+            this.gv_List.GridControl = this.gc_List;
+            this.gv_List.IndicatorWidth = 35;
+            this.gv_List.Name = "gv_List";
+            this.gv_List.OptionsBehavior.Editable = false;
+            this.gv_List.OptionsView.ColumnAutoWidth = false;
+            this.gv_List.OptionsView.ShowAutoFilterRow = true;
+            this.gv_List.OptionsView.ShowDetailButtons = false;
+            this.gv_List.OptionsView.ShowGroupPanel = false;
+            this.gv_List.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gv_List_RowClick);
+            this.gv_List.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gv_List_CustomDrawRowIndicator);
+            this.gv_List.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_List_FocusedRowChanged);
+            this.gv_List.RowCountChanged += new System.EventHandler(this.gv_List_RowCountChanged);
+            // 
+            // col_Name
+            // 
+            this.col_Name.Caption = "名称";
+            this.col_Name.FieldName = "Name";
+            this.col_Name.Name = "col_Name";
+            this.col_Name.OptionsColumn.AllowEdit = false;
+            this.col_Name.OptionsColumn.ReadOnly = true;
+            this.col_Name.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_Name.Visible = true;
+            this.col_Name.VisibleIndex = 0;
+            this.col_Name.Width = 100;
+            // 
+            // col_Tel
+            // 
+            this.col_Tel.Caption = "电话";
+            this.col_Tel.FieldName = "Tel";
+            this.col_Tel.Name = "col_Tel";
+            this.col_Tel.OptionsColumn.AllowEdit = false;
+            this.col_Tel.OptionsColumn.ReadOnly = true;
+            this.col_Tel.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_Tel.Visible = true;
+            this.col_Tel.VisibleIndex = 1;
+            this.col_Tel.Width = 200;
+            // 
+            // col_Fax
+            // 
+            this.col_Fax.Caption = "传真";
+            this.col_Fax.FieldName = "Fax";
+            this.col_Fax.Name = "col_Fax";
+            this.col_Fax.OptionsColumn.AllowEdit = false;
+            this.col_Fax.OptionsColumn.ReadOnly = true;
+            this.col_Fax.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_Fax.Visible = true;
+            this.col_Fax.VisibleIndex = 2;
+            this.col_Fax.Width = 125;
+            // 
+            // col_Address
+            // 
+            this.col_Address.Caption = "地址";
+            this.col_Address.FieldName = "Address";
+            this.col_Address.Name = "col_Address";
+            this.col_Address.OptionsColumn.AllowEdit = false;
+            this.col_Address.OptionsColumn.ReadOnly = true;
+            this.col_Address.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_Address.Visible = true;
+            this.col_Address.VisibleIndex = 3;
+            this.col_Address.Width = 300;
+            // 
+            // col_IsEnabled
+            // 
+            this.col_IsEnabled.Caption = "是否启用";
+            this.col_IsEnabled.FieldName = "IsEnabled";
+            this.col_IsEnabled.Name = "col_IsEnabled";
+            this.col_IsEnabled.OptionsColumn.AllowEdit = false;
+            this.col_IsEnabled.OptionsColumn.ReadOnly = true;
+            this.col_IsEnabled.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_IsEnabled.Width = 60;
+            // 
+            // col_Remark
+            // 
+            this.col_Remark.Caption = "备注";
+            this.col_Remark.FieldName = "Remark";
+            this.col_Remark.Name = "col_Remark";
+            this.col_Remark.OptionsColumn.AllowEdit = false;
+            this.col_Remark.OptionsColumn.ReadOnly = true;
+            this.col_Remark.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_Remark.Visible = true;
+            this.col_Remark.VisibleIndex = 4;
+            this.col_Remark.Width = 300;
+            // 
+            // col_RegionName
+            // 
+            this.col_RegionName.Caption = "地区";
+            this.col_RegionName.FieldName = "RegionName";
+            this.col_RegionName.Name = "col_RegionName";
+            this.col_RegionName.OptionsColumn.AllowEdit = false;
+            this.col_RegionName.OptionsColumn.ReadOnly = true;
+            this.col_RegionName.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_RegionName.Width = 119;
+            // 
+            // col_Street
+            // 
+            this.col_Street.Caption = "街道地址";
+            this.col_Street.FieldName = "Street";
+            this.col_Street.Name = "col_Street";
+            this.col_Street.OptionsColumn.AllowEdit = false;
+            this.col_Street.OptionsColumn.ReadOnly = true;
+            this.col_Street.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_Street.Width = 168;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlGroup1.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcg_List});
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(800, 450);
+            this.layoutControlGroup1.Text = "layoutControlGroup1";
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // lcg_List
+            // 
+            this.lcg_List.CustomizationFormText = "网点列表：共 {0} 条记录";
+            this.lcg_List.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1});
+            this.lcg_List.Location = new System.Drawing.Point(0, 0);
+            this.lcg_List.Name = "lcg_List";
+            this.lcg_List.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.lcg_List.Size = new System.Drawing.Size(800, 450);
+            this.lcg_List.Text = "网点列表：共 {0} 条记录";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.gc_List;
+            this.layoutControlItem1.CustomizationFormText = "layoutControlItem1";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(794, 424);
+            this.layoutControlItem1.Text = "layoutControlItem1";
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem1.TextToControlDistance = 0;
+            this.layoutControlItem1.TextVisible = false;
+            // 
+            // UCCompanyOfBranchList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            functionButton1.Authorization = false;
+            functionButton1.Caption = "新增";
+            functionButton1.Enabled = true;
+            functionButton1.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.新增;
+            functionButton1.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Insert;
+            functionButton2.Authorization = false;
+            functionButton2.Caption = "查看";
+            functionButton2.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.查看;
+            functionButton3.Authorization = false;
+            functionButton3.Caption = "修改";
+            functionButton3.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.修改;
+            functionButton3.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Update;
+            functionButton4.Authorization = false;
+            functionButton4.Caption = "关联网点";
+            functionButton4.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.关联网点;
+            functionButton5.Authorization = false;
+            functionButton5.Caption = "刷新";
+            functionButton5.Enabled = true;
+            functionButton5.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.刷新;
+            functionButton5.ShortcutKey = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R)));
+            this.Buttons.Add(functionButton1);
+            this.Buttons.Add(functionButton2);
+            this.Buttons.Add(functionButton3);
+            this.Buttons.Add(functionButton4);
+            this.Buttons.Add(functionButton5);
+            this.Controls.Add(this.layoutControl1);
+            this.IsNeedBranch = false;
+            this.Name = "UCCompanyOfBranchList";
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gc_List)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_List)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcg_List)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraGrid.GridControl gc_List;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_List;
+        private DevExpress.XtraLayout.LayoutControlGroup lcg_List;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Name;
+        private DevExpress.XtraGrid.Columns.GridColumn col_RegionName;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Tel;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Fax;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Remark;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Street;
+        private DevExpress.XtraGrid.Columns.GridColumn col_IsEnabled;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Address;
+    }
+}

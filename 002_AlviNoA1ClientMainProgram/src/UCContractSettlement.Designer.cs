@@ -1,0 +1,825 @@
+namespace AlviNo.A1Client.MainProgram
+{
+    partial class UCContractSettlement
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton1 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton2 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton3 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.btn_Search = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.ck_SettlementStatus = new DevExpress.XtraEditors.CheckedListBoxControl();
+            this.date_BusinessDate = new AlviNo.A1Client.Forms.Controls.DateIntervalEdit();
+            this.checkControl1 = new AlviNo.A1Client.Forms.Controls.CheckControl();
+            this.lk_Customer = new AlviNo.A1Client.Forms.Controls.CustomerGridLookUpEdit();
+            this.customerGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.txt_TotalAmount = new DevExpress.XtraEditors.TextEdit();
+            this.btn_Settle = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_OrderID = new DevExpress.XtraEditors.TextEdit();
+            this.gc_Details = new DevExpress.XtraGrid.GridControl();
+            this.gv_Details = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_IsChecked = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.col_OrderID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_BusinessDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_SenderName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemMemoEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.col_ReceiverName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_ContractFee = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_CargoName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_CargoPiece = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_CargoWeight = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_CargoVolume = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_ContractStatus = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lcg_Details = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem4 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ck_SettlementStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_BusinessDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lk_Customer.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerGridLookUpEdit1View)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_TotalAmount.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_OrderID.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gc_Details)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_Details)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcg_Details)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.btn_Search;
+            this.layoutControlItem2.CustomizationFormText = "layoutControlItem2";
+            this.layoutControlItem2.Location = new System.Drawing.Point(470, 28);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(65, 28);
+            this.layoutControlItem2.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 1, 1);
+            this.layoutControlItem2.Text = "layoutControlItem2";
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem2.TextToControlDistance = 0;
+            this.layoutControlItem2.TextVisible = false;
+            // 
+            // btn_Search
+            // 
+            this.btn_Search.Location = new System.Drawing.Point(480, 54);
+            this.btn_Search.Name = "btn_Search";
+            this.btn_Search.Size = new System.Drawing.Size(51, 22);
+            this.btn_Search.StyleController = this.layoutControl1;
+            this.btn_Search.TabIndex = 5;
+            this.btn_Search.Text = "查    询";
+            this.btn_Search.Click += new System.EventHandler(this.btn_Search_Click);
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.ck_SettlementStatus);
+            this.layoutControl1.Controls.Add(this.date_BusinessDate);
+            this.layoutControl1.Controls.Add(this.checkControl1);
+            this.layoutControl1.Controls.Add(this.lk_Customer);
+            this.layoutControl1.Controls.Add(this.txt_TotalAmount);
+            this.layoutControl1.Controls.Add(this.btn_Settle);
+            this.layoutControl1.Controls.Add(this.txt_OrderID);
+            this.layoutControl1.Controls.Add(this.gc_Details);
+            this.layoutControl1.Controls.Add(this.btn_Search);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(800, 450);
+            this.layoutControl1.TabIndex = 4;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // ck_SettlementStatus
+            // 
+            this.ck_SettlementStatus.CheckOnClick = true;
+            this.ck_SettlementStatus.Items.AddRange(new DevExpress.XtraEditors.Controls.CheckedListBoxItem[] {
+            new DevExpress.XtraEditors.Controls.CheckedListBoxItem("未收银", "未收银", System.Windows.Forms.CheckState.Checked),
+            new DevExpress.XtraEditors.Controls.CheckedListBoxItem("已收银", "已收银")});
+            this.ck_SettlementStatus.Location = new System.Drawing.Point(98, 55);
+            this.ck_SettlementStatus.MultiColumn = true;
+            this.ck_SettlementStatus.Name = "ck_SettlementStatus";
+            this.ck_SettlementStatus.Size = new System.Drawing.Size(148, 20);
+            this.ck_SettlementStatus.StyleController = this.layoutControl1;
+            this.ck_SettlementStatus.TabIndex = 19;
+            // 
+            // date_BusinessDate
+            // 
+            this.date_BusinessDate.LoadRange = AlviNo.A1Client.Forms.Controls.DateIntervalEdit.IntervalRange.ThisMonth;
+            this.date_BusinessDate.Location = new System.Drawing.Point(98, 27);
+            this.date_BusinessDate.Name = "date_BusinessDate";
+            this.date_BusinessDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.date_BusinessDate.Properties.PopupFormSize = new System.Drawing.Size(455, 261);
+            this.date_BusinessDate.Properties.PopupSizeable = false;
+            this.date_BusinessDate.Properties.ShowPopupCloseButton = false;
+            this.date_BusinessDate.Size = new System.Drawing.Size(148, 20);
+            this.date_BusinessDate.StyleController = this.layoutControl1;
+            this.date_BusinessDate.TabIndex = 18;
+            // 
+            // checkControl1
+            // 
+            this.checkControl1.Location = new System.Drawing.Point(98, 423);
+            this.checkControl1.MaximumSize = new System.Drawing.Size(0, 20);
+            this.checkControl1.Name = "checkControl1";
+            this.checkControl1.Size = new System.Drawing.Size(82, 20);
+            this.checkControl1.TabIndex = 17;
+            this.checkControl1.CheckClickAfter += new System.EventHandler(this.checkControl1_CheckClickAfter);
+            // 
+            // lk_Customer
+            // 
+            this.lk_Customer.Location = new System.Drawing.Point(348, 27);
+            this.lk_Customer.Name = "lk_Customer";
+            this.lk_Customer.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lk_Customer.Properties.NullText = "";
+            this.lk_Customer.Properties.View = this.customerGridLookUpEdit1View;
+            this.lk_Customer.Size = new System.Drawing.Size(118, 20);
+            this.lk_Customer.StyleController = this.layoutControl1;
+            this.lk_Customer.TabIndex = 15;
+            // 
+            // customerGridLookUpEdit1View
+            // 
+            this.customerGridLookUpEdit1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.customerGridLookUpEdit1View.Name = "customerGridLookUpEdit1View";
+            this.customerGridLookUpEdit1View.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.customerGridLookUpEdit1View.OptionsView.ShowGroupPanel = false;
+            // 
+            // txt_TotalAmount
+            // 
+            this.txt_TotalAmount.Location = new System.Drawing.Point(282, 423);
+            this.txt_TotalAmount.Name = "txt_TotalAmount";
+            this.txt_TotalAmount.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_TotalAmount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_TotalAmount.Properties.ReadOnly = true;
+            this.txt_TotalAmount.Size = new System.Drawing.Size(50, 20);
+            this.txt_TotalAmount.StyleController = this.layoutControl1;
+            this.txt_TotalAmount.TabIndex = 14;
+            // 
+            // btn_Settle
+            // 
+            this.btn_Settle.Location = new System.Drawing.Point(346, 422);
+            this.btn_Settle.Name = "btn_Settle";
+            this.btn_Settle.Size = new System.Drawing.Size(51, 22);
+            this.btn_Settle.StyleController = this.layoutControl1;
+            this.btn_Settle.TabIndex = 11;
+            this.btn_Settle.Text = "收    银";
+            this.btn_Settle.Click += new System.EventHandler(this.btn_Settle_Click);
+            // 
+            // txt_OrderID
+            // 
+            this.txt_OrderID.Location = new System.Drawing.Point(348, 55);
+            this.txt_OrderID.Name = "txt_OrderID";
+            this.txt_OrderID.Size = new System.Drawing.Size(118, 20);
+            this.txt_OrderID.StyleController = this.layoutControl1;
+            this.txt_OrderID.TabIndex = 7;
+            this.txt_OrderID.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_OrderID_KeyUp);
+            // 
+            // gc_Details
+            // 
+            this.gc_Details.Location = new System.Drawing.Point(5, 107);
+            this.gc_Details.MainView = this.gv_Details;
+            this.gc_Details.Name = "gc_Details";
+            this.gc_Details.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemCheckEdit1,
+            this.repositoryItemMemoEdit1});
+            this.gc_Details.Size = new System.Drawing.Size(790, 310);
+            this.gc_Details.TabIndex = 6;
+            this.gc_Details.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gv_Details});
+            // 
+            // gv_Details
+            // 
+            this.gv_Details.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.col_IsChecked,
+            this.col_OrderID,
+            this.col_BusinessDate,
+            this.gridColumn2,
+            this.col_SenderName,
+            this.col_ReceiverName,
+            this.gridColumn3,
+            this.gridColumn4,
+            this.col_ContractFee,
+            this.col_CargoName,
+            this.col_CargoPiece,
+            this.col_CargoWeight,
+            this.col_CargoVolume,
+            this.col_ContractStatus,
+            this.gridColumn5,
+            this.gridColumn1});
+            this.gv_Details.GridControl = this.gc_Details;
+            this.gv_Details.IndicatorWidth = 50;
+            this.gv_Details.Name = "gv_Details";
+            this.gv_Details.OptionsCustomization.AllowFilter = false;
+            this.gv_Details.OptionsCustomization.AllowQuickHideColumns = false;
+            this.gv_Details.OptionsMenu.EnableColumnMenu = false;
+            this.gv_Details.OptionsView.ColumnAutoWidth = false;
+            this.gv_Details.OptionsView.RowAutoHeight = true;
+            this.gv_Details.OptionsView.ShowAutoFilterRow = true;
+            this.gv_Details.OptionsView.ShowDetailButtons = false;
+            this.gv_Details.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gv_Details.OptionsView.ShowFooter = true;
+            this.gv_Details.OptionsView.ShowGroupPanel = false;
+            this.gv_Details.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.col_OrderID, DevExpress.Data.ColumnSortOrder.Descending)});
+            this.gv_Details.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gv_Details_CustomDrawRowIndicator);
+            this.gv_Details.RowCountChanged += new System.EventHandler(this.gv_Details_RowCountChanged);
+            // 
+            // col_IsChecked
+            // 
+            this.col_IsChecked.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_IsChecked.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_IsChecked.Caption = "选择";
+            this.col_IsChecked.ColumnEdit = this.repositoryItemCheckEdit1;
+            this.col_IsChecked.FieldName = "IsChecked";
+            this.col_IsChecked.Name = "col_IsChecked";
+            this.col_IsChecked.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_IsChecked.Visible = true;
+            this.col_IsChecked.VisibleIndex = 0;
+            this.col_IsChecked.Width = 40;
+            // 
+            // repositoryItemCheckEdit1
+            // 
+            this.repositoryItemCheckEdit1.AutoHeight = false;
+            this.repositoryItemCheckEdit1.Caption = "Check";
+            this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
+            this.repositoryItemCheckEdit1.CheckedChanged += new System.EventHandler(this.repositoryItemCheckEdit1_CheckedChanged);
+            // 
+            // col_OrderID
+            // 
+            this.col_OrderID.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_OrderID.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_OrderID.Caption = "运单号";
+            this.col_OrderID.FieldName = "ID";
+            this.col_OrderID.Name = "col_OrderID";
+            this.col_OrderID.OptionsColumn.AllowEdit = false;
+            this.col_OrderID.OptionsColumn.ReadOnly = true;
+            this.col_OrderID.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_OrderID.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "ID", "合计")});
+            this.col_OrderID.Visible = true;
+            this.col_OrderID.VisibleIndex = 1;
+            this.col_OrderID.Width = 105;
+            // 
+            // col_BusinessDate
+            // 
+            this.col_BusinessDate.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_BusinessDate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_BusinessDate.Caption = "托运日期";
+            this.col_BusinessDate.DisplayFormat.FormatString = "{0:yyyy-MM-dd}";
+            this.col_BusinessDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.col_BusinessDate.FieldName = "BusinessDate";
+            this.col_BusinessDate.Name = "col_BusinessDate";
+            this.col_BusinessDate.OptionsColumn.AllowEdit = false;
+            this.col_BusinessDate.OptionsColumn.ReadOnly = true;
+            this.col_BusinessDate.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_BusinessDate.Visible = true;
+            this.col_BusinessDate.VisibleIndex = 2;
+            this.col_BusinessDate.Width = 87;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn2.Caption = "托运网点";
+            this.gridColumn2.FieldName = "BeginBranchName";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.OptionsColumn.AllowEdit = false;
+            this.gridColumn2.OptionsColumn.ReadOnly = true;
+            this.gridColumn2.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 3;
+            this.gridColumn2.Width = 76;
+            // 
+            // col_SenderName
+            // 
+            this.col_SenderName.AppearanceCell.Options.UseTextOptions = true;
+            this.col_SenderName.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.col_SenderName.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_SenderName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_SenderName.Caption = "发货方";
+            this.col_SenderName.ColumnEdit = this.repositoryItemMemoEdit1;
+            this.col_SenderName.FieldName = "GridSenderNameAndPhone";
+            this.col_SenderName.Name = "col_SenderName";
+            this.col_SenderName.OptionsColumn.AllowEdit = false;
+            this.col_SenderName.OptionsColumn.ReadOnly = true;
+            this.col_SenderName.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_SenderName.Visible = true;
+            this.col_SenderName.VisibleIndex = 4;
+            this.col_SenderName.Width = 80;
+            // 
+            // repositoryItemMemoEdit1
+            // 
+            this.repositoryItemMemoEdit1.Name = "repositoryItemMemoEdit1";
+            // 
+            // col_ReceiverName
+            // 
+            this.col_ReceiverName.AppearanceCell.Options.UseTextOptions = true;
+            this.col_ReceiverName.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.col_ReceiverName.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_ReceiverName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_ReceiverName.Caption = "收货方";
+            this.col_ReceiverName.ColumnEdit = this.repositoryItemMemoEdit1;
+            this.col_ReceiverName.FieldName = "GridReceiverNameAndPhone";
+            this.col_ReceiverName.Name = "col_ReceiverName";
+            this.col_ReceiverName.OptionsColumn.AllowEdit = false;
+            this.col_ReceiverName.OptionsColumn.ReadOnly = true;
+            this.col_ReceiverName.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_ReceiverName.Visible = true;
+            this.col_ReceiverName.VisibleIndex = 5;
+            this.col_ReceiverName.Width = 82;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn3.Caption = "收货方所在地区";
+            this.gridColumn3.FieldName = "ReceiverRegionFullName";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.OptionsColumn.AllowEdit = false;
+            this.gridColumn3.OptionsColumn.ReadOnly = true;
+            this.gridColumn3.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 6;
+            this.gridColumn3.Width = 97;
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn4.Caption = "交货方式";
+            this.gridColumn4.FieldName = "PickUpType";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.OptionsColumn.AllowEdit = false;
+            this.gridColumn4.OptionsColumn.ReadOnly = true;
+            this.gridColumn4.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 7;
+            this.gridColumn4.Width = 60;
+            // 
+            // col_ContractFee
+            // 
+            this.col_ContractFee.AppearanceCell.Options.UseTextOptions = true;
+            this.col_ContractFee.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.col_ContractFee.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_ContractFee.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_ContractFee.Caption = "签单运费";
+            this.col_ContractFee.DisplayFormat.FormatString = "{0:#,##0.00}";
+            this.col_ContractFee.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.col_ContractFee.FieldName = "ContractFee";
+            this.col_ContractFee.Name = "col_ContractFee";
+            this.col_ContractFee.OptionsColumn.AllowEdit = false;
+            this.col_ContractFee.OptionsColumn.ReadOnly = true;
+            this.col_ContractFee.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_ContractFee.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ContractFee", "{0:#,##0.00}")});
+            this.col_ContractFee.Visible = true;
+            this.col_ContractFee.VisibleIndex = 8;
+            this.col_ContractFee.Width = 68;
+            // 
+            // col_CargoName
+            // 
+            this.col_CargoName.AppearanceCell.Options.UseTextOptions = true;
+            this.col_CargoName.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.col_CargoName.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_CargoName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_CargoName.Caption = "品名";
+            this.col_CargoName.ColumnEdit = this.repositoryItemMemoEdit1;
+            this.col_CargoName.FieldName = "GridCargoName";
+            this.col_CargoName.Name = "col_CargoName";
+            this.col_CargoName.OptionsColumn.AllowEdit = false;
+            this.col_CargoName.OptionsColumn.ReadOnly = true;
+            this.col_CargoName.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_CargoName.Visible = true;
+            this.col_CargoName.VisibleIndex = 10;
+            this.col_CargoName.Width = 62;
+            // 
+            // col_CargoPiece
+            // 
+            this.col_CargoPiece.AppearanceCell.Options.UseTextOptions = true;
+            this.col_CargoPiece.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.col_CargoPiece.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.col_CargoPiece.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_CargoPiece.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_CargoPiece.Caption = "件数";
+            this.col_CargoPiece.ColumnEdit = this.repositoryItemMemoEdit1;
+            this.col_CargoPiece.FieldName = "GridCargoPiece";
+            this.col_CargoPiece.Name = "col_CargoPiece";
+            this.col_CargoPiece.OptionsColumn.AllowEdit = false;
+            this.col_CargoPiece.OptionsColumn.ReadOnly = true;
+            this.col_CargoPiece.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_CargoPiece.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "CargoPiece", "")});
+            this.col_CargoPiece.Visible = true;
+            this.col_CargoPiece.VisibleIndex = 11;
+            this.col_CargoPiece.Width = 35;
+            // 
+            // col_CargoWeight
+            // 
+            this.col_CargoWeight.AppearanceCell.Options.UseTextOptions = true;
+            this.col_CargoWeight.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.col_CargoWeight.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.col_CargoWeight.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_CargoWeight.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_CargoWeight.Caption = "重量(T)";
+            this.col_CargoWeight.ColumnEdit = this.repositoryItemMemoEdit1;
+            this.col_CargoWeight.FieldName = "GridCargoWeightForTon";
+            this.col_CargoWeight.Name = "col_CargoWeight";
+            this.col_CargoWeight.OptionsColumn.AllowEdit = false;
+            this.col_CargoWeight.OptionsColumn.ReadOnly = true;
+            this.col_CargoWeight.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_CargoWeight.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "CargoWeightForTon", "{0:0.000}")});
+            this.col_CargoWeight.Visible = true;
+            this.col_CargoWeight.VisibleIndex = 12;
+            this.col_CargoWeight.Width = 51;
+            // 
+            // col_CargoVolume
+            // 
+            this.col_CargoVolume.AppearanceCell.Options.UseTextOptions = true;
+            this.col_CargoVolume.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.col_CargoVolume.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.col_CargoVolume.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_CargoVolume.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_CargoVolume.Caption = "体积(m3)";
+            this.col_CargoVolume.ColumnEdit = this.repositoryItemMemoEdit1;
+            this.col_CargoVolume.FieldName = "GridCargoVolume";
+            this.col_CargoVolume.Name = "col_CargoVolume";
+            this.col_CargoVolume.OptionsColumn.AllowEdit = false;
+            this.col_CargoVolume.OptionsColumn.ReadOnly = true;
+            this.col_CargoVolume.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.col_CargoVolume.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "CargoVolume", "{0:0.000}")});
+            this.col_CargoVolume.Visible = true;
+            this.col_CargoVolume.VisibleIndex = 13;
+            this.col_CargoVolume.Width = 62;
+            // 
+            // col_ContractStatus
+            // 
+            this.col_ContractStatus.AppearanceCell.Options.UseTextOptions = true;
+            this.col_ContractStatus.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.col_ContractStatus.AppearanceHeader.Options.UseTextOptions = true;
+            this.col_ContractStatus.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.col_ContractStatus.Caption = "签单收银状态";
+            this.col_ContractStatus.FieldName = "ContractStatus";
+            this.col_ContractStatus.Name = "col_ContractStatus";
+            this.col_ContractStatus.OptionsColumn.AllowEdit = false;
+            this.col_ContractStatus.OptionsColumn.ReadOnly = true;
+            this.col_ContractStatus.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
+            this.col_ContractStatus.Visible = true;
+            this.col_ContractStatus.VisibleIndex = 9;
+            this.col_ContractStatus.Width = 88;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn5.Caption = "库位";
+            this.gridColumn5.FieldName = "WarehouseName";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.OptionsColumn.AllowEdit = false;
+            this.gridColumn5.OptionsColumn.ReadOnly = true;
+            this.gridColumn5.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 14;
+            this.gridColumn5.Width = 57;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn1.Caption = "备注";
+            this.gridColumn1.FieldName = "Remark";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.OptionsColumn.AllowEdit = false;
+            this.gridColumn1.OptionsColumn.ReadOnly = true;
+            this.gridColumn1.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 15;
+            this.gridColumn1.Width = 149;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlGroup1.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcg_Details,
+            this.layoutControlGroup2});
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(800, 450);
+            this.layoutControlGroup1.Text = "layoutControlGroup1";
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // lcg_Details
+            // 
+            this.lcg_Details.CustomizationFormText = "签单运单列表：共 {0} 条记录";
+            this.lcg_Details.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem3,
+            this.emptySpaceItem4,
+            this.layoutControlItem7,
+            this.layoutControlItem10,
+            this.layoutControlItem6});
+            this.lcg_Details.Location = new System.Drawing.Point(0, 82);
+            this.lcg_Details.Name = "lcg_Details";
+            this.lcg_Details.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.lcg_Details.Size = new System.Drawing.Size(800, 368);
+            this.lcg_Details.Text = "签单运单列表：共 {0} 条记录";
+            // 
+            // layoutControlItem3
+            // 
+            this.layoutControlItem3.Control = this.gc_Details;
+            this.layoutControlItem3.CustomizationFormText = "layoutControlItem3";
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Size = new System.Drawing.Size(794, 314);
+            this.layoutControlItem3.Text = "layoutControlItem3";
+            this.layoutControlItem3.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem3.TextToControlDistance = 0;
+            this.layoutControlItem3.TextVisible = false;
+            // 
+            // emptySpaceItem4
+            // 
+            this.emptySpaceItem4.AllowHotTrack = false;
+            this.emptySpaceItem4.CustomizationFormText = "emptySpaceItem4";
+            this.emptySpaceItem4.Location = new System.Drawing.Point(401, 314);
+            this.emptySpaceItem4.Name = "emptySpaceItem4";
+            this.emptySpaceItem4.Size = new System.Drawing.Size(393, 28);
+            this.emptySpaceItem4.Text = "emptySpaceItem4";
+            this.emptySpaceItem4.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.Control = this.btn_Settle;
+            this.layoutControlItem7.CustomizationFormText = "layoutControlItem7";
+            this.layoutControlItem7.Location = new System.Drawing.Point(336, 314);
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Size = new System.Drawing.Size(65, 28);
+            this.layoutControlItem7.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 1, 1);
+            this.layoutControlItem7.Text = "layoutControlItem7";
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem7.TextToControlDistance = 0;
+            this.layoutControlItem7.TextVisible = false;
+            // 
+            // layoutControlItem10
+            // 
+            this.layoutControlItem10.Control = this.txt_TotalAmount;
+            this.layoutControlItem10.CustomizationFormText = "签单运费合计：";
+            this.layoutControlItem10.Location = new System.Drawing.Point(184, 314);
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Size = new System.Drawing.Size(152, 28);
+            this.layoutControlItem10.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 2, 2);
+            this.layoutControlItem10.Text = "签单运费合计：";
+            this.layoutControlItem10.TextSize = new System.Drawing.Size(84, 14);
+            // 
+            // layoutControlItem6
+            // 
+            this.layoutControlItem6.Control = this.checkControl1;
+            this.layoutControlItem6.CustomizationFormText = "选择：";
+            this.layoutControlItem6.Location = new System.Drawing.Point(0, 314);
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Size = new System.Drawing.Size(184, 28);
+            this.layoutControlItem6.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 2, 2);
+            this.layoutControlItem6.Text = "选择：";
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(84, 14);
+            // 
+            // layoutControlGroup2
+            // 
+            this.layoutControlGroup2.CustomizationFormText = "筛选条件";
+            this.layoutControlGroup2.ExpandButtonVisible = true;
+            this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.emptySpaceItem2,
+            this.layoutControlItem5,
+            this.emptySpaceItem1,
+            this.layoutControlItem8,
+            this.layoutControlItem4,
+            this.layoutControlItem2});
+            this.layoutControlGroup2.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup2.Name = "layoutControlGroup2";
+            this.layoutControlGroup2.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroup2.Size = new System.Drawing.Size(800, 82);
+            this.layoutControlGroup2.Text = "筛选条件";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.lk_Customer;
+            this.layoutControlItem1.CustomizationFormText = "签单客户：";
+            this.layoutControlItem1.Location = new System.Drawing.Point(250, 0);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(220, 28);
+            this.layoutControlItem1.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 2, 2);
+            this.layoutControlItem1.Text = "签单客户：";
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(84, 14);
+            // 
+            // emptySpaceItem2
+            // 
+            this.emptySpaceItem2.AllowHotTrack = false;
+            this.emptySpaceItem2.CustomizationFormText = "emptySpaceItem2";
+            this.emptySpaceItem2.Location = new System.Drawing.Point(470, 0);
+            this.emptySpaceItem2.Name = "emptySpaceItem2";
+            this.emptySpaceItem2.Size = new System.Drawing.Size(324, 28);
+            this.emptySpaceItem2.Text = "emptySpaceItem2";
+            this.emptySpaceItem2.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // layoutControlItem5
+            // 
+            this.layoutControlItem5.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem5.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem5.Control = this.date_BusinessDate;
+            this.layoutControlItem5.CustomizationFormText = "托运日期：";
+            this.layoutControlItem5.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Size = new System.Drawing.Size(250, 28);
+            this.layoutControlItem5.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 2, 2);
+            this.layoutControlItem5.Text = "托运日期：";
+            this.layoutControlItem5.TextSize = new System.Drawing.Size(84, 14);
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.CustomizationFormText = "emptySpaceItem1";
+            this.emptySpaceItem1.Location = new System.Drawing.Point(535, 28);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(259, 28);
+            this.emptySpaceItem1.Text = "emptySpaceItem1";
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // layoutControlItem8
+            // 
+            this.layoutControlItem8.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem8.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem8.Control = this.ck_SettlementStatus;
+            this.layoutControlItem8.CustomizationFormText = "签单收银状态：";
+            this.layoutControlItem8.Location = new System.Drawing.Point(0, 28);
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Size = new System.Drawing.Size(250, 28);
+            this.layoutControlItem8.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 2, 2);
+            this.layoutControlItem8.Text = "签单收银状态：";
+            this.layoutControlItem8.TextSize = new System.Drawing.Size(84, 14);
+            // 
+            // layoutControlItem4
+            // 
+            this.layoutControlItem4.Control = this.txt_OrderID;
+            this.layoutControlItem4.CustomizationFormText = "运单号";
+            this.layoutControlItem4.Location = new System.Drawing.Point(250, 28);
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Size = new System.Drawing.Size(220, 28);
+            this.layoutControlItem4.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 2, 2);
+            this.layoutControlItem4.Text = "运单号：";
+            this.layoutControlItem4.TextSize = new System.Drawing.Size(84, 14);
+            // 
+            // UCContractSettlement
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            functionButton1.Authorization = false;
+            functionButton1.Caption = "收银";
+            functionButton1.Enabled = true;
+            functionButton1.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.确认;
+            functionButton1.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Confirm;
+            functionButton2.Authorization = false;
+            functionButton2.Caption = "撤销收银";
+            functionButton2.Enabled = true;
+            functionButton2.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.反确认;
+            functionButton2.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.CancelConfirm;
+            functionButton3.Authorization = false;
+            functionButton3.Caption = "打印收银凭证";
+            functionButton3.Enabled = true;
+            functionButton3.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.打印;
+            functionButton3.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Print;
+            this.Buttons.Add(functionButton1);
+            this.Buttons.Add(functionButton2);
+            this.Buttons.Add(functionButton3);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "UCContractSettlement";
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ck_SettlementStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_BusinessDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lk_Customer.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerGridLookUpEdit1View)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_TotalAmount.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_OrderID.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gc_Details)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_Details)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcg_Details)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraEditors.SimpleButton btn_Search;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private AlviNo.A1Client.Forms.Controls.CustomerGridLookUpEdit lk_Customer;
+        private DevExpress.XtraGrid.Views.Grid.GridView customerGridLookUpEdit1View;
+        private DevExpress.XtraEditors.TextEdit txt_TotalAmount;
+        private DevExpress.XtraEditors.SimpleButton btn_Settle;
+        private DevExpress.XtraEditors.TextEdit txt_OrderID;
+        private DevExpress.XtraGrid.GridControl gc_Details;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_Details;
+        private DevExpress.XtraGrid.Columns.GridColumn col_IsChecked;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn col_OrderID;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SenderName;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ReceiverName;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ContractFee;
+        private DevExpress.XtraGrid.Columns.GridColumn col_CargoName;
+        private DevExpress.XtraGrid.Columns.GridColumn col_CargoPiece;
+        private DevExpress.XtraGrid.Columns.GridColumn col_CargoWeight;
+        private DevExpress.XtraGrid.Columns.GridColumn col_CargoVolume;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ContractStatus;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        private DevExpress.XtraLayout.LayoutControlGroup lcg_Details;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private AlviNo.A1Client.Forms.Controls.CheckControl checkControl1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private AlviNo.A1Client.Forms.Controls.DateIntervalEdit date_BusinessDate;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraGrid.Columns.GridColumn col_BusinessDate;
+        private DevExpress.XtraEditors.CheckedListBoxControl ck_SettlementStatus;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+    }
+}

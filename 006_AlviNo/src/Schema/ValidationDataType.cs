@@ -1,0 +1,53 @@
+namespace AlviNo.Schema
+{
+    /// <summary>
+    /// 验证的类型
+    /// </summary>
+    public enum ValidationDataType
+    {
+        /// <summary>
+        /// 16位整数
+        /// </summary>
+        Int16Type,
+
+        /// <summary>
+        /// 32位整数
+        /// </summary>
+        Int32Type,
+
+        /// <summary>
+        /// 64位整数
+        /// </summary>
+        Int64Type,
+
+        /// <summary>
+        /// 单精度实数
+        /// </summary>
+        SingleType,
+
+        /// <summary>
+        /// 双精度实数
+        /// </summary>
+        DoubleType,
+
+        /// <summary>
+        /// 高精度实数
+        /// </summary>
+        DecimalType,
+
+        /// <summary>
+        /// 时间型数据
+        /// </summary>
+        DateTimeType,
+
+        /// <summary>
+        /// 日期型数据
+        /// </summary>
+        DateType,
+
+        /// <summary>
+        /// 时刻型数据
+        /// </summary>
+        DayTimeType,
+    }
+}

@@ -1,0 +1,23 @@
+namespace AlviNo.Schema
+{
+    /// <summary>
+    /// 验证的长度方式
+    /// </summary>
+    public enum ValidationLengthOption
+    {
+        /// <summary>
+        /// 缺省方式，任何字符都会参加长度计算
+        /// </summary>
+        Default,
+
+        /// <summary>
+        /// 可允许为空或者为其他字符，长度将被忽略
+        /// </summary>
+        AllowNullOrEmpty,
+
+        /// <summary>
+        /// 可允许为空或者为其他可见字符，长度将被忽略
+        /// </summary>
+        AllowNullOrWhiteSpace,
+    }
+}
