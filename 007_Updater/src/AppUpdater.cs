@@ -210,6 +210,8 @@ namespace Updater
                 lastProgress = 0;
 
             }
+            //文件下载完后，服务器清单成为本地清单
+            File.Copy(serverManifestPath, Environment.CurrentDirectory + "\\" + appLoaderConfig.ManifestPath, true);
             if (DownloadComplated != null)
             {
                 OnDownloadComplated();
