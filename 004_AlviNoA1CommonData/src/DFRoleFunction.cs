@@ -1,5 +1,4 @@
 using System.Data;
-using AlviNo.Common;
 using AlviNo.Data;
 
 namespace AlviNo.A1Common.Data

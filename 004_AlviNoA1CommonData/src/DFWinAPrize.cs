@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using AlviNo.Common;
 using AlviNo.Data;
 
 namespace AlviNo.A1Common.Data

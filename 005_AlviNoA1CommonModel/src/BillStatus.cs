@@ -29,7 +29,85 @@ namespace AlviNo.A1Common.Model
         /// <summary>
         /// 已取消
         /// </summary>
-        Cancel
+        Cancel,
+
+        // The members below are the statuses that single business bills write under their own
+        // names; they come after Cancel so the numbers of the general statuses stay as they were.
+
+        /// <summary>
+        /// 新单（应付款单、收款单、司机借款单）
+        /// </summary>
+        New,
+
+        /// <summary>
+        /// 新单（付款单、其他付款单）
+        /// </summary>
+        NewBill,
+
+        /// <summary>
+        /// 新单（资金调拨单）
+        /// </summary>
+        Init,
+
+        /// <summary>
+        /// 新单（公司对账单）
+        /// </summary>
+        新单,
+
+        /// <summary>
+        /// 新单据（其他收款单）
+        /// </summary>
+        新单据,
+
+        /// <summary>
+        /// 新单据，未收款（其他收款单）
+        /// </summary>
+        Unaccepted,
+
+        /// <summary>
+        /// 已收款（其他收款单）
+        /// </summary>
+        Paymented,
+
+        /// <summary>
+        /// 已确认（公司对账单）
+        /// </summary>
+        已确认,
+
+        /// <summary>
+        /// 已确认（应收款单接收）
+        /// </summary>
+        CONFIRM,
+
+        /// <summary>
+        /// 已确认（其他付款单接收）
+        /// </summary>
+        ConfirmReveive,
+
+        /// <summary>
+        /// 已退回（应收款单、资金调拨单接收）
+        /// </summary>
+        Back,
+
+        /// <summary>
+        /// 已退回（其他付款单接收）
+        /// </summary>
+        Return,
+
+        /// <summary>
+        /// 已退回（付款单接收）
+        /// </summary>
+        UnAudit,
+
+        /// <summary>
+        /// 已作废（公司对账单、其他收款单）
+        /// </summary>
+        已作废,
+
+        /// <summary>
+        /// 已作废（司机对账单）
+        /// </summary>
+        Closed
     }
 }
 
@@ -343,9 +421,120 @@ namespace AlviNo.A1Common.Model
         司机借款单,
         资金调拨单,
         /// <summary>
-        /// This is the last member; adding after it keeps the existing numeric values stable.
+        /// 到付挂账单. The names after it were added later, at the end, so the numbers above stay
+        /// stable; each is the name its screen writes to and looks for in Bill.BillType.
         /// </summary>
-        到付挂账单
+        到付挂账单,
+
+        /// <summary>
+        /// 收款单（列表）
+        /// </summary>
+        收款,
+
+        /// <summary>
+        /// 收款单（编辑）
+        /// </summary>
+        Receivable,
+
+        /// <summary>
+        /// 收款单（客户自助）
+        /// </summary>
+        Income,
+
+        /// <summary>
+        /// 付款单（列表）
+        /// </summary>
+        PaymentOrder,
+
+        /// <summary>
+        /// 付款单（编辑）
+        /// </summary>
+        PayBill,
+
+        /// <summary>
+        /// 应收款单（列表）
+        /// </summary>
+        应收账款,
+
+        /// <summary>
+        /// 应收款单（编辑）
+        /// </summary>
+        ReceivableOrder,
+
+        /// <summary>
+        /// 应付款单
+        /// </summary>
+        PayableOrder,
+
+        /// <summary>
+        /// 其他收款单
+        /// </summary>
+        OtherCollectionOrder,
+
+        /// <summary>
+        /// 其他付款单（列表）
+        /// </summary>
+        OtherPaymentOrder,
+
+        /// <summary>
+        /// 其他付款单（编辑）
+        /// </summary>
+        OPP,
+
+        /// <summary>
+        /// 其他付款单（接收）
+        /// </summary>
+        BusinessDff,
+
+        /// <summary>
+        /// 代收代付单
+        /// </summary>
+        DSDFBill,
+
+        /// <summary>
+        /// 签单客户对账单
+        /// </summary>
+        ContractCustomerReconciliationOrder,
+
+        /// <summary>
+        /// 司机对账单
+        /// </summary>
+        DriverReconciliationOrder,
+
+        /// <summary>
+        /// 合作公司（外部网点）对账单
+        /// </summary>
+        ExternalBranchReconciliationOrder,
+
+        /// <summary>
+        /// 网点对账单
+        /// </summary>
+        BranchReconciliationOrder,
+
+        /// <summary>
+        /// 司机借款单（列表）
+        /// </summary>
+        DriverBorrowOrder,
+
+        /// <summary>
+        /// 司机借款单（编辑）
+        /// </summary>
+        ZGJK,
+
+        /// <summary>
+        /// 资金调拨单（编辑）
+        /// </summary>
+        BD,
+
+        /// <summary>
+        /// 到付挂账单（列表）
+        /// </summary>
+        代收货款对账单,
+
+        /// <summary>
+        /// 到付挂账单（结算）
+        /// </summary>
+        ArriveFeeToContractOrder
     }
 }
 

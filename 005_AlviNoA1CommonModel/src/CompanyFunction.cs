@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using AlviNo.A1Common.Tool;
 
 namespace AlviNo.A1Common.Model
 {

@@ -31,12 +31,12 @@ namespace AlviNo.A1Common.Model
         /// <typeparam name="T"></typeparam>
         /// <param name="serializeObj"></param>
         /// <returns></returns>
-        public static T DeepClone(T serializeObj)
+        public static T DeepClone<T>(T serializeObj)
         {
             // Round-trips through BinaryFormatter, so every object reachable from the instance
             // must be Serializable or this throws; the result shares no references with the
             // source.
-            return DeserializeObject(SerializeObject(serializeObj));
+            return DeserializeObject<T>(SerializeObject(serializeObj));
         }
         /// <summary>
         /// 将序列化对象序列化为字节数组
@@ -44,7 +44,7 @@ namespace AlviNo.A1Common.Model
         /// <typeparam name="T"></typeparam>
         /// <param name="serializeObj"></param>
         /// <returns></returns>
-        public static byte[] SerializeObject(T serializeObj)
+        public static byte[] SerializeObject<T>(T serializeObj)
         {
             // The whole graph is buffered in memory before the bytes are copied out.
             MemoryStream ms = new MemoryStream();
@@ -65,7 +65,7 @@ namespace AlviNo.A1Common.Model
         /// <typeparam name="T"></typeparam>
         /// <param name="byArrayObj"></param>
         /// <returns></returns>
-        public static T DeserializeObject(byte[] byArrayObj)
+        public static T DeserializeObject<T>(byte[] byArrayObj)
         {
             MemoryStream ms = new MemoryStream(byArrayObj);
             BinaryFormatter bf = new BinaryFormatter();

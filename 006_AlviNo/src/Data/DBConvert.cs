@@ -184,9 +184,7 @@ namespace AlviNo.Data
             }
             if (dbQuery.OrderBy != null)
             {
-                // This reads GroupBy.FieldName, not a field from OrderBy, so setting OrderBy
-                // without GroupBy throws a null reference error.
-                builder.AppendFormat("order by {0} {1}", dbQuery.GroupBy.FieldName, dbQuery.OrderBy.Descending ? "desc" : "asc");
+                builder.AppendFormat("order by {0} {1}", dbQuery.OrderBy.FieldName, dbQuery.OrderBy.Descending ? "desc" : "asc");
             }
             return builder.ToString();
         }

@@ -67,5 +67,12 @@ namespace AlviNo.Data
         /// 模糊匹配右侧 (LikeRight = %X)
         /// </summary>
         LikeRight=8,
+
+        // The same operators under the shorter names the forms use.
+        Equal=Equality,
+        NotEqual=Inequality,
+        GreaterThan=Greater,
+        GreaterEqual=GreaterOrEquality,
+        LessEqual=LessOrEquality,
     }
 }

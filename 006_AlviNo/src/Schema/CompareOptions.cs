@@ -24,5 +24,9 @@ namespace AlviNo.Schema
         /// 小于等于
         /// </summary>
         LessOrEquality,
+
+        // The same options under the names the forms use.
+        LessEqual = LessOrEquality,
+        LessThanOrEqual = LessOrEquality,
     }
 }

@@ -24,5 +24,8 @@ namespace AlviNo.Schema
         /// 不包含最大值和最小值
         /// </summary>
         None,
+
+        // The name the forms use for All: both bounds included.
+        InfiniteBothBoundary = All,
     }
 }

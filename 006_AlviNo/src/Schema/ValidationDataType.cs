@@ -49,5 +49,16 @@ namespace AlviNo.Schema
         /// 时刻型数据
         /// </summary>
         DayTimeType,
+
+        // The same types under the names the forms use.
+        Int16 = Int16Type,
+        Int32 = Int32Type,
+        Int64 = Int64Type,
+        Single = SingleType,
+        Double = DoubleType,
+        Decimal = DecimalType,
+        DateTime = DateTimeType,
+        DateTime_ExceptTimePart = DateType,
+        DayTime = DayTimeType,
     }
 }

@@ -39,5 +39,10 @@ namespace AlviNo.Schema
         /// 超过了最大值
         /// </summary>
         MaxRangeOverflow,
+
+        // The same results under the names the forms read.
+        AssertFormatError = DataTypeError,
+        AssertRangeOverflowDownward = MinRangeOverflow,
+        AssertRangeOverflowUpward = MaxRangeOverflow,
     }
 }
