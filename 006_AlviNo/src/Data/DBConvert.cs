@@ -85,6 +85,19 @@ namespace AlviNo.Data
         }
 
         /// <summary>
+        /// The values for the parameters GetSql names, keyed "@Name"; empty for a null dbWhereBase.
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, object> GetParameters(DBWhereBase dbWhereBase)
+        {
+            var parameters = new System.Collections.Generic.Dictionary<string, object>();
+            if (dbWhereBase != null)
+            {
+                dbWhereBase.AddParametersTo(parameters);
+            }
+            return parameters;
+        }
+
+        /// <summary>
         /// Where子句转带有值的SQL语句。
         /// </summary>
         /// <param name="dbWhereBase">将转换为带有值的SQL语句的DBWhereBase实例。</param>

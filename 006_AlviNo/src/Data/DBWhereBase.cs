@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using AlviNo.Schema;
 
@@ -50,5 +51,18 @@ namespace AlviNo.Data
         /// Writes this condition and the rest of the chain with the values written into the text.
         /// </summary>
         public abstract void AddSqlStringTo(TextBuilder tb);
+
+        /// <summary>
+        /// Adds the values the parameter form names, keyed as written there ("@Name"), for this
+        /// condition and the rest of the chain. A name met twice throws, as the SQL could not
+        /// tell the two values apart (DBField.Append gives distinct names).
+        /// </summary>
+        public virtual void AddParametersTo(IDictionary<string, object> parameters)
+        {
+            if (Next != null)
+            {
+                Next.AddParametersTo(parameters);
+            }
+        }
     }
 }

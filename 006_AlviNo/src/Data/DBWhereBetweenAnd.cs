@@ -59,6 +59,13 @@ namespace AlviNo.Data
             return string.Format("{0} between {1} and {2}", this.Field.Name, DBConvert.ToSqlValue(this.BeginValue), DBConvert.ToSqlValue(this.EndValue));
         }
 
+        public override void AddParametersTo(System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+            parameters.Add("@" + this.Field.ParameterName + "Begin", this.BeginValue);
+            parameters.Add("@" + this.Field.ParameterName + "End", this.EndValue);
+            base.AddParametersTo(parameters);
+        }
+
         /// <summary>
         /// 创建一个DBWhereBetweenAnd实例。
         /// </summary>

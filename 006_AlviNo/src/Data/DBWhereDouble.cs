@@ -43,6 +43,13 @@ namespace AlviNo.Data
             return HasNot ? "not " + sql : sql;
         }
 
+        public override void AddParametersTo(System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+            parameters.Add("@" + Field.ParameterName + "Begin", BeginValue);
+            parameters.Add("@" + Field.ParameterName + "End", EndValue);
+            base.AddParametersTo(parameters);
+        }
+
         public static DBWhereDouble Create(DBField field, object beginValue, object endValue)
         {
             DBWhereDouble @where = new DBWhereDouble();

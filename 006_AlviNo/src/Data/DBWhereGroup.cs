@@ -66,6 +66,15 @@ namespace AlviNo.Data
             }
         }
 
+        public override void AddParametersTo(System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+            if (Current != null)
+            {
+                Current.AddParametersTo(parameters);
+            }
+            base.AddParametersTo(parameters);
+        }
+
         /// <summary>
         /// The first condition becomes Current. Later ones are attached after Current.Last, so they
         /// keep the order they were added in.

@@ -249,6 +249,18 @@ namespace AlviNo.Data
         }
 
         /// <summary>
+        /// Items[0..Count-1] become @{ParameterName}1..@{ParameterName}Count, the names GetSql writes.
+        /// </summary>
+        public override void AddParametersTo(IDictionary<string, object> parameters)
+        {
+            for (int i = 0; i < this.Items.Count; i++)
+            {
+                parameters.Add("@" + this.Field.ParameterName + (i + 1), this.Items[i]);
+            }
+            base.AddParametersTo(parameters);
+        }
+
+        /// <summary>
         /// 创建一个DBWhereList实例。
         /// </summary>
         /// <param name="field">对应字段。</param>

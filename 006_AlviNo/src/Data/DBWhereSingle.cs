@@ -55,6 +55,12 @@ namespace AlviNo.Data
 			}
 		}
 
+		public override void AddParametersTo(System.Collections.Generic.IDictionary<string, object> parameters)
+		{
+			parameters.Add("@" + Field.ParameterName, Value);
+			base.AddParametersTo(parameters);
+		}
+
 		public static DBWhereSingle Create(DBField field, object value)
 		{
 			DBWhereSingle @where = new DBWhereSingle();

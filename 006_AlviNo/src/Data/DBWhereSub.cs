@@ -16,6 +16,15 @@ namespace AlviNo.Data
         [DataMember]
         public DBWhereBase SubWhere { get; set; }
 
+        public override void AddParametersTo(System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+            if (SubWhere != null)
+            {
+                SubWhere.AddParametersTo(parameters);
+            }
+            base.AddParametersTo(parameters);
+        }
+
         /// <summary>
         /// "select {columns} from SubTableName", with " where ..." only when SubWhere writes something.
         /// </summary>

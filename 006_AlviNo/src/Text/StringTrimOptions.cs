@@ -21,5 +21,10 @@ namespace AlviNo.Text
         /// </summary>
         Both=2,
 
+        // The same options under the names the forms use.
+        TrimStart=Start,
+        TrimEnd=End,
+        RightTrim=End,
+
     }
 }
