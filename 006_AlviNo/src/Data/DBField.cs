@@ -9,6 +9,7 @@ namespace AlviNo.Data
 	/// </summary>
 	[Serializable]
 	[DataContract]
+	[KnownType(typeof(System.Data.SqlDbType))]
 	public sealed class DBField
 	{
 		[DataMember]

@@ -10,6 +10,18 @@ namespace AlviNo.Data
     /// </summary>
     [Serializable]
     [DataContract]
+    [KnownType(typeof(DBWhereBetweenAnd))]
+    [KnownType(typeof(DBWhereCustom))]
+    [KnownType(typeof(DBWhereDouble))]
+    [KnownType(typeof(DBWhereGroup))]
+    [KnownType(typeof(DBWhereLink))]
+    [KnownType(typeof(DBWhereLinkSub))]
+    [KnownType(typeof(DBWhereList))]
+    [KnownType(typeof(DBWhereNull))]
+    [KnownType(typeof(DBWhereNullOrEmpty))]
+    [KnownType(typeof(DBWhereSingle))]
+    [KnownType(typeof(DBWhereSubExists))]
+    [KnownType(typeof(DBWhereSubIn))]
     public abstract class DBWhereBase
     {
         [DataMember]
