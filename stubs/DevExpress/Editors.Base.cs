@@ -20,10 +20,6 @@ namespace DevExpress.XtraEditors
         public bool AllowFormSkin { get; set; } = true;
         public bool AllowMdiBar { get; set; }
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
-        public Image IconOptionsImage { get; set; }
-        public object IconOptions { get { return this; } }
-        public bool InvisibleDueToResize { get; set; }
-        public string HtmlText { get { return Text; } set { Text = value; } }
     }
 
     public partial class XtraUserControl : UserControl
@@ -101,8 +97,6 @@ namespace DevExpress.XtraEditors
             get { return borderStyle; }
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
-        public bool AutoSize2 { get; set; }
-        public bool ContentImageAlignment { get; set; }
         public Image ContentImage { get; set; }
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -129,17 +123,20 @@ namespace DevExpress.XtraEditors
         {
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
-            Size = new Size(100, 20);
             TabStop = true;
         }
+        // the size is a default, not set in the constructor: subclasses' SizeChanged handlers must not run before they are built
+        protected override Size DefaultSize { get { return new Size(100, 20); } }
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties { get { return properties; } }
         public virtual string EditorTypeName { get { return properties.EditorTypeName; } }
         public object OldEditValue { get; private set; }
         public bool IsModified { get; set; }
-        public bool EnterMoveNextControl { get; set; }
+        public virtual bool EnterMoveNextControl { get; set; }
         public bool InplaceType { get; set; }
+        /// <summary>The menu manager (a BarManager) for the editor's context menu; kept only.</summary>
+        public object MenuManager { get; set; }
         public string ErrorText { get { return errorText; } set { errorText = value; ErrorTextChanged(); } }
         string errorText;
         public Image ErrorIcon { get; set; }
@@ -170,8 +167,7 @@ namespace DevExpress.XtraEditors
             var args = new ChangingEventArgs(editValue, value);
             if (!IsLoading)
             {
-                EditValueChanging?.Invoke(this, args);
-                properties.RaiseEditValueChanging(this, args);
+                OnEditValueChanging(args);
                 if (args.Cancel) { RefreshDisplay(); return false; }
             }
             OldEditValue = editValue;
@@ -183,6 +179,11 @@ namespace DevExpress.XtraEditors
                 OnEditValueChanged();
             }
             return true;
+        }
+        protected virtual void OnEditValueChanging(ChangingEventArgs e)
+        {
+            EditValueChanging?.Invoke(this, e);
+            properties.RaiseEditValueChanging(this, e);
         }
         protected virtual void OnEditValueChanged()
         {
@@ -230,6 +231,11 @@ namespace DevExpress.XtraEditors
         public virtual void SelectAll() { }
         public virtual void SendKey(object message, KeyPressEventArgs e) { }
         public virtual void SendMouse(MouseEventArgs e) { }
+        bool loaded;
+        /// <summary>Called once when the editor is first created on screen.</summary>
+        protected virtual void OnLoaded() { }
+        public bool IsLoaded { get { return loaded; } }
+        protected override void OnCreateControl() { base.OnCreateControl(); if (!loaded) { loaded = true; OnPropertiesChanged(); OnLoaded(); } }
         public void BeginInit() { IsLoading = true; properties.BeginInit(); }
         public void EndInit() { properties.EndInit(); IsLoading = false; RefreshDisplay(); }
         public void ClosePopupIfOpen() { (this as PopupBaseEdit)?.ClosePopup(); }
@@ -241,7 +247,7 @@ namespace DevExpress.XtraEditors
         {
             properties.RaiseKeyDown(this, e);
             base.OnKeyDown(e);
-            if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && e.Modifiers == Keys.None)
+            if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && EnterMovesNext(e))
             {
                 var parent = Parent;
                 while (parent != null && !(parent is ContainerControl)) parent = parent.Parent;
@@ -249,6 +255,12 @@ namespace DevExpress.XtraEditors
                 e.Handled = true;
             }
         }
+        /// <summary>Whether Enter moves focus on (plain Enter; a memo keeps Enter for new lines).</summary>
+        protected virtual bool EnterMovesNext(KeyEventArgs e) { return e.Modifiers == Keys.None; }
+        protected override void OnKeyUp(KeyEventArgs e) { properties.RaiseKeyUp(this, e); base.OnKeyUp(e); }
+        protected override void OnDoubleClick(EventArgs e) { properties.RaiseDoubleClick(this); base.OnDoubleClick(e); }
+        protected override void OnMouseDown(MouseEventArgs e) { properties.RaiseMouseDown(this, e); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { properties.RaiseMouseUp(this, e); base.OnMouseUp(e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { properties.RaiseKeyPress(this, e); base.OnKeyPress(e); }
         protected override void OnClick(EventArgs e) { properties.RaiseClick(this); base.OnClick(e); }
         protected override void OnEnter(EventArgs e) { properties.RaiseEnter(this); base.OnEnter(e); }

@@ -144,8 +144,14 @@ namespace DevExpress.XtraEditors.Controls
     public partial class EditorButtonCollection : CollectionBase
     {
         public EditorButton this[int index] { get { return (EditorButton)List[index]; } }
-        public int Add(EditorButton button) { return List.Add(button); }
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+        /// <summary>True while the collection holds only the buttons an editor starts with.</summary>
+        internal bool DefaultsOnly;
+        /// <summary>True while the owner's settings are being loaded (BeginInit..EndInit), as in designer code.</summary>
+        internal Func<bool> OwnerLoading;
+        /// <summary>Designer code re-adds the default buttons inside BeginInit/EndInit: those replace the defaults.</summary>
+        void ReplaceDefaultsIfLoading() { if (DefaultsOnly && OwnerLoading != null && OwnerLoading()) { DefaultsOnly = false; Clear(); } DefaultsOnly = false; }
+        public int Add(EditorButton button) { ReplaceDefaultsIfLoading(); return List.Add(button); }
+        public void AddRange(EditorButton[] buttons) { ReplaceDefaultsIfLoading(); foreach (var b in buttons) List.Add(b); }
         public void Insert(int index, EditorButton button) { List.Insert(index, button); }
         public void Remove(EditorButton button) { List.Remove(button); }
         public int IndexOf(EditorButton button) { return List.IndexOf(button); }

@@ -21,11 +21,12 @@ namespace DevExpress.XtraEditors.Repository
             Appearance = new AppearanceObject(); AppearanceDisabled = new AppearanceObject();
             AppearanceFocused = new AppearanceObject(); AppearanceReadOnly = new AppearanceObject();
             DisplayFormat = new FormatInfo(); EditFormat = new FormatInfo();
-            AutoHeight = true; AllowFocused = true; NullText = "";
+            AutoHeight = true; AllowFocused = true; nullText = "";
+            Appearance.Changed += (s, e) => OnPropertiesChanged();
         }
         static readonly object evEditValueChanged = new object(), evEditValueChanging = new object(), evPropertiesChanged = new object();
         static readonly object evParse = new object(), evFormat = new object(), evCustomDisplayText = new object(), evValidating = new object();
-        static readonly object evKeyDown = new object(), evKeyPress = new object(), evClick = new object(), evEnter = new object(), evLeave = new object();
+        static readonly object evKeyDown = new object(), evKeyUp = new object(), evDoubleClick = new object(), evMouseDown = new object(), evMouseUp = new object(), evKeyPress = new object(), evClick = new object(), evEnter = new object(), evLeave = new object();
 
         public BaseEdit OwnerEdit { get; internal set; }
         public string Name { get; set; }
@@ -35,8 +36,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
         public bool AutoHeight { get; set; }
         public bool AllowFocused { get; set; }
-        public virtual string NullText { get; set; }
-        public bool AllowNullInput { get; set; }
+        string nullText;
+        public virtual string NullText { get { return nullText; } set { nullText = value; OnPropertiesChanged(); } }
+        public DefaultBoolean AllowNullInput { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public ExceptionMode ExceptionMode { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
@@ -60,6 +62,10 @@ namespace DevExpress.XtraEditors.Repository
         public event CustomDisplayTextEventHandler CustomDisplayText { add { Events.AddHandler(evCustomDisplayText, value); } remove { Events.RemoveHandler(evCustomDisplayText, value); } }
         public event CancelEventHandler Validating { add { Events.AddHandler(evValidating, value); } remove { Events.RemoveHandler(evValidating, value); } }
         public event KeyEventHandler KeyDown { add { Events.AddHandler(evKeyDown, value); } remove { Events.RemoveHandler(evKeyDown, value); } }
+        public event KeyEventHandler KeyUp { add { Events.AddHandler(evKeyUp, value); } remove { Events.RemoveHandler(evKeyUp, value); } }
+        public event EventHandler DoubleClick { add { Events.AddHandler(evDoubleClick, value); } remove { Events.RemoveHandler(evDoubleClick, value); } }
+        public event MouseEventHandler MouseDown { add { Events.AddHandler(evMouseDown, value); } remove { Events.RemoveHandler(evMouseDown, value); } }
+        public event MouseEventHandler MouseUp { add { Events.AddHandler(evMouseUp, value); } remove { Events.RemoveHandler(evMouseUp, value); } }
         public event KeyPressEventHandler KeyPress { add { Events.AddHandler(evKeyPress, value); } remove { Events.RemoveHandler(evKeyPress, value); } }
         public event EventHandler Click { add { Events.AddHandler(evClick, value); } remove { Events.RemoveHandler(evClick, value); } }
         public event EventHandler Enter { add { Events.AddHandler(evEnter, value); } remove { Events.RemoveHandler(evEnter, value); } }
@@ -72,20 +78,6 @@ namespace DevExpress.XtraEditors.Repository
             if (d != null) d.DynamicInvoke(sender, e);
             if (LinkedSource != null && LinkedSource != this) LinkedSource.RaiseEvent(key, sender, e);
         }
-        protected internal void RaiseEventByName(string eventName, object sender, EventArgs e)
-        {
-            var f = FindKey(GetType(), eventName);
-            if (f != null) RaiseEvent(f, sender, e);
-        }
-        static object FindKey(Type t, string name)
-        {
-            for (; t != null && t != typeof(Component); t = t.BaseType)
-            {
-                var f = t.GetField("ev" + name, BindingFlags.Static | BindingFlags.NonPublic);
-                if (f != null) return f.GetValue(null);
-            }
-            return null;
-        }
         internal void RaiseEditValueChanged(object sender) { RaiseEvent(evEditValueChanged, sender, EventArgs.Empty); }
         internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) { RaiseEvent(evEditValueChanging, sender, e); }
         internal void RaiseParse(object sender, ConvertEditValueEventArgs e) { RaiseEvent(evParse, sender, e); }
@@ -93,6 +85,10 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseCustomDisplayText(object sender, CustomDisplayTextEventArgs e) { RaiseEvent(evCustomDisplayText, sender, e); }
         internal void RaiseValidating(object sender, CancelEventArgs e) { RaiseEvent(evValidating, sender, e); }
         internal void RaiseKeyDown(object sender, KeyEventArgs e) { RaiseEvent(evKeyDown, sender, e); }
+        internal void RaiseKeyUp(object sender, KeyEventArgs e) { RaiseEvent(evKeyUp, sender, e); }
+        internal void RaiseDoubleClick(object sender) { RaiseEvent(evDoubleClick, sender, EventArgs.Empty); }
+        internal void RaiseMouseDown(object sender, MouseEventArgs e) { RaiseEvent(evMouseDown, sender, e); }
+        internal void RaiseMouseUp(object sender, MouseEventArgs e) { RaiseEvent(evMouseUp, sender, e); }
         internal void RaiseKeyPress(object sender, KeyPressEventArgs e) { RaiseEvent(evKeyPress, sender, e); }
         internal void RaiseClick(object sender) { RaiseEvent(evClick, sender, EventArgs.Empty); }
         internal void RaiseEnter(object sender) { RaiseEvent(evEnter, sender, EventArgs.Empty); }
@@ -155,10 +151,11 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTextEdit() { Mask = new MaskProperties(); }
         public override string EditorTypeName { get { return "TextEdit"; } }
         public MaskProperties Mask { get; private set; }
-        public int MaxLength { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
-        public char PasswordChar { get; set; }
-        public bool UseSystemPasswordChar { get; set; }
+        int maxLength; CharacterCasing casing; char passwordChar; bool systemPasswordChar;
+        public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
+        public CharacterCasing CharacterCasing { get { return casing; } set { casing = value; OnPropertiesChanged(); } }
+        public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
+        public bool UseSystemPasswordChar { get { return systemPasswordChar; } set { systemPasswordChar = value; OnPropertiesChanged(); } }
         public bool HideSelection { get; set; } = true;
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
@@ -186,7 +183,7 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         static readonly object evButtonClick = new object(), evButtonPressed = new object();
-        public RepositoryItemButtonEdit() { Buttons = new EditorButtonCollection(); Buttons.CollectionChanged += (s, e) => OnPropertiesChanged(); AddDefaultButtons(); }
+        public RepositoryItemButtonEdit() { Buttons = new EditorButtonCollection(); AddDefaultButtons(); Buttons.DefaultsOnly = true; Buttons.OwnerLoading = () => IsLoading; Buttons.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         protected virtual void AddDefaultButtons() { Buttons.Add(new EditorButton()); }
         public override string EditorTypeName { get { return "ButtonEdit"; } }
         public EditorButtonCollection Buttons { get; private set; }

@@ -12,13 +12,21 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
+namespace DevExpress.XtraEditors.Mask
+{
+    /// <summary>A text box hosted by an editor; OwnerEdit is that editor.</summary>
+    public partial class TextBoxMaskBox : TextBox
+    {
+        public TextEdit OwnerEdit { get; internal set; }
+    }
+}
+
 namespace DevExpress.XtraEditors
 {
     /// <summary>The inner text box of a TextEdit.</summary>
-    public partial class MaskBox : TextBox
+    public partial class MaskBox : DevExpress.XtraEditors.Mask.TextBoxMaskBox
     {
         public MaskBox() { }
-        public TextEdit OwnerEdit { get; internal set; }
         protected override bool IsInputKey(Keys keyData)
         {
             if (OwnerEdit != null && OwnerEdit.IsEditorInputKey(keyData)) return true;
@@ -38,7 +46,6 @@ namespace DevExpress.XtraEditors
             ForwardEvents(box);
             box.TextChanged += (s, e) => OnBoxTextChanged();
             box.KeyPress += (s, e) => { if (!e.Handled && !Properties.Mask.IsCharAllowed(e.KeyChar)) e.Handled = true; };
-            Height = box.PreferredHeight;
             ApplyProperties();
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
@@ -87,6 +94,7 @@ namespace DevExpress.XtraEditors
         {
             if (updating) return;
             textDirty = true;
+            OnEditTextTyped(box.Text);
             object value;
             if (TryParseText(box.Text, out value))
             {
@@ -97,13 +105,13 @@ namespace DevExpress.XtraEditors
             }
             OnTextChanged(EventArgs.Empty);
         }
+        /// <summary>Called when the user changes the text, before it is parsed.</summary>
+        protected virtual void OnEditTextTyped(string text) { }
         protected override bool ParsePendingText()
         {
             if (!textDirty) return true;
             object value;
             if (TryParseText(box.Text, out value)) { textDirty = false; SetEditValue(ConvertToEditValue(value), true); return true; }
-            if (Properties.Mask.MaskType != MaskType.None && !Properties.Mask.IsMatch(box.Text))
-                return RaiseInvalidValue("Invalid value", new FormatException(box.Text), box.Text);
             return RaiseInvalidValue("Invalid value", new FormatException(box.Text), box.Text);
         }
         /// <summary>Turns typed text into a value: empty gives null for typed editors, numbers/dates follow the mask or the old value's type.</summary>
@@ -149,9 +157,10 @@ namespace DevExpress.XtraEditors
         public override string GetDisplayText() { return Properties.GetDisplayText(ConvertFromEditValue(EditValue)); }
         void SetBoxText(string text)
         {
-            if (box.Text == text) return;
+            if (box.Text == (text ?? "")) return;
             updating = true;
             try { box.Text = text ?? ""; } finally { updating = false; }
+            OnTextChanged(EventArgs.Empty);
         }
         protected internal override void RefreshDisplay()
         {
@@ -233,7 +242,7 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton b in Properties.Buttons)
             {
                 if (!b.Visible) continue;
-                var btn = new Button { Text = b.Image == null ? b.GetText() : b.Caption, Image = b.Image, Enabled = b.Enabled && !(Properties.ReadOnly && b.Kind != ButtonPredefines.Glyph && false), Margin = Padding.Empty, Height = h, TabStop = false, Tag = b, FlatStyle = FlatStyle.System };
+                var btn = new Button { Text = b.Image == null ? b.GetText() : b.Caption, Image = b.Image, Enabled = b.Enabled, Margin = Padding.Empty, Height = h, TabStop = false, Tag = b, FlatStyle = FlatStyle.System };
                 btn.Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(btn.Text, btn.Font).Width + (b.Image?.Width ?? 0) + 8);
                 var eb = b;
                 btn.Click += (s, e) => { if (!MaskBox.Focused && MaskBox.CanFocus) MaskBox.Focus(); PerformClick(eb); };
@@ -285,13 +294,22 @@ namespace DevExpress.XtraEditors
         protected internal override bool IsEditorInputKey(Keys keyData) { return IsPopupOpen && (keyData == Keys.Escape || keyData == Keys.Enter); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            if (IsPopupOpen && e.Modifiers == Keys.None && (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)) { if (e.KeyCode == Keys.Enter) ClosePopup(); else CancelPopup(); e.Handled = true; return; }
             base.OnKeyDown(e);
             if (e.Handled) return;
             if (e.KeyData == (Keys.Alt | Keys.Down) || (Properties.CloseUpKey != null && Properties.CloseUpKey.IsExist && e.KeyData == Properties.CloseUpKey.Key))
             { if (IsPopupOpen) ClosePopup(); else ShowPopup(); e.Handled = true; }
             else if (IsPopupOpen && e.KeyCode == Keys.Escape) { CancelPopup(); e.Handled = true; }
             else if (IsPopupOpen && e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = true; }
+            else if (IsPopupOpen && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && popupContent != null) { popupForm.Activate(); popupContent.Focus(); e.Handled = true; }
         }
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            var f = popupForm;
+            if (f != null && !f.ContainsFocus && Properties.CloseOnLostFocus) BeginInvokeSafe(() => { if (popupForm == f && !f.ContainsFocus && !ContainsFocus) CancelPopup(); });
+        }
+        sealed partial class PopupWindow : Form { protected override bool ShowWithoutActivation { get { return true; } } }
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
@@ -309,7 +327,7 @@ namespace DevExpress.XtraEditors
             popupContent = CreatePopupContent();
             var size = Properties.PopupFormSize.Width > 0 && Properties.PopupFormSize.Height > 0 ? Properties.PopupFormSize : DefaultPopupSize;
             if (size.Width < Width) size.Width = Width;
-            popupForm = new Form
+            popupForm = new PopupWindow
             {
                 FormBorderStyle = Properties.PopupSizeable ? FormBorderStyle.SizableToolWindow : FormBorderStyle.None,
                 ControlBox = false, Text = "", ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, KeyPreview = true,
@@ -326,9 +344,10 @@ namespace DevExpress.XtraEditors
             {
                 if (e.KeyCode == Keys.Escape) { CancelPopup(); e.Handled = true; }
                 else if (e.KeyData == (Keys.Alt | Keys.Up) || e.KeyData == Keys.F4) { ClosePopup(); e.Handled = true; }
+                else if (e.KeyData == Keys.Enter && ClosesOnPopupEnter) { ClosePopup(); e.Handled = true; }
             };
             var f = popupForm;
-            popupForm.Deactivate += (s, e) => { if (popupForm == f && Properties.CloseOnLostFocus) BeginInvokeSafe(() => { if (popupForm == f) ClosePopup(); }); };
+            popupForm.Deactivate += (s, e) => { if (popupForm == f && Properties.CloseOnLostFocus) BeginInvokeSafe(() => { if (popupForm == f && !ContainsFocus) CancelPopup(); }); };
             var owner = FindForm();
             if (owner != null) popupForm.Show(owner); else popupForm.Show();
             OnPopupShown();
@@ -362,8 +381,12 @@ namespace DevExpress.XtraEditors
             var c = new ClosedEventArgs(mode);
             Closed?.Invoke(this, c);
             Properties.RaiseClosed(this, c);
+            var owner = FindForm();
+            if (owner != null && Form.ActiveForm != owner && owner.Visible) owner.Activate();
             if (!MaskBox.Focused && MaskBox.CanFocus) MaskBox.Focus();
         }
+        /// <summary>Whether Enter pressed inside the popup picks its value and closes it.</summary>
+        protected virtual bool ClosesOnPopupEnter { get { return true; } }
         /// <summary>True when the popup content is owned elsewhere (PopupContainerControl) and must outlive the popup.</summary>
         protected virtual bool KeepPopupContent { get { return false; } }
         protected override void Dispose(bool disposing) { if (disposing && popupForm != null) { popupForm.Dispose(); popupForm = null; } base.Dispose(disposing); }

@@ -84,12 +84,12 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; private set; }
         public OptionsColumnFilter OptionsFilter { get; private set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public bool ReadOnly { get { return OptionsColumn.ReadOnly; } }
         public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; }
         public int GroupIndex { get; set; } = -1;
         public int ColVIndex { get { return fVisibleIndex; } }
         public Type ColumnType { get { var t = View == null ? null : View.GetFieldType(FieldName); return t ?? typeof(object); } }
-        public void BestFit() { }
 
         public ColumnSortOrder SortOrder
         {
@@ -134,14 +134,10 @@ namespace DevExpress.XtraGrid.Columns
         public int Add(GridColumn column) { return List.Add(column); }
         public GridColumn Add() { var c = new GridColumn(); Add(c); return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void Remove(GridColumn column) { List.Remove(column); }
         public bool Contains(GridColumn column) { return List.Contains(column); }
         public int IndexOf(GridColumn column) { return List.IndexOf(column); }
         public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
         protected override void OnInsertComplete(int index, object value) { ((GridColumn)value).View = fView; fView.OnColumnsChanged(); }
         protected override void OnRemoveComplete(int index, object value) { ((GridColumn)value).View = null; fView.OnColumnsChanged(); }
         protected override void OnClearComplete() { fView.OnColumnsChanged(); }
@@ -206,8 +202,8 @@ namespace DevExpress.XtraGrid
                 case SummaryItemType.Count: return values.Count();
                 case SummaryItemType.Sum: return v.Aggregate(0m, (a, x) => a + ToDecimal(x));
                 case SummaryItemType.Average: return v.Count == 0 ? (object)null : v.Aggregate(0m, (a, x) => a + ToDecimal(x)) / v.Count;
-                case SummaryItemType.Min: return v.Count == 0 ? null : v.Aggregate((a, x) => Views.Base.CriteriaEvaluator.Compare(a, x) <= 0 ? a : x);
-                case SummaryItemType.Max: return v.Count == 0 ? null : v.Aggregate((a, x) => Views.Base.CriteriaEvaluator.Compare(a, x) >= 0 ? a : x);
+                case SummaryItemType.Min: return v.Count == 0 ? null : v.Aggregate((a, x) => Views.Base.ValueComparer.Compare(a, x) <= 0 ? a : x);
+                case SummaryItemType.Max: return v.Count == 0 ? null : v.Aggregate((a, x) => Views.Base.ValueComparer.Compare(a, x) >= 0 ? a : x);
                 default: return SummaryValue;
             }
         }

@@ -18,6 +18,7 @@ namespace DevExpress.XtraGrid
         public const int AutoFilterRowHandle = int.MinValue + 3;
 
         private object fDataSource;
+        private IBindingList fBindingList;
         private string fDataMember;
         private BaseView fMainView;
         private bool fInit;
@@ -33,7 +34,9 @@ namespace DevExpress.XtraGrid
             };
             Grid.RowTemplate.Height = 22;
             Footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false, BackColor = SystemColors.Control };
+            FilterBar = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
             Controls.Add(Grid);
+            Controls.Add(FilterBar);
             Controls.Add(Footer);
             ViewCollection = new ViewRepositoryCollection(this);
             RepositoryItems = new RepositoryItemCollection();
@@ -43,6 +46,8 @@ namespace DevExpress.XtraGrid
 
         /// <summary>The WinForms grid the views draw into.</summary>
         [Browsable(false)] public DataGridView Grid { get; private set; }
+        /// <summary>Strip over the grid with a filter box per column (the auto filter row).</summary>
+        [Browsable(false)] public Panel FilterBar { get; private set; }
         /// <summary>Strip under the grid showing column totals.</summary>
         [Browsable(false)] public Panel Footer { get; private set; }
 
@@ -51,9 +56,10 @@ namespace DevExpress.XtraGrid
             get { return fDataSource; }
             set
             {
-                if (fDataSource is IBindingList) ((IBindingList)fDataSource).ListChanged -= Source_ListChanged;
+                if (fBindingList != null) fBindingList.ListChanged -= Source_ListChanged;
                 fDataSource = value;
-                if (fDataSource is IBindingList) ((IBindingList)fDataSource).ListChanged += Source_ListChanged;
+                fBindingList = value is IListSource ? ((IListSource)value).GetList() as IBindingList : value as IBindingList;
+                if (fBindingList != null) fBindingList.ListChanged += Source_ListChanged;
                 if (!fInit) RefreshDataSource();
             }
         }
@@ -91,7 +97,6 @@ namespace DevExpress.XtraGrid
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         public void RefreshDataSource() { if (fMainView != null) fMainView.RefreshData(); }
-        public void ForceInitialize() { RefreshDataSource(); }
         public void BeginUpdate() { Grid.SuspendLayout(); }
         public void EndUpdate() { Grid.ResumeLayout(); RefreshDataSource(); }
         public void BeginInit() { fInit = true; }
@@ -102,7 +107,6 @@ namespace DevExpress.XtraGrid
         {
             using (var w = new System.IO.StreamWriter(filePath, false, System.Text.Encoding.Unicode)) WriteRows(w);
         }
-        public void ExportToXlsx(string filePath) { ExportToXls(filePath); }
         private void WriteRows(System.IO.TextWriter w)
         {
             var view = fMainView as ColumnView;
@@ -112,8 +116,6 @@ namespace DevExpress.XtraGrid
             for (int h = 0; h < view.RowCount; h++)
                 w.WriteLine(string.Join("\t", Array.ConvertAll(cols, c => (view.GetRowCellDisplayText(h, c) ?? "").Replace('\t', ' ').Replace("\r", " ").Replace("\n", " "))));
         }
-        public void ShowPrintPreview() { }
-        public void Print() { }
     }
 
     public partial class ViewRepositoryCollection : CollectionBase

@@ -53,6 +53,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public ExceptionMode ExceptionMode { get; set; }
     }
 
+    public partial class ColumnViewOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AutoPopulateColumns { get; set; } = true;
+        public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
+    }
+
     /// <summary>A view shown by a GridControl.</summary>
     public partial class BaseView : Component, ISupportInitialize
     {
@@ -72,6 +80,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void Invalidate() { if (fGridControl != null) fGridControl.Invalidate(true); }
         public virtual bool IsFocusedView { get { return fGridControl != null && fGridControl.ContainsFocus; } }
         public virtual void Focus() { if (fGridControl != null) fGridControl.Focus(); }
+        /// <summary>Ends the cell edit in progress, keeping its value.</summary>
+        public virtual void CloseEditor() { }
         /// <summary>Rebuilds rows from the grid's data source and shows them.</summary>
         protected internal virtual void OnDataChanged() { }
 
@@ -97,6 +107,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public const int InvalidRowHandle = int.MinValue + 1;
         protected IList fSource;
+        /// <summary>The last refresh read another list (the columns are made again for its field types).</summary>
+        protected bool fSourceChanged;
         protected List<int> fRows = new List<int>();
         private PropertyDescriptorCollection fProps;
         private int fFocusedRowHandle = InvalidRowHandle;
@@ -108,7 +120,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             Columns = new GridColumnCollection(this);
             SortInfo = new GridColumnSortInfoCollection(this);
+            OptionsBehavior = CreateOptionsBehavior();
         }
+        protected virtual ColumnViewOptionsBehavior CreateOptionsBehavior() { return new ColumnViewOptionsBehavior(); }
+        public ColumnViewOptionsBehavior OptionsBehavior { get; private set; }
+        public event EventHandler RowCountChanged;
 
         public GridColumnCollection Columns { get; private set; }
         public GridColumnSortInfoCollection SortInfo { get; private set; }
@@ -131,7 +147,6 @@ namespace DevExpress.XtraGrid.Views.Base
             set { fActiveFilterString = value ?? ""; OnDataChanged(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         }
         public bool ActiveFilterEnabled { get; set; } = true;
-        public void ClearColumnsFilter() { ActiveFilterString = ""; }
 
         public virtual object DataSource
         {
@@ -146,9 +161,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount { get { return fRows.Count; } }
         public int DataRowCount { get { return fRows.Count; } }
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < fRows.Count; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsGroupRow(int rowHandle) { return false; }
-        public bool IsNewItemRow(int rowHandle) { return false; }
 
         public int FocusedRowHandle
         {
@@ -176,28 +188,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? fRows[rowHandle] : -1; }
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(fFocusedRowHandle); }
         public int GetRowHandle(int dataSourceIndex) { int i = fRows.IndexOf(dataSourceIndex); return i < 0 ? InvalidRowHandle : i; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
-        public int GetVisibleRowHandle(int visibleIndex) { return IsValidRowHandle(visibleIndex) ? visibleIndex : InvalidRowHandle; }
 
         /// <summary>The item behind a row: the list's object, or a DataRowView for a DataTable.</summary>
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? fSource[fRows[rowHandle]] : null; }
         public object GetFocusedRow() { return GetRow(fFocusedRowHandle); }
         public DataRow GetDataRow(int rowHandle) { var v = GetRow(rowHandle) as DataRowView; return v == null ? GetRow(rowHandle) as DataRow : v.Row; }
-        public DataRow GetFocusedDataRow() { return GetDataRow(fFocusedRowHandle); }
 
         public object GetRowCellValue(int rowHandle, string fieldName) { return GetItemValue(GetRow(rowHandle), fieldName); }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : column.FormatValue(GetRowCellValue(rowHandle, column)); }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns[fieldName]); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(fFocusedRowHandle, fieldName); }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(fFocusedRowHandle, column); }
-        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(fFocusedRowHandle, column); }
-        public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(fFocusedRowHandle, fieldName); }
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns[fieldName], fieldName, value); }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column, column.FieldName, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(fFocusedRowHandle, fieldName, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(fFocusedRowHandle, column, value); }
         private void SetRowCellValue(int rowHandle, GridColumn column, string fieldName, object value)
         {
             object row = GetRow(rowHandle);
@@ -233,10 +235,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return ie.ExceptionMode != ExceptionMode.DisplayError && ie.ExceptionMode != ExceptionMode.NoAction;
         }
         public virtual bool UpdateCurrentRow() { return ValidateEditedRow(fFocusedRowHandle); }
-        public virtual bool PostEditor() { return true; }
-        public virtual void CloseEditor() { }
-        public virtual void ShowEditor() { }
-        public virtual void HideEditor() { }
 
         /// <summary>Raises ShowingEditor; true when the editor may open.</summary>
         protected internal bool RaiseShowingEditor()
@@ -254,17 +252,12 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // -- selection --
-        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
         public virtual int[] GetSelectedRows()
         {
             if (fSelected.Count == 0) return IsValidRowHandle(fFocusedRowHandle) ? new[] { fFocusedRowHandle } : new int[0];
             return fSelected.Where(IsValidRowHandle).OrderBy(h => h).ToArray();
         }
         public virtual void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) fSelected.Add(rowHandle); OnSelectionChanged(); }
-        public virtual void UnselectRow(int rowHandle) { fSelected.Remove(rowHandle); OnSelectionChanged(); }
-        public virtual void SelectAll() { for (int i = 0; i < fRows.Count; i++) fSelected.Add(i); OnSelectionChanged(); }
-        public virtual void ClearSelection() { fSelected.Clear(); OnSelectionChanged(); }
-        public bool IsRowSelected(int rowHandle) { return fSelected.Contains(rowHandle); }
 
         // -- values --
         protected PropertyDescriptor FindProperty(object row, string fieldName)
@@ -311,7 +304,8 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (ds is IEnumerable && !(ds is string)) list = ((IEnumerable)ds).Cast<object>().ToList();
             if (!string.IsNullOrEmpty(GridControlDataMember) && ds != null)
                 list = ListBindingHelper.GetList(ds, GridControlDataMember) as IList ?? list;
-            if (!ReferenceEquals(list, fSource)) DataSourceChanged?.Invoke(this, EventArgs.Empty);
+            fSourceChanged = !ReferenceEquals(list, fSource);
+            if (fSourceChanged) DataSourceChanged?.Invoke(this, EventArgs.Empty);
             fSource = list;
             fProps = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             fRows = BuildRows();
@@ -325,7 +319,7 @@ namespace DevExpress.XtraGrid.Views.Base
             OnRowCountChanged();
         }
         protected virtual string GridControlDataMember { get { return GridControl == null ? null : GridControl.DataMember; } }
-        protected virtual void OnRowCountChanged() { }
+        protected virtual void OnRowCountChanged() { RowCountChanged?.Invoke(this, EventArgs.Empty); }
 
         private List<int> BuildRows()
         {
@@ -334,11 +328,11 @@ namespace DevExpress.XtraGrid.Views.Base
             string filter = fActiveFilterString;
             if (!string.IsNullOrWhiteSpace(ExtraFilterText))
                 filter = string.IsNullOrWhiteSpace(filter) ? ExtraFilterText : "(" + filter + ") And (" + ExtraFilterText + ")";
-            var crit = ActiveFilterEnabled && !string.IsNullOrWhiteSpace(filter) ? CriteriaEvaluator.Parse(filter) : null;
+            var crit = ActiveFilterEnabled && !string.IsNullOrWhiteSpace(filter) ? DevExpress.Data.Filtering.CriteriaOperator.Parse(filter) : null;
             for (int i = 0; i < fSource.Count; i++)
             {
                 object item = fSource[i];
-                if (crit != null && !CriteriaEvaluator.IsTrue(crit(f => GetItemValue(item, f)))) continue;
+                if (!DevExpress.Data.Filtering.CriteriaOperator.Fit(crit, f => GetItemValue(item, f))) continue;
                 rows.Add(i);
             }
             var sorts = SortInfo.Cast<GridColumnSortInfo>().Where(s => s.Column != null && s.SortOrder != DevExpress.Data.ColumnSortOrder.None).ToList();
@@ -349,7 +343,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     for (int k = 0; k < sorts.Count; k++)
                     {
-                        int c = CriteriaEvaluator.Compare(a.keys[k], b.keys[k]);
+                        int c = ValueComparer.Compare(a.keys[k], b.keys[k]);
                         if (c != 0) return sorts[k].SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? -c : c;
                     }
                     return a.n.CompareTo(b.n);
@@ -360,17 +354,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
     }
 
-    /// <summary>
-    /// Evaluates filter criteria text such as "[Name] Like '%a%' Or Contains([HelpCode], 'a')":
-    /// Or/And/Not, comparisons, Like, In, Between, Is Null, and the functions Contains/StartsWith/EndsWith/IsNullOrEmpty.
-    /// </summary>
-    public static class CriteriaEvaluator
+    /// <summary>Orders cell values for sorting and Min/Max totals (numbers by value, nulls first).</summary>
+    public static class ValueComparer
     {
-        public delegate object Expr(Func<string, object> field);
-
-        public static Expr Parse(string text) { var p = new P(text); var e = p.Or(); return e; }
-        public static bool IsTrue(object v) { return v is bool && (bool)v; }
-
         public static int Compare(object a, object b)
         {
             if (a == DBNull.Value) a = null; if (b == DBNull.Value) b = null;
@@ -384,109 +370,5 @@ namespace DevExpress.XtraGrid.Views.Base
             return a is IComparable ? ((IComparable)a).CompareTo(b) : string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture);
         }
         private static bool IsNumber(object o) { return o is int || o is long || o is short || o is byte || o is decimal || o is double || o is float || o is uint || o is ulong || o is ushort || o is sbyte; }
-        private static bool Eq(object a, object b) { return Compare(a, b) == 0; }
-        private static string S(object o) { return o == null || o == DBNull.Value ? null : o.ToString(); }
-        private static bool Like(object v, object pattern)
-        {
-            string s = S(v), p = S(pattern);
-            if (s == null || p == null) return false;
-            var rx = "^" + System.Text.RegularExpressions.Regex.Escape(p).Replace("%", ".*").Replace("_", ".") + "$";
-            return System.Text.RegularExpressions.Regex.IsMatch(s, rx, System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
-        }
-
-        private class P
-        {
-            private readonly string t; private int i;
-            public P(string text) { t = text ?? ""; }
-            private void Ws() { while (i < t.Length && char.IsWhiteSpace(t[i])) i++; }
-            private bool Word(string w)
-            {
-                Ws();
-                if (string.Compare(t, i, w, 0, w.Length, StringComparison.OrdinalIgnoreCase) != 0) return false;
-                int end = i + w.Length;
-                if (char.IsLetter(w[0]) && end < t.Length && (char.IsLetterOrDigit(t[end]) || t[end] == '_')) return false;
-                i = end; return true;
-            }
-            private bool Sym(string s) { Ws(); if (string.CompareOrdinal(t, i, s, 0, s.Length) != 0) return false; i += s.Length; return true; }
-            public Expr Or() { var a = And(); while (Word("Or") || Sym("||")) { var l = a; var r = And(); a = f => IsTrue(l(f)) || IsTrue(r(f)); } return a; }
-            private Expr And() { var a = Not(); while (Word("And") || Sym("&&")) { var l = a; var r = Not(); a = f => IsTrue(l(f)) && IsTrue(r(f)); } return a; }
-            private Expr Not() { if (Word("Not") || Sym("!")) { var e = Not(); return f => !IsTrue(e(f)); } return Cmp(); }
-            private Expr Cmp()
-            {
-                var a = Primary();
-                bool neg = Word("Not");
-                if (Word("Like")) { var b = Primary(); return f => Like(a(f), b(f)) != neg; }
-                if (Word("In")) { Sym("("); var items = new List<Expr>(); do items.Add(Primary()); while (Sym(",")); Sym(")"); return f => { var v = a(f); return items.Any(x => Eq(v, x(f))) != neg; }; }
-                if (Word("Between")) { Sym("("); var lo = Primary(); Sym(","); var hi = Primary(); Sym(")"); return f => { var v = a(f); return (Compare(v, lo(f)) >= 0 && Compare(v, hi(f)) <= 0) != neg; }; }
-                if (Word("Is")) { bool n2 = Word("Not"); Word("Null"); return f => { var v = a(f); return (v == null || v == DBNull.Value) != n2; }; }
-                foreach (var op in new[] { "==", "<>", "!=", "<=", ">=", "=", "<", ">" })
-                    if (Sym(op))
-                    {
-                        var b = Primary();
-                        switch (op)
-                        {
-                            case "==": case "=": return f => Eq(a(f), b(f));
-                            case "<>": case "!=": return f => !Eq(a(f), b(f));
-                            case "<=": return f => Compare(a(f), b(f)) <= 0;
-                            case ">=": return f => Compare(a(f), b(f)) >= 0;
-                            case "<": return f => Compare(a(f), b(f)) < 0;
-                            default: return f => Compare(a(f), b(f)) > 0;
-                        }
-                    }
-                return a;
-            }
-            private Expr Primary()
-            {
-                Ws();
-                if (i >= t.Length) return f => null;
-                char c = t[i];
-                if (c == '(') { i++; var e = Or(); Sym(")"); return e; }
-                if (c == '[') { int end = t.IndexOf(']', i); string name = t.Substring(i + 1, end - i - 1); i = end + 1; return f => f(name); }
-                if (c == '\'' || c == '"')
-                {
-                    var sb = new System.Text.StringBuilder(); i++;
-                    while (i < t.Length) { if (t[i] == c) { if (i + 1 < t.Length && t[i + 1] == c) { sb.Append(c); i += 2; continue; } i++; break; } sb.Append(t[i++]); }
-                    string s = sb.ToString(); return f => s;
-                }
-                if (c == '#') { int end = t.IndexOf('#', i + 1); var d = DateTime.Parse(t.Substring(i + 1, end - i - 1), System.Globalization.CultureInfo.InvariantCulture); i = end + 1; return f => d; }
-                if (c == '?') { i++; return f => null; }
-                if (char.IsDigit(c) || c == '-' || c == '.')
-                {
-                    int st = i; i++;
-                    while (i < t.Length && (char.IsDigit(t[i]) || t[i] == '.')) i++;
-                    decimal n = decimal.Parse(t.Substring(st, i - st), System.Globalization.CultureInfo.InvariantCulture);
-                    while (i < t.Length && char.IsLetter(t[i])) i++;
-                    return f => n;
-                }
-                int s0 = i;
-                while (i < t.Length && (char.IsLetterOrDigit(t[i]) || t[i] == '_' || t[i] == '.')) i++;
-                string id = t.Substring(s0, i - s0);
-                if (id.Length == 0) { i++; return f => null; }
-                if (Sym("("))
-                {
-                    var args = new List<Expr>();
-                    if (!Sym(")")) { do args.Add(Or()); while (Sym(",")); Sym(")"); }
-                    switch (id.ToLowerInvariant())
-                    {
-                        case "contains": return f => { var a = S(args[0](f)); var b = S(args[1](f)); return a != null && b != null && a.IndexOf(b, StringComparison.OrdinalIgnoreCase) >= 0; };
-                        case "startswith": return f => { var a = S(args[0](f)); var b = S(args[1](f)); return a != null && b != null && a.StartsWith(b, StringComparison.OrdinalIgnoreCase); };
-                        case "endswith": return f => { var a = S(args[0](f)); var b = S(args[1](f)); return a != null && b != null && a.EndsWith(b, StringComparison.OrdinalIgnoreCase); };
-                        case "isnullorempty": return f => string.IsNullOrEmpty(S(args[0](f)));
-                        case "isnull": return f => { var v = args[0](f); return args.Count > 1 ? (v ?? args[1](f)) : (object)(v == null || v == DBNull.Value); };
-                        case "upper": return f => S(args[0](f))?.ToUpper();
-                        case "lower": return f => S(args[0](f))?.ToLower();
-                        case "len": return f => (decimal)(S(args[0](f)) ?? "").Length;
-                        default: return f => null;
-                    }
-                }
-                switch (id.ToLowerInvariant())
-                {
-                    case "true": return f => true;
-                    case "false": return f => false;
-                    case "null": return f => null;
-                }
-                return f => f(id);
-            }
-        }
     }
 }

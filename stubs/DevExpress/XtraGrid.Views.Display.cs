@@ -18,12 +18,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>Visible columns in VisibleIndex order.</summary>
         public GridColumn[] GetVisibleColumns() { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => Columns.IndexOf(c)).ToArray(); }
-        public GridColumn GetVisibleColumn(int visibleIndex) { var v = GetVisibleColumns(); return visibleIndex >= 0 && visibleIndex < v.Length ? v[visibleIndex] : null; }
-        public GridColumn[] VisibleColumns { get { return GetVisibleColumns(); } }
 
         // Hooks of the concrete views.
-        protected virtual bool ViewEditable { get { return true; } }
+        protected virtual bool ViewEditable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
         protected virtual bool FooterVisible { get { return false; } }
+        protected virtual bool AutoFilterRowVisible { get { return false; } }
         protected virtual void ApplyOptions(DataGridView grid) { }
         protected virtual void OnGridCellClick(DataGridViewCellMouseEventArgs e, int clicks) { }
         protected virtual void OnGridRowHeaderPaint(DataGridViewRowPostPaintEventArgs e) { }
@@ -36,7 +35,12 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = gc.Grid;
             g.CellValueNeeded += (s, e) => { if (Grid != null) e.Value = CellValue(e.RowIndex, e.ColumnIndex); };
             g.CellValuePushed += (s, e) => { if (Grid != null) PushValue(e.RowIndex, e.ColumnIndex, e.Value); };
-            g.CellBeginEdit += (s, e) => { if (Grid != null && !RaiseShowingEditor()) e.Cancel = true; };
+            g.CellBeginEdit += (s, e) =>
+            {
+                if (Grid == null) return;
+                var c = g.Columns[e.ColumnIndex].Tag as GridColumn;
+                if (!ViewEditable || c == null || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || !RaiseShowingEditor()) e.Cancel = true;
+            };
             g.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 if (Grid != null && g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -44,6 +48,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellChanged += (s, e) =>
             {
                 if (Grid == null || fSyncing || g.CurrentCell == null) return;
+                // Only the user moves the focus from the grid; the grid's own reset on showing is undone.
+                if (!g.ContainsFocus) { if (g.IsHandleCreated) g.BeginInvoke((Action)OnFocusedRowMoved); return; }
                 FocusedColumn = g.Columns[g.CurrentCell.ColumnIndex].Tag as GridColumn;
                 SetFocusedRow(g.CurrentCell.RowIndex, false);
             };
@@ -65,16 +71,22 @@ namespace DevExpress.XtraGrid.Views.Base
             g.DoubleClick += (s, e) => { if (Grid != null) RaiseDoubleClick(e); };
             g.KeyDown += (s, e) => { if (Grid != null) RaiseKeyDown(e); };
             g.KeyPress += (s, e) => { if (Grid != null) RaiseKeyPress(e); };
-            g.Scroll += (s, e) => gc.Footer.Invalidate();
+            g.Scroll += (s, e) => { gc.Footer.Invalidate(); PlaceFilterBoxes(); };
+            g.Resize += (s, e) => PlaceFilterBoxes();
             g.ColumnWidthChanged += (s, e) =>
             {
                 var col = e.Column.Tag as GridColumn;
                 if (col != null && !fSyncing) { fSyncing = true; try { col.Width = e.Column.Width; } finally { fSyncing = false; } }
                 gc.Footer.Invalidate();
+                PlaceFilterBoxes();
             };
             gc.Footer.Paint += (s, e) => { if (Grid != null) PaintFooter(e.Graphics); };
             BuildColumns();
         }
+
+        public override void CloseEditor() { if (Grid != null && Grid.IsCurrentCellInEditMode) Grid.EndEdit(); }
+
+        public override void LayoutChanged() { OnColumnsChanged(); }
 
         protected internal virtual void OnColumnsChanged()
         {
@@ -107,6 +119,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.ReadOnly = !ViewEditable;
                 ApplyOptions(g);
                 SyncRowCount();
+                BuildFilterBoxes();
             }
             finally { fSyncing = false; }
         }
@@ -149,6 +162,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             object nv; string err;
             if (!RaiseValidatingEditor(v, out nv, out err)) { MessageBox.Show(err ?? "Invalid value"); return; }
+            if (Equals(nv, GetRowCellValue(row, c))) return;
             SetRowCellValue(row, c, nv);
         }
 
@@ -161,7 +175,13 @@ namespace DevExpress.XtraGrid.Views.Base
             fSyncing = true;
             try
             {
-                if (structure && g.ColumnCount == 0 && Columns.Count > 0) BuildColumns();
+                if (structure && (fSourceChanged || g.ColumnCount == 0) && Columns.Count > 0) { fSourceChanged = false; BuildColumns(); }
+                else if (structure)
+                {
+                    g.ReadOnly = !ViewEditable;
+                    ApplyOptions(g);
+                    if (fAttached.FilterBar.Visible != AutoFilterRowVisible) BuildFilterBoxes();
+                }
                 SyncRowCount();
                 g.Invalidate();
             }
@@ -194,6 +214,65 @@ namespace DevExpress.XtraGrid.Views.Base
             fSyncing = true;
             try { foreach (DataGridViewRow r in g.Rows) r.Selected = fSelected.Contains(r.Index); }
             finally { fSyncing = false; }
+        }
+
+        /// <summary>Makes the auto filter row: a box per shown column; typing filters the rows by AutoFilterCondition.</summary>
+        private void BuildFilterBoxes()
+        {
+            var bar = fAttached.FilterBar;
+            bar.Controls.Clear();
+            bar.Visible = AutoFilterRowVisible;
+            if (!bar.Visible) return;
+            foreach (DataGridViewColumn dc in Grid.Columns)
+            {
+                var c = dc.Tag as GridColumn;
+                if (c == null || !c.OptionsFilter.AllowFilter || !c.OptionsFilter.AllowAutoFilter) continue;
+                var box = new TextBox { Tag = c, BorderStyle = BorderStyle.FixedSingle };
+                box.TextChanged += (s, e) => ApplyAutoFilter();
+                bar.Controls.Add(box);
+            }
+            PlaceFilterBoxes();
+        }
+        private void PlaceFilterBoxes()
+        {
+            var g = Grid;
+            if (g == null || !fAttached.FilterBar.Visible) return;
+            foreach (TextBox box in fAttached.FilterBar.Controls)
+            {
+                int i = g.Columns.Cast<DataGridViewColumn>().ToList().FindIndex(dc => dc.Tag == box.Tag);
+                var r = i < 0 ? Rectangle.Empty : g.GetColumnDisplayRectangle(i, false);
+                box.Visible = r.Width > 0;
+                box.SetBounds(r.X, 0, r.Width, fAttached.FilterBar.Height);
+            }
+        }
+        private bool fClearingFilter;
+        /// <summary>Removes the column filters (and empties the auto filter row).</summary>
+        public void ClearColumnsFilter()
+        {
+            if (fAttached != null)
+            {
+                fClearingFilter = true;
+                try { foreach (TextBox b in fAttached.FilterBar.Controls) b.Text = ""; }
+                finally { fClearingFilter = false; }
+            }
+            ActiveFilterString = "";
+        }
+        private void ApplyAutoFilter()
+        {
+            if (fClearingFilter) return;
+            var parts = fAttached.FilterBar.Controls.Cast<TextBox>().Where(b => b.Text.Length > 0).Select(b =>
+            {
+                var c = (GridColumn)b.Tag;
+                string f = "[" + c.FieldName + "]", v = "'" + b.Text.Replace("'", "''") + "'";
+                switch (c.OptionsFilter.AutoFilterCondition)
+                {
+                    case AutoFilterCondition.Equals: return f + " = " + v;
+                    case AutoFilterCondition.BeginsWith: return "StartsWith(" + f + ", " + v + ")";
+                    case AutoFilterCondition.EndsWith: return "EndsWith(" + f + ", " + v + ")";
+                    default: return "Contains(" + f + ", " + v + ")";
+                }
+            });
+            ActiveFilterString = string.Join(" And ", parts);
         }
 
         /// <summary>Computes every column total over the rows shown.</summary>

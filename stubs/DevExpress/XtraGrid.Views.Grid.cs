@@ -32,15 +32,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
     }
-    public partial class GridOptionsBehavior
+    public partial class GridViewOptionsBehavior : ColumnViewOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public bool AutoExpandAllGroups { get; set; }
-        public bool AutoPopulateColumns { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
         public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public EditorShowMode EditorShowMode { get; set; }
     }
     public partial class GridOptionsSelection
     {
@@ -129,7 +125,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Init()
         {
             OptionsView = new GridOptionsView();
-            OptionsBehavior = new GridOptionsBehavior();
             OptionsSelection = new GridOptionsSelection();
             OptionsCustomization = new GridOptionsCustomization();
             OptionsMenu = new GridOptionsMenu();
@@ -143,7 +138,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public GridOptionsView OptionsView { get; private set; }
-        public GridOptionsBehavior OptionsBehavior { get; private set; }
+        public new GridViewOptionsBehavior OptionsBehavior { get { return (GridViewOptionsBehavior)base.OptionsBehavior; } }
+        protected override ColumnViewOptionsBehavior CreateOptionsBehavior() { return new GridViewOptionsBehavior(); }
         public GridOptionsSelection OptionsSelection { get; private set; }
         public GridOptionsCustomization OptionsCustomization { get; private set; }
         public GridOptionsMenu OptionsMenu { get; private set; }
@@ -159,38 +155,22 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight { get; set; } = -1;
         public string GroupFormat { get; set; }
         public string NewItemRowText { get; set; }
-        public int IndicatorWidth { get { return fIndicatorWidth; } set { fIndicatorWidth = value; LayoutChanged(); } }
-        public int GroupCount { get { int n = 0; foreach (var c in Columns) if (c.GroupIndex >= 0) n++; return n; } }
-        public int TopRowIndex { get; set; }
+        public int IndicatorWidth { get { return fIndicatorWidth; } set { fIndicatorWidth = value; OnColumnsChanged(); } }
+        /// <summary>How many leading SortInfo columns group the rows (kept; rows are shown ungrouped).</summary>
+        public int GroupCount { get; set; }
 
         public event RowClickEventHandler RowClick;
         public event RowCellClickEventHandler RowCellClick;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
-        public event EventHandler RowCountChanged;
 
         protected override string ExtraFilterText { get { return extraFilter; } }
         /// <summary>Applies the filter text again (ActiveFilterString and extraFilter).</summary>
         private void ApplyColumnsFilterEx() { RefreshData(); }
 
-        protected override bool ViewEditable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
         protected override bool FooterVisible { get { return OptionsView.ShowFooter; } }
-        protected override void OnRowCountChanged() { RowCountChanged?.Invoke(this, EventArgs.Empty); }
+        protected override bool AutoFilterRowVisible { get { return OptionsView.ShowAutoFilterRow; } }
 
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void BestFitColumns() { }
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
-        public void MoveNext() { if (FocusedRowHandle + 1 < RowCount) FocusedRowHandle = FocusedRowHandle + 1; }
-        public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
         public void InvalidateRows() { Invalidate(); }
-        public void InvalidateRow(int rowHandle) { Invalidate(); }
-        public void DeleteRow(int rowHandle)
-        {
-            var list = fSource;
-            if (list != null && IsValidRowHandle(rowHandle) && !list.IsReadOnly && !list.IsFixedSize) { list.RemoveAt(GetDataSourceRowIndex(rowHandle)); RefreshData(); }
-        }
-        public void DeleteSelectedRows() { var rows = GetSelectedRows(); for (int i = rows.Length - 1; i >= 0; i--) DeleteRow(rows[i]); }
 
         /// <summary>Which row and column a point of the grid control is on.</summary>
         public ViewInfo.GridHitInfo CalcHitInfo(Point pt)

@@ -71,7 +71,6 @@ namespace DevExpress.XtraLayout
         public Size MinSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }
-        public bool IsHidden { get { return Parent == null && Owner != null && Owner.HiddenItems.Contains(this); } }
 
         /// <summary>The group holding this item, and the control painting it.</summary>
         public LayoutGroup Parent { get; internal set; }
@@ -118,7 +117,6 @@ namespace DevExpress.XtraLayout
     {
         Control control;
         public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl layoutControl, Control control) { owner = layoutControl; Control = control; }
         public Control Control
         {
             get { return control; }
@@ -130,7 +128,6 @@ namespace DevExpress.XtraLayout
             }
         }
         public TextAlignModeItem TextAlignMode { get; set; }
-        public string Caption { get { return Text; } set { Text = value; } }
 
         Rectangle captionRect;
 
@@ -148,6 +145,7 @@ namespace DevExpress.XtraLayout
                 int dist = TextToControlDistance;
                 if (top)
                 {
+                    dist = Math.Min(dist, 3);
                     int h = TextSize.Height > 0 ? TextSize.Height : CaptionFont(lc).Height;
                     captionRect = new Rectangle(inner.X, inner.Y, inner.Width, h);
                     ctl = new Rectangle(inner.X, inner.Y + h + dist, inner.Width, Math.Max(0, inner.Height - h - dist));
@@ -188,7 +186,6 @@ namespace DevExpress.XtraLayout
     public partial class EmptySpaceItem : BaseLayoutItem
     {
         public EmptySpaceItem() { TextVisible = false; }
-        public EmptySpaceItem(LayoutControlGroup parent) : this() { parent?.Items.Add(this); }
         internal override void Paint(Graphics g, LayoutControl lc)
         {
             if (TextVisible && !string.IsNullOrEmpty(Text) && !Bounds.IsEmpty)
@@ -237,7 +234,6 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool ExpandButtonVisible { get; set; }
-        public bool Expanded { get; set; } = true;
         /// <summary>Disabling a group disables the controls of its items.</summary>
         public bool Enabled
         {
@@ -343,12 +339,6 @@ namespace DevExpress.XtraLayout
     public partial class LayoutControlGroup : LayoutGroup
     {
         public LayoutControlGroup() { }
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var item = new LayoutControlItem { Text = text, Control = control };
-            Items.Add(item);
-            return item;
-        }
     }
 
     /// <summary>Maps designed coordinates along one axis to laid-out ones: bands no shown item covers

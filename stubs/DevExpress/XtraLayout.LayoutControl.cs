@@ -33,7 +33,6 @@ namespace DevExpress.XtraLayout
         readonly TabbedControlGroup owner;
         internal TabbedGroupPageCollection(TabbedControlGroup owner) { this.owner = owner; }
         public void AddRange(BaseLayoutItem[] pages) { foreach (var p in pages) Add((LayoutGroup)p); }
-        public LayoutControlGroup Add() { var g = new LayoutControlGroup(); Add(g); return g; }
         protected override void InsertItem(int index, LayoutGroup item)
         {
             base.InsertItem(index, item);
@@ -122,9 +121,9 @@ namespace DevExpress.XtraLayout
             {
                 bool sel = h.Value == SelectedTabPage;
                 var r = sel ? h.Key : new Rectangle(h.Key.X, h.Key.Y + 2, h.Key.Width, h.Key.Height - 2);
-                using (var b = new SolidBrush(sel ? lc.BackColor : ControlPaint.Dark(lc.BackColor, 0.05f))) g.FillRectangle(b, r);
+                using (var b = new SolidBrush(sel ? ControlPaint.LightLight(lc.BackColor) : lc.BackColor)) g.FillRectangle(b, r);
                 g.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height);
-                if (sel) using (var p = new Pen(lc.BackColor)) g.DrawLine(p, r.X + 1, r.Bottom, r.Right - 2, r.Bottom);
+                if (sel) using (var p = new Pen(ControlPaint.LightLight(lc.BackColor))) g.DrawLine(p, r.X + 1, r.Bottom, r.Right - 2, r.Bottom);
                 lc.DrawCaption(g, h.Value, h.Value.Text, r, HorzAlignment.Center);
             }
             SelectedTabPage?.Paint(g, lc);
@@ -153,19 +152,10 @@ namespace DevExpress.XtraLayout
     public partial class OptionsCustomizationForm
     {
         public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowPropertyGrid { get; set; }
-        public bool EnableUndoManager { get; set; }
-    }
-
-    public partial class OptionsView
-    {
-        public bool UseDefaultDragAndDropRendering { get; set; }
-        public bool AllowHotTrack { get; set; }
-        public bool DrawItemBorders { get; set; }
     }
 
     /// <summary>Hosts the controls of its items and lays them out from the Root group.</summary>
-    public partial class LayoutControl : ContainerControl, ISupportInitialize
+    public partial class LayoutControl : ContainerControl, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         LayoutControlGroup root;
         int lockCount;
@@ -178,7 +168,6 @@ namespace DevExpress.XtraLayout
         {
             HiddenItems = new HiddenItemsCollection(this);
             OptionsCustomizationForm = new OptionsCustomizationForm();
-            OptionsView = new OptionsView();
             AutoScroll = true;
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
             Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false };
@@ -198,8 +187,8 @@ namespace DevExpress.XtraLayout
 
         public HiddenItemsCollection HiddenItems { get; private set; }
         public OptionsCustomizationForm OptionsCustomizationForm { get; private set; }
-        public OptionsView OptionsView { get; private set; }
-        public bool AllowCustomizationMenu { get; set; }
+        /// <summary>Shared appearance for the editors whose StyleController is this control.</summary>
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public void BeginInit() { lockCount++; }
         public void EndInit() { if (--lockCount <= 0) { lockCount = 0; RequestLayout(); } }

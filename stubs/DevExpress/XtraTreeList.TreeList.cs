@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (XtraTreeList), which no registry here serves: a tree of nodes built from a DataSource
-// (KeyFieldName/ParentFieldName) or added in code, shown in a System.Windows.Forms.TreeView (node text = the
+// (KeyFieldName/ParentFieldName), shown in a System.Windows.Forms.TreeView (node text = the
 // visible columns' texts), with check boxes, focus and filtering.
 using System;
 using System.Collections;
@@ -65,6 +65,7 @@ namespace DevExpress.XtraTreeList
         public CustomDrawNodeIndicatorEventArgs(TreeListNode node, object objectArgs) : base(node) { ObjectArgs = objectArgs; }
         public object ObjectArgs { get; private set; }
         public bool Handled { get; set; }
+        public int ImageIndex { get; set; } = -1;
     }
 
     /// <summary>A tree of nodes, each holding a data record (or values set in code).</summary>
@@ -140,30 +141,11 @@ namespace DevExpress.XtraTreeList
         public void EndInit() { fInit = false; if (fDataSource != null) RefreshDataSource(); else RefreshView(); }
         public void BeginUpdate() { View.BeginUpdate(); }
         public void EndUpdate() { View.EndUpdate(); RefreshView(); }
-        public void BeginUnboundLoad() { BeginUpdate(); }
-        public void EndUnboundLoad() { EndUpdate(); }
         public void CloseEditor() { }
         public void PostEditor() { }
         public void ExpandAll() { foreach (var n in AllNodes()) n.fExpanded = true; View.ExpandAll(); }
-        public void CollapseAll() { foreach (var n in AllNodes()) n.fExpanded = false; View.CollapseAll(); }
-        public void CheckAll() { foreach (var n in AllNodes()) n.fChecked = true; RefreshView(); }
         public void UncheckAll() { foreach (var n in AllNodes()) n.fChecked = false; RefreshView(); }
         public List<TreeListNode> GetAllCheckedNodes() { return AllNodes().Where(n => n.Checked).ToList(); }
-        public object GetDataRecordByNode(TreeListNode node) { return node == null ? null : node.Record; }
-        public TreeListNode FindNodeByKeyID(object key) { return AllNodes().FirstOrDefault(n => Equals(n.GetValue(KeyFieldName), key)); }
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value) { return AllNodes().FirstOrDefault(n => Equals(n.GetValue(fieldName), value)); }
-        public TreeListNode FindNodeByID(int id) { return AllNodes().FirstOrDefault(n => n.Id == id); }
-        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
-        {
-            var n = new TreeListNode(this, nodeData as object[] == null ? nodeData : null) { fValues = nodeData as object[] };
-            n.fId = AllNodes().Count();
-            (parentNode == null ? Nodes : parentNode.Nodes).Add(n);
-            if (!fInit) RefreshView();
-            return n;
-        }
-        public TreeListNode AppendNode(object nodeData, int parentNodeId) { return AppendNode(nodeData, FindNodeByID(parentNodeId)); }
-        public void DeleteNode(TreeListNode node) { if (node != null) { (node.ParentNode == null ? Nodes : node.ParentNode.Nodes).Remove(node); RefreshView(); } }
-        public void ClearNodes() { Nodes.Clear(); RefreshView(); }
 
         /// <summary>Index among the nodes shown (expanded parents only), top to bottom; -1 when not shown.</summary>
         public int GetVisibleIndexByNode(TreeListNode node)
@@ -357,28 +339,25 @@ namespace DevExpress.XtraTreeList.Columns
         public int Add(TreeListColumn column) { column.TreeList = fTree; return List.Add(column); }
         public TreeListColumn Add() { var c = new TreeListColumn(); Add(c); return c; }
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) Add(c); }
-        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName }; Add(c); return c; }
         public int IndexOf(TreeListColumn column) { return List.IndexOf(column); }
         public TreeListColumn ColumnByFieldName(string fieldName) { return List.Cast<TreeListColumn>().FirstOrDefault(c => c.FieldName == fieldName); }
-        public TreeListColumn ColumnByName(string name) { return List.Cast<TreeListColumn>().FirstOrDefault(c => c.Name == name); }
     }
 }
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-    /// <summary>A node: its record (from the DataSource) or values set in code, children, check and visibility.</summary>
+    /// <summary>A node: its record (from the DataSource), children, check and visibility.</summary>
     public partial class TreeListNode
     {
         internal int fId;
         internal bool fChecked, fExpanded, fVisible = true;
-        internal object[] fValues;
         internal TreeNode fView;
 
         public TreeListNode(TreeList tree, object record) { TreeList = tree; Record = record; Nodes = new TreeListNodes(tree, this); }
         public TreeList TreeList { get; private set; }
-        /// <summary>The data record behind the node (null for nodes added with values).</summary>
+        /// <summary>The data record behind the node.</summary>
         public object Record { get; private set; }
-        /// <summary>Index of the record in the DataSource (or order of addition).</summary>
+        /// <summary>Index of the record in the DataSource.</summary>
         public int Id { get { return fId; } }
         public TreeListNodes Nodes { get; private set; }
         public TreeListNode ParentNode { get; internal set; }
@@ -396,17 +375,11 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool Visible { get { return fVisible; } set { fVisible = value; } }
         public bool Selected { get { return TreeList.FocusedNode == this; } set { if (value) TreeList.FocusedNode = this; } }
         public TreeListNode FirstNode { get { return Nodes.FirstNode; } }
-        public TreeListNode LastNode { get { return Nodes.LastNode; } }
         public TreeListNode NextNode { get { int i = Owner.IndexOf(this); return i + 1 < Owner.Count ? Owner[i + 1] : null; } }
-        public TreeListNode PrevNode { get { int i = Owner.IndexOf(this); return i > 0 ? Owner[i - 1] : null; } }
-        public TreeListNode RootNode { get { return ParentNode == null ? this : ParentNode.RootNode; } }
 
-        public object GetValue(TreeListColumn column) { return column == null ? null : GetValue(column.FieldName, column.AbsoluteIndex); }
-        public object GetValue(string fieldName) { var c = TreeList.Columns.ColumnByFieldName(fieldName); return GetValue(fieldName, c == null ? -1 : c.AbsoluteIndex); }
-        public object GetValue(int columnIndex) { return columnIndex >= 0 && columnIndex < TreeList.Columns.Count ? GetValue(TreeList.Columns[columnIndex]) : null; }
-        private object GetValue(string fieldName, int columnIndex)
+        public object GetValue(TreeListColumn column) { return column == null ? null : GetValue(column.FieldName); }
+        public object GetValue(string fieldName)
         {
-            if (fValues != null) return columnIndex >= 0 && columnIndex < fValues.Length ? fValues[columnIndex] : null;
             if (Record == null || string.IsNullOrEmpty(fieldName)) return null;
             var pd = TypeDescriptor.GetProperties(Record).Find(fieldName, false);
             return pd == null ? null : pd.GetValue(Record);
@@ -414,8 +387,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public void SetValue(TreeListColumn column, object value)
         {
             if (column == null) return;
-            if (fValues != null) { int i = column.AbsoluteIndex; if (i >= fValues.Length) Array.Resize(ref fValues, i + 1); fValues[i] = value; }
-            else if (Record != null) { var pd = TypeDescriptor.GetProperties(Record).Find(column.FieldName, false); if (pd != null && !pd.IsReadOnly) pd.SetValue(Record, value); }
+            if (Record != null) { var pd = TypeDescriptor.GetProperties(Record).Find(column.FieldName, false); if (pd != null && !pd.IsReadOnly) pd.SetValue(Record, value); }
             TreeList.NodeChanged(this);
         }
         public void SetValue(string fieldName, object value) { SetValue(TreeList.Columns.ColumnByFieldName(fieldName), value); }
@@ -426,8 +398,6 @@ namespace DevExpress.XtraTreeList.Nodes
             return c != null ? GetDisplayText(c) : Convert.ToString(GetValue(fieldName));
         }
         public void ExpandAll() { Expanded = true; foreach (TreeListNode n in Nodes) n.ExpandAll(); }
-        public void CollapseAll() { Expanded = false; foreach (TreeListNode n in Nodes) n.CollapseAll(); }
-        public bool HasAsParent(TreeListNode node) { for (var p = ParentNode; p != null; p = p.ParentNode) if (p == node) return true; return false; }
     }
 
     public partial class TreeListNodes : IEnumerable
@@ -440,7 +410,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count { get { return fList.Count; } }
         public TreeListNode this[int index] { get { return fList[index]; } }
         public TreeListNode FirstNode { get { return fList.Count > 0 ? fList[0] : null; } }
-        public TreeListNode LastNode { get { return fList.Count > 0 ? fList[fList.Count - 1] : null; } }
         public int IndexOf(TreeListNode node) { return fList.IndexOf(node); }
         internal void Add(TreeListNode node) { node.ParentNode = fParent; node.Owner = this; fList.Add(node); }
         public void Remove(TreeListNode node) { fList.Remove(node); }
