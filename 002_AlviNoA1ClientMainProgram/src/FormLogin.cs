@@ -9,8 +9,6 @@ using AlviNo.A1Client.MainProgram.Generic;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using AlviNo.A1Common.Property;
-using AlviNo.A1Common.WorkflowModel;
 using AlviNo.Generic;
 using AlviNo.Security.Cryptography;
 using System;
@@ -797,7 +795,7 @@ namespace AlviNo.A1Client.MainProgram
             //将上面定义的路线添加到路径 
             path.AddPolygon(pts);
             //将窗口圆滑化 
-            Region = new Region(path);
+            Region = new System.Drawing.Region(path);
         }
         #endregion
     }

@@ -1,9 +1,11 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using AlviNo.A1Client.Forms;
+using Configuration = AlviNo.A1Client.Forms.Configuration;
 using AlviNo.A1Client.Forms.Report;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.MainProgram.Generic;

@@ -23,6 +23,7 @@ namespace AlviNo.A1Client.MainProgram
     using AlviNo.A1Client.MainProgram.Properties;
     using AlviNo.A1Client.MainProgram.Report;
     using AlviNo.A1Client.ServiceProxy.MainService;
+    using AlviNo.Utility;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

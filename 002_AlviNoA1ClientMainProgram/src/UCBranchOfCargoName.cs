@@ -37,9 +37,9 @@ namespace AlviNo.A1Client.MainProgram
             }
             else
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
             }
         }
         /// <summary>显示之后初始化</summary>
@@ -127,9 +127,9 @@ namespace AlviNo.A1Client.MainProgram
                     // After a successful add the form switches to edit mode on the same record, so
                     // a second Save calls CargoNameModify instead of adding a duplicate.
                     IsOpenMode = true;
-                    Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);
-                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+                    Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "修改" : "新增");
                     // Insert and update are broadcast separately so listeners can add a new row or
                     // refresh an existing one.

@@ -11,7 +11,6 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using AlviNo.Data;
 using AlviNo.Schema;
-using AlviNo.Presentation.DevExpressUtils;
 using DevExpress.XtraGrid;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Schema;
@@ -56,18 +55,18 @@ namespace AlviNo.A1Client.MainProgram
             if (IsOpenMode == false)
             {
                 this.Text = string.Format("{0} - {1}", FunctionName, "新增");
-                // Adding needs the Authorized permission, while editing (below) needs Edit.
-                Buttons.SetButtonPermission("保存", FunctionPermission.Authorized);//保存
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Authorized);//保存并新增
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Authorized);//保存并关闭
+                // Adding needs the Add permission, while editing (below) needs Modify.
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);//保存
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);//保存并新增
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);//保存并关闭
             }
             //修改
             else
             {
                 this.Text = string.Format("{0} - {1}", FunctionName, "修改");
-                Buttons.SetButtonPermission("保存", FunctionPermission.Edit);//保存
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);//保存并新增
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);//保存并关闭
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);//保存
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);//保存并新增
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);//保存并关闭
             }
             Buttons.UpdateAuthorization();
             UpdateButtons();
@@ -99,9 +98,9 @@ namespace AlviNo.A1Client.MainProgram
                     // save then modifies the same record instead of adding another.
                     IsOpenMode = true;
                     this.Text = string.Format("{0} - {1}", FunctionName, "修改");
-                    Buttons.SetButtonPermission("保存", FunctionPermission.Edit);//保存
-                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);//保存并新增
-                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);//保存并关闭
+                    Buttons.SetButtonPermission("保存", FunctionPermission.Modify);//保存
+                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);//保存并新增
+                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);//保存并关闭
                     Buttons.UpdateAuthorization();
                     UpdateButtons();
                 }

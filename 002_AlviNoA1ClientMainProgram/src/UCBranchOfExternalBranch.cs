@@ -297,14 +297,14 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         private void SetButtons()
         {
-            // In edit mode the save buttons need Edit permission and reset and save-and-add are
+            // In edit mode the save buttons need Modify permission and reset and save-and-add are
             // disabled; in add mode they need Add permission and refresh is disabled.
             if (IsOpenMode)
             {
                 Buttons.SetButton("重置", true, false);
-                Buttons.SetButton("保存", true, true, FunctionPermission.Edit);
-                Buttons.SetButton("保存并新增", true, false, FunctionPermission.Edit);
-                Buttons.SetButton("保存并关闭", true, true, FunctionPermission.Edit);
+                Buttons.SetButton("保存", true, true, FunctionPermission.Modify);
+                Buttons.SetButton("保存并新增", true, false, FunctionPermission.Modify);
+                Buttons.SetButton("保存并关闭", true, true, FunctionPermission.Modify);
                 Buttons.SetButton("刷新", true, true);
             }
             else

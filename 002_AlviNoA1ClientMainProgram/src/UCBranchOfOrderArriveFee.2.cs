@@ -6,7 +6,6 @@ using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Model;
-using AlviNo.A1Common.Model.Extensions;
 using System.Windows.Forms;
 
 namespace AlviNo.A1Client.MainProgram

@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Ribbon;
 
 namespace AlviNo.A1Client.MainProgram
 {

@@ -2,20 +2,15 @@
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Controls;
-using AlviNo.A1Client.Forms.Extend;
 using AlviNo.A1Client.Forms.Message;
-using AlviNo.A1Client.Forms.Public;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using AlviNo.Common.Model;
 using AlviNo.Data;
-using AlviNo.Windows.Controls;
 
 #endregion 引用
 

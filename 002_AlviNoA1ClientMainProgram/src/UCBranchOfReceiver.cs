@@ -51,14 +51,14 @@ namespace AlviNo.A1Client.MainProgram
             {
                 // A new item is saved under View permission, an existing one under Edit
                 // permission.
-                Buttons.SetButtonPermission("保存", FunctionPermission.View);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.View);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.View);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
                 return;
             }
-            Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-            Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);
-            Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+            Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+            Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+            Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
         }
 
         /// <summary>
@@ -91,9 +91,9 @@ namespace AlviNo.A1Client.MainProgram
                 // save adds a new receiver instead of modifying the one just saved.
                 this.IsOpenMode = false;
                 fEditItem = null;
-                Buttons.SetButtonPermission("保存", FunctionPermission.View);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.View);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.View);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
                 Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "修改" : "新增");
                 Reset();
                 return;
@@ -173,9 +173,9 @@ namespace AlviNo.A1Client.MainProgram
             if (!IsOpenMode)
             {
                 IsOpenMode = true;
-                Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                 Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "修改" : "新增");
                 // The broadcast carries the object the service returned, not the local clone, so
                 // other screens get what the server stored.

@@ -44,15 +44,15 @@ namespace AlviNo.A1Client.MainProgram
 			lk_RegionID.LoadInitialize();
 			if (IsOpenMode)
 			{
-				Buttons.SetButtonPermission("保存", FunctionPermission.Disabled);
-				Buttons.SetButtonPermission("保存并新增", FunctionPermission.Disabled);
-				Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Disabled);
+				Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+				Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+				Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
 			}
 			else
 			{
-				Buttons.SetButtonPermission("保存", FunctionPermission.Up);
-				Buttons.SetButtonPermission("保存并新增", FunctionPermission.Up);
-				Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Up);
+				Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+				Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+				Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
 			}
 		}
 		
@@ -99,9 +99,9 @@ namespace AlviNo.A1Client.MainProgram
 					// fields are cleared for the next entry.
 					base.IsOpenMode = false;
 					fEditItem = null;
-					Buttons.SetButtonPermission("保存", FunctionPermission.Up);
-					Buttons.SetButtonPermission("保存并新增", FunctionPermission.Up);
-					Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Up);
+					Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+					Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+					Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
 					this.Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "修改" : "新增");
 					Reset();
 				}
@@ -197,9 +197,9 @@ namespace AlviNo.A1Client.MainProgram
 					// After a first insert the panel switches to modify mode, so the next save
 					// calls SenderModify on the returned item instead of adding a duplicate.
 					base.IsOpenMode = true;
-					Buttons.SetButtonPermission("保存", FunctionPermission.Disabled);
-					Buttons.SetButtonPermission("保存并新增", FunctionPermission.Disabled);
-					Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Disabled);
+					Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+					Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+					Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
 					this.Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "修改" : "新增");
 					AppBroadcast.SendInsertSender(this, new BroadcastEventArgs(Code, fEditItem));
 				}

@@ -283,15 +283,15 @@ namespace AlviNo.A1Client.MainProgram
 
             itemTrailer.BodyColor = txt_BodyColor.EditValueToString();
 
-            itemTrailer.Weight = txt_Weight.EditValueToDecimal();
+            itemTrailer.Weight = txt_Weight.EditValueToDecimal(0m);
 
-            itemTrailer.WeightCapacity = txt_WeightCapacity.EditValueToDecimal();
+            itemTrailer.WeightCapacity = txt_WeightCapacity.EditValueToDecimal(0m);
 
-            itemTrailer.BoxLong = txt_BoxLong.EditValueToDecimal();
+            itemTrailer.BoxLong = txt_BoxLong.EditValueToDecimal(0m);
 
-            itemTrailer.BoxWide = txt_BoxWide.EditValueToDecimal();
+            itemTrailer.BoxWide = txt_BoxWide.EditValueToDecimal(0m);
 
-            itemTrailer.BoxHigh = txt_BoxHigh.EditValueToDecimal();
+            itemTrailer.BoxHigh = txt_BoxHigh.EditValueToDecimal(0m);
 
             itemTrailer.Remark = txt_Remark.EditValueToString();
 

@@ -52,9 +52,9 @@ namespace AlviNo.A1Client.MainProgram
             {
                 Text = string.Format("{0} - {1}", FunctionName, "新增");
                 //设置按钮权限
-                Buttons.SetButtonPermission("保存", FunctionPermission.Insert);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Insert);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Insert);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
             }
             else
             {

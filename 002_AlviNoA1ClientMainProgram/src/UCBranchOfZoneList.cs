@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Client.Forms;
-using AlviNo.A1Client.Forms.Plugin;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Message;
-using AlviNo.A1Client.Forms.Extension;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.ServiceProxy.MainService;
 
@@ -199,14 +197,14 @@ namespace AlviNo.A1Client.MainProgram
             functionButton1.Caption = "新增";
             functionButton1.Enabled = true;
             functionButton1.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.新增;
-            functionButton1.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Insert;
+            functionButton1.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Add;
             functionButton2.Authorization = false;
             functionButton2.Caption = "查看";
             functionButton2.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.查看;
             functionButton3.Authorization = false;
             functionButton3.Caption = "修改";
             functionButton3.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.修改;
-            functionButton3.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Update;
+            functionButton3.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify;
             functionButton4.Authorization = false;
             functionButton4.Caption = "删除";
             functionButton4.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.删除;
@@ -303,7 +301,7 @@ namespace AlviNo.A1Client.MainProgram
 
             // View and Edit share one path. Both open the same dialog with the focused zone, and
             // no focused row means nothing happens.
-            if (this.CaseWhen(caption, "查看", "修改"))
+            if (this.CaseWhen(caption, "查看") || this.CaseWhen(caption, "修改"))
             {
                 var item = this.gv_List.GetFocusedItem<Zone>(this.fEditList);
                 if (item == null) return;

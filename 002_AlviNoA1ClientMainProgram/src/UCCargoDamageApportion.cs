@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.Forms.Schema.Popup;
 using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.ServiceProxy;
 using AlviNo.A1Common.Data;

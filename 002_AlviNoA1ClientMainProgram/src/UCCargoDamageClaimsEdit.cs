@@ -14,7 +14,6 @@ using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
 using DevExpress.XtraSplashScreen;
-using AlviNo.A1Client.Forms.Schema.Extensions;
 
 namespace AlviNo.A1Client.MainProgram
 {

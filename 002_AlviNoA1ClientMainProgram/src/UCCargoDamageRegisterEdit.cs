@@ -20,7 +20,6 @@ using AlviNo.A1Common;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Client.MainProgram.Report;
 using AlviNo.A1Client.MainProgram.Schema;
-using AlviNo.A1Client.Forms.Controls.Extend;
 
 namespace AlviNo.A1Client.MainProgram
 {

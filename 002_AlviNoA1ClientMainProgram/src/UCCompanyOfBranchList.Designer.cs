@@ -234,14 +234,14 @@ namespace AlviNo.A1Client.MainProgram {
             functionButton1.Caption = "新增";
             functionButton1.Enabled = true;
             functionButton1.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.新增;
-            functionButton1.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Insert;
+            functionButton1.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Add;
             functionButton2.Authorization = false;
             functionButton2.Caption = "查看";
             functionButton2.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.查看;
             functionButton3.Authorization = false;
             functionButton3.Caption = "修改";
             functionButton3.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.修改;
-            functionButton3.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Update;
+            functionButton3.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify;
             functionButton4.Authorization = false;
             functionButton4.Caption = "关联网点";
             functionButton4.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.关联网点;

@@ -6,8 +6,6 @@ using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using AlviNo.Common;
-using AlviNo.Common.Schema;
 using AlviNo.Schema;
 using System;
 using System.Windows.Forms;
@@ -161,9 +159,9 @@ namespace AlviNo.A1Client.MainProgram
 
             //费用合计验证
             decimal xTotalFee = GetTotalFee();
-            decimal xReimburseFee = txt_ReimburseFee.EditValueToDecimal();
-            decimal xBranchBusinessFee = txt_BranchBusinessFee.EditValueToDecimal();
-            decimal xRebateAmount = txt_RebateAmount.EditValueToDecimal();
+            decimal xReimburseFee = txt_ReimburseFee.EditValueToDecimal(0);
+            decimal xBranchBusinessFee = txt_BranchBusinessFee.EditValueToDecimal(0);
+            decimal xRebateAmount = txt_RebateAmount.EditValueToDecimal(0);
             // Example: a reimbursed fee of 30, a branch business fee of 20 and a rebate of 60 give
             // 110, which fails against a total fee of 100.
             decimal xReimbursePlusBranchBusinessFeeRebate = xReimburseFee + xBranchBusinessFee + xRebateAmount;
@@ -197,10 +195,10 @@ namespace AlviNo.A1Client.MainProgram
                 xValidation.Append(new ValidationItem(xFe, string.Format("【代垫费】+【网点业务费】+【回扣】为[{0:#,##0.##}]，超过【费用合计】！", xReimbursePlusBranchBusinessFeeRebate)));
             }
 
-            decimal xPayCashFee = txt_PayCashFee.EditValueToDecimal();
-            decimal xArriveFee = txt_ArriveFee.EditValueToDecimal();
-            decimal xContractFee = txt_ContractFee.EditValueToDecimal();
-            decimal xDeductionFee = txt_DeductionFee.EditValueToDecimal();
+            decimal xPayCashFee = txt_PayCashFee.EditValueToDecimal(0);
+            decimal xArriveFee = txt_ArriveFee.EditValueToDecimal(0);
+            decimal xContractFee = txt_ContractFee.EditValueToDecimal(0);
+            decimal xDeductionFee = txt_DeductionFee.EditValueToDecimal(0);
             decimal xDetailTotalFee = xPayCashFee + xArriveFee + xContractFee + xDeductionFee;
 
             // Unlike the check above, this one needs an exact match: cash, on-arrival, contract

@@ -35,16 +35,16 @@ namespace AlviNo.A1Client.MainProgram
         private void ReloadEditItem()
         {
             // Replaces fEditItem with the server's copy fetched by its current ID.
-            fEditItem = Schema.AppService.Invoke<TransportServiceClient, Order>(Schema.AppService.TransportService, p => p.OrderGetBy(DBWhereSingle.Create(DFOrder.ID, fEditItem.ID)));
+            fEditItem = Forms.Schema.AppService.Invoke<TransportServiceClient, Order>(Forms.Schema.AppService.TransportService, p => p.OrderGetBy(DBWhereSingle.Create(DFOrder.ID, fEditItem.ID)));
         }
         private void RefreshEditItem()
         {
-            fEditItem = Schema.AppService.Invoke<TransportServiceClient, Order>(Schema.AppService.TransportService, p => p.OrderGetBy(DBWhereSingle.Create(DFOrder.ID, fEditItem.ID)));
+            fEditItem = Forms.Schema.AppService.Invoke<TransportServiceClient, Order>(Forms.Schema.AppService.TransportService, p => p.OrderGetBy(DBWhereSingle.Create(DFOrder.ID, fEditItem.ID)));
         }
         private void SaveChangedOrder(Order itemOrder)
         {
             // fEditItem becomes whatever OrderChange returns, not the passed itemOrder.
-            fEditItem = Schema.AppService.Invoke<TransportServiceClient, Order>(Schema.AppService.TransportService, p => p.OrderChange(itemOrder));
+            fEditItem = Forms.Schema.AppService.Invoke<TransportServiceClient, Order>(Forms.Schema.AppService.TransportService, p => p.OrderChange(itemOrder));
         }
     }
 }

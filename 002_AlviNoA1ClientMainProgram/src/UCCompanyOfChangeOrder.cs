@@ -10,9 +10,7 @@ using DevExpress.XtraTreeList;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Common.Model;
-using AlviNo.Utility.DataBind;
 using DevExpress.XtraEditors.DXErrorProvider;
-using AlviNo.A1Client.Utility;
 
 namespace AlviNo.A1Client.MainProgram
 {

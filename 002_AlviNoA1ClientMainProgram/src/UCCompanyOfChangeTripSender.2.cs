@@ -3,12 +3,9 @@ using AlviNo.A1Client.Forms.Configuration;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Client.Forms.Message;
-using AlviNo.A1Client.Forms.Reports;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
-using AlviNo.A1Common.Library;
 using AlviNo.A1Common.Model;
-using AlviNo.A1Common.Serial;
 using AlviNo.Schema;
 using AlviNo.Utility;
 using System;
@@ -256,7 +253,7 @@ namespace AlviNo.A1Client.MainProgram {
             // shows 0 instead of dividing by zero. The result can be negative.
             decimal totalFee = fEditList.Sum(p => p.CarriageFee);
             decimal payFee = fEditList.Sum(p => p.PayableAmount);
-            decimal driverFee = txt_TotalDriverFee.EditValueToDecimal();
+            decimal driverFee = txt_TotalDriverFee.EditValueToDecimal(0);
  
             if (totalFee == 0) {
                 fEditGrossProfit = 0;
@@ -571,7 +568,7 @@ namespace AlviNo.A1Client.MainProgram {
             // Quick select by receiver region: gather the distinct non-empty region IDs of the
             // tasks. The user picks some, and then each task is checked if its region was picked
             // and unchecked otherwise.
-            if (e.CheckType == CheckType.CheckNone && e.Custom == "按收货方所在地区") {
+            if (e.CheckType == CheckType.Custom && e.Custom == "按收货方所在地区") {
                 if (fEditList.Count == 0) {
                     MessageBase.Current.Info("没有可选择的任务！");
                     return;

@@ -10,6 +10,7 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Model;
+using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.Extensions;
 using AlviNo.Schema;
 using AlviNo.Utility;

@@ -1,4 +1,5 @@
 using System;
+using AlviNo.A1Client.MainProgram.Schema;
 
 namespace AlviNo.A1Client.MainProgram
 {
@@ -34,8 +35,8 @@ namespace AlviNo.A1Client.MainProgram
             {
                 if (Save())
                 {
-                    Buttons.SetButtonPermission("保存", Forms.Schema.FunctionPermission.Deny);
-                    Buttons.SetButtonPermission("保存并关闭", Forms.Schema.FunctionPermission.Deny);
+                    Buttons.SetButtonPermission("保存", Forms.Schema.FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并关闭", Forms.Schema.FunctionPermission.Modify);
                     Buttons.SetButtonVisible("重置", false);
                     Buttons.SetButtonVisible("保存并新增", false);
                     Buttons.SetButtonVisible("刷新", true);
@@ -174,9 +175,9 @@ namespace AlviNo.A1Client.MainProgram
             // no stored record to reload yet.
             if (!base.IsOpenMode)
             {
-                Buttons.SetButtonPermission("保存", Forms.Schema.FunctionPermission.Enabled);
-                Buttons.SetButtonPermission("保存并新增", Forms.Schema.FunctionPermission.Enabled);
-                Buttons.SetButtonPermission("保存并关闭", Forms.Schema.FunctionPermission.Enabled);
+                Buttons.SetButtonPermission("保存", Forms.Schema.FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", Forms.Schema.FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", Forms.Schema.FunctionPermission.Add);
                 Buttons.SetButtonVisible("刷新", false);
                 Buttons.SetButtonEnabled("重置", true);
                 Buttons.SetButtonEnabled("保存", true);
@@ -186,8 +187,8 @@ namespace AlviNo.A1Client.MainProgram
             }
             else
             {
-                Buttons.SetButtonPermission("保存", Forms.Schema.FunctionPermission.Deny);
-                Buttons.SetButtonPermission("保存并关闭", Forms.Schema.FunctionPermission.Deny);
+                Buttons.SetButtonPermission("保存", Forms.Schema.FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", Forms.Schema.FunctionPermission.Modify);
                 Buttons.SetButtonVisible("重置", false);
                 Buttons.SetButtonVisible("保存并新增", false);
                 Buttons.SetButtonEnabled("重置", false);

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
@@ -61,8 +62,8 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     // After the first successful save the screen behaves like edit mode: Save
                     // needs modify permission, and Reset and Save-and-New are hidden.
-                    this.Buttons.SetButtonPermission("保存", FunctionPermission.修改);
-                    this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.修改);
+                    this.Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     this.Buttons.SetButtonVisible("重置", false);
                     this.Buttons.SetButtonVisible("保存并新增", false);
                     this.Buttons.SetButtonVisible("刷新", true);
@@ -95,7 +96,7 @@ namespace AlviNo.A1Client.MainProgram
                 string message = "刷新中...";
                 Action action = delegate {
                     DBWhereBase where = DBWhereSingle.Create(DFVehicle.ID, editItem.Current.ID);
-                    editItem.Temporary = AppService.Invoke(p => p.EmployeeGetBy(where));
+                    editItem.Temporary = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.EmployeeGetBy(where));
                 };
                 base.Run(message, action, "刷新成功！", "刷新失败！");
                 // Current is replaced only on a successful refresh. On failure the form keeps the
@@ -315,13 +316,13 @@ namespace AlviNo.A1Client.MainProgram
             {
                 if (this.IsOpenMode==false)
                 {
-                    this.editItem.Temporary = AppService.Invoke(p => p.EmployeeAdd(this.editItem.Temporary));
+                    this.editItem.Temporary = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.EmployeeAdd(this.editItem.Temporary));
                 }
                 else
                 {
                     // RegionName is cleared only on modify, before the record is sent.
                     this.editItem.Temporary.RegionName = "";
-                    this.editItem.Temporary = AppService.Invoke(p => p.EmployeeModify(this.editItem.Temporary));
+                    this.editItem.Temporary = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.EmployeeModify(this.editItem.Temporary));
                 }
             }, "保存成功！", "保存失败！");
             // IsFinished reflects the Run just above. Nothing below runs on failure, and IsChanged
@@ -354,9 +355,9 @@ namespace AlviNo.A1Client.MainProgram
         {
             if (this.IsOpenMode == false)
             {
-                this.Buttons.SetButtonPermission("保存", FunctionPermission.新增);                         //按钮页面初始修改和查看权限为新增
-                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.新增);                   //按钮页面初始修改和查看权限为新增
-                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.新增);                 //按钮页面初始修改和查看权限为新增
+                this.Buttons.SetButtonPermission("保存", FunctionPermission.Add);                         //按钮页面初始修改和查看权限为新增
+                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);                   //按钮页面初始修改和查看权限为新增
+                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);                 //按钮页面初始修改和查看权限为新增
                 this.Buttons.SetButtonVisible("刷新", false);
                 this.Buttons.SetButtonEnabled("重置", true);
                 this.Buttons.SetButtonEnabled("保存", true);
@@ -366,8 +367,8 @@ namespace AlviNo.A1Client.MainProgram
             }
             else
             {
-                this.Buttons.SetButtonPermission("保存", FunctionPermission.修改);                         //按钮页面初始修改和查看权限为修改
-                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.修改);                 //按钮页面初始修改和查看权限为修改
+                this.Buttons.SetButtonPermission("保存", FunctionPermission.Modify);                         //按钮页面初始修改和查看权限为修改
+                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);                 //按钮页面初始修改和查看权限为修改
                 this.Buttons.SetButtonVisible("重置", false);
                 this.Buttons.SetButtonVisible("保存并新增", false);
                 this.Buttons.SetButtonEnabled("重置", false);
@@ -400,7 +401,7 @@ namespace AlviNo.A1Client.MainProgram
                 Action action = delegate {
                     // The call fills list_Role through the ref parameter and returns the
                     // employee's role links. Both are used only when the call finishes.
-                    list_EmployeeRole = AppService.Invoke(p => p.EmployeeRoleAndRoleFindByEmployeeID(ref this.list_Role,this.editItem.Current.ID,"网点"));
+                    list_EmployeeRole = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.EmployeeRoleAndRoleFindByEmployeeID(out this.list_Role,this.editItem.Current.ID,"网点"));
                 };
                 base.Run(message, action);
                 if (AppProgram.IsFinished)
@@ -445,7 +446,7 @@ namespace AlviNo.A1Client.MainProgram
                 Action action = delegate {
                     DBWhereBase where = DBWhereSingle.Create(DFRole.CompanyID, AppOnline.Current.OnlineCompany.Value.ID);
                     where.Next = DBWhereSingle.Create(DFRole.Grade, "网点");
-                    this.list_Role = AppService.Invoke(p => p.RoleFindBy(where));
+                    this.list_Role = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.RoleFindBy(where));
                 };
                 base.Run(message, action);
                 if (AppProgram.IsFinished)

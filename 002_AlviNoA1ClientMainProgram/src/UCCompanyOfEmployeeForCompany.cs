@@ -1,4 +1,5 @@
 using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
@@ -53,8 +54,8 @@ namespace AlviNo.A1Client.MainProgram
                 // editing an opened record.
                 if (Save())
                 {
-                    Buttons.SetButtonPermission("保存", FunctionPermission.Normal);
-                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Normal);
+                    Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     Buttons.SetButtonVisible("重置", false);
                     Buttons.SetButtonVisible("保存并新增", false);
                     Buttons.SetButtonVisible("刷新", true);
@@ -304,9 +305,9 @@ namespace AlviNo.A1Client.MainProgram
             // save-and-new.
             if (!IsOpenMode)//新增处理按钮
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Authorized);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Authorized);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Authorized);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
                 Buttons.SetButtonVisible("刷新", false);
 
                 Buttons.SetButtonEnabled("重置", true);
@@ -317,8 +318,8 @@ namespace AlviNo.A1Client.MainProgram
             }
             else//编辑处理按钮
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Normal);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Normal);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                 Buttons.SetButtonVisible("重置", false);
                 Buttons.SetButtonVisible("保存并新增", false);
 
@@ -353,7 +354,7 @@ namespace AlviNo.A1Client.MainProgram
                     // list_Role is filled through the ref parameter, and the employee's role links
                     // are returned. Both must arrive before Fill so the combo can show the
                     // record's roles.
-                    list_EmployeeRole = AppService.Invoke(AppService.BaseService, p => p.EmployeeRoleAndRoleFindByEmployeeID(ref list_Role, editItem.Current.ID, "公司"));
+                    list_EmployeeRole = AppService.Invoke(AppService.BaseService, p => p.EmployeeRoleAndRoleFindByEmployeeID(out list_Role, editItem.Current.ID, "公司"));
                 });
                 if (AppProgram.IsFinished)
                 {

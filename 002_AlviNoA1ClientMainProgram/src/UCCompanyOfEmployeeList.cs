@@ -647,11 +647,11 @@ namespace AlviNo.A1Client.MainProgram
             functionButton3.Authorization = false;
             functionButton3.Caption = "修改";
             functionButton3.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.修改;
-            functionButton3.Permission = FunctionPermission.Edit;
+            functionButton3.Permission = FunctionPermission.Modify;
             functionButton4.Authorization = false;
             functionButton4.Caption = "重置密码";
             functionButton4.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.重置;
-            functionButton4.Permission = FunctionPermission.Edit;
+            functionButton4.Permission = FunctionPermission.Modify;
             functionButton5.Authorization = false;
             functionButton5.Caption = "导出Excel";
             functionButton5.Enabled = true;
@@ -837,7 +837,7 @@ namespace AlviNo.A1Client.MainProgram
                 Employee item = gv_List.GetFocusedItem(this.fEditList);
                 if (item == null)
                 {
-                    AppMessage.Current.Warn("请先选择要修改的内容！");
+                    MessageBase.Current.Warn("请先选择要修改的内容！");
                     return;
                 }
 
@@ -875,7 +875,7 @@ namespace AlviNo.A1Client.MainProgram
                     return;
                 }
 
-                if (!AppMessage.Current.QuestionOKCancel(String.Format("正在操作重置员工【{0}】的密码，\r\n确定要重置该员工的密码吗？", item.Name)))
+                if (!MessageBase.Current.QuestionOKCancel(String.Format("正在操作重置员工【{0}】的密码，\r\n确定要重置该员工的密码吗？", item.Name)))
                 {
                     return;
                 }
@@ -896,7 +896,7 @@ namespace AlviNo.A1Client.MainProgram
 
                 if (AppProgram.IsFinished)
                 {
-                    AppMessage.Current.Info(String.Format("员工【{0}】的密码已被重置为：\r\n{1}", item.Name, strPassword));
+                    MessageBase.Current.Info(String.Format("员工【{0}】的密码已被重置为：\r\n{1}", item.Name, strPassword));
                     return;
                 }
             }
@@ -905,7 +905,7 @@ namespace AlviNo.A1Client.MainProgram
                 // A negative focused handle is taken to mean the grid has no rows to export.
                 if (this.gv_List.FocusedRowHandle < 0)
                 {
-                    AppMessage.Current.Info("没有数据！");
+                    MessageBase.Current.Info("没有数据！");
                     return;
                 }
                 // The timestamp down to seconds keeps repeated exports from sharing a file name.

@@ -521,13 +521,13 @@ namespace AlviNo.A1Client.MainProgram
 				Authorization = false,
 				Caption = "保存",
 				Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.保存,
-				Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Normal,
+				Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify,
 				ShortcutKey = Keys.S | Keys.Control });
 			this.Buttons.Add(new AlviNo.A1Client.Forms.Schema.FunctionButton {
 				Authorization = false,
 				Caption = "保存并关闭",
 				Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.保存并关闭,
-				Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Normal });
+				Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify });
 			this.Buttons.Add(new AlviNo.A1Client.Forms.Schema.FunctionButton {
 				Authorization = false,
 				Caption = "刷新",

@@ -47,15 +47,15 @@ namespace AlviNo.A1Client.MainProgram
             // permission.
             if (IsOpenMode)
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Editable);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Editable);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Editable);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
             }
             else
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Authorized);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Authorized);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Authorized);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
             }
         }
 
@@ -133,9 +133,9 @@ namespace AlviNo.A1Client.MainProgram
 
                     // After the first save a new role becomes editable, so the save buttons move
                     // to the Editable permission used for open mode.
-                    Buttons.SetButtonPermission("保存", FunctionPermission.Editable);
-                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Editable);
-                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Editable);
+                    Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     Buttons.UpdateAuthorization();
                     base.RefreshButtonEnabled();
                 }
@@ -277,7 +277,7 @@ namespace AlviNo.A1Client.MainProgram
 
             itemRole.Name = txt_Name.EditValueToString();
             // HelpCode is derived from the pinyin of the name and is recomputed on every save.
-            itemRole.HelpCode = itemRole.Name.GetPYString();
+            itemRole.HelpCode = Spelling.GetPYString(itemRole.Name);
 
             itemRole.Remark = txt_Remark.EditValueToString();
 
@@ -303,7 +303,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 // The notification is raised before IsOpenMode is switched, so an add is still
                 // reported as Add.
-                this.OnNotify(new NotifyEventArgs(base.Code, itemRole, this.IsOpenMode ? NotifyType.Modify : NotifyType.Add));
+                this.OnNotify(new NotifyEventArgs(base.Code, itemRole, this.IsOpenMode ? NotifyType.Update : NotifyType.Insert));
 
                 // After a successful save the screen behaves as editing the saved role, including
                 // its server-side ID.

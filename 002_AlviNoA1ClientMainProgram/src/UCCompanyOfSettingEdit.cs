@@ -7,25 +7,15 @@ using AlviNo.A1Client.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Repository;
 using System.ServiceModel;
-using ServiceProxy.MainProgram;
 using AlviNo.A1Client.ServiceProxy;
-using AlviNo.A1Client.MainProgram.Exceptions;
-using AlviNo.A1Client.MainProgram.Managers;
 using DevExpress.XtraEditors;
-using AlviNo.A1Common.Data.Company;
 using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.MainProgram.Extensions;
-using Newtonsoft.Json;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using System.Data.OleDb;
-using AlviNo.A1Common.Utils;
-using PrepareCore.Utils;
-using AlviNo.A1Client.MainProgram.Controls;
 using DevExpress.XtraEditors.Mask;
 
 namespace AlviNo.A1Client.MainProgram

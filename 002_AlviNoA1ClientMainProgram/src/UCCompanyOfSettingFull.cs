@@ -257,7 +257,7 @@ namespace AlviNo.A1Client.MainProgram
             fbSave.Caption = "保存";
             fbSave.Enabled = true;
             fbSave.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.保存;
-            fbSave.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Create;
+            fbSave.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify;
             fbSave.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S;
             // 
             // fbReload

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using AlviNo.Data;
-using AlviNo.Data.Schema;
 using AlviNo.Text;
 using AlviNo.A1Client.ServiceProxy;
 using AlviNo.A1Client.ServiceProxy.MainService;
@@ -101,7 +100,7 @@ namespace AlviNo.A1Client.MainProgram {
                         fEditItem = AppService.Invoke<MaintainServiceClient, A1Model.SystemNotice>(
                             AppService.MaintainService,
                             p => p.SystemNoticeGetBy(
-                            A1Common.DFSystemNotice.ID.And_Single(fEditItem.ID)
+                            A1Common.Data.DFSystemNotice.ID.And_Single(fEditItem.ID)
                             )
                             );
                     }, "刷新成功！", "刷新失败！");
@@ -195,7 +194,7 @@ namespace AlviNo.A1Client.MainProgram {
             if (AppProgram.IsFinished) {
                 ///// 信息
                 OnNotify(new AlviNo.A1Client.Forms.Message.NotifyEventArgs(this.Code, fEditItem,
-                    this.IsOpenMode ? NotifyType.Updated : NotifyType.Added));
+                    this.IsOpenMode ? NotifyType.Update : NotifyType.Insert));
                 // The notify call above reads IsOpenMode before it is set here, so it reports
                 // Added or Updated correctly. After this line, later saves call Modify on the
                 // returned item.

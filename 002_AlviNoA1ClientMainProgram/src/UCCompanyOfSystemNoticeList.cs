@@ -538,7 +538,7 @@ namespace AlviNo.A1Client.MainProgram
             var item = e.Value as SystemNotice;
             if (item == null)
                 return;
-            if (e.NotifyType == NotifyType.AddItem)
+            if (e.NotifyType == NotifyType.Insert)
             {
                 // A clone is stored so the grid row does not share an instance with the dialog
                 // that raised the notice.
@@ -548,7 +548,7 @@ namespace AlviNo.A1Client.MainProgram
                 lcg_List.SetGroupCaption(gv_List, fEditList);
                 UpdateButtons();
             }
-            else if (e.NotifyType == NotifyType.ModifyItem)
+            else if (e.NotifyType == NotifyType.Update)
             {
                 // A modified notice that is not in the current result set is ignored, not added.
                 var index = fEditList.FindIndex(p => p.ID == item.ID);

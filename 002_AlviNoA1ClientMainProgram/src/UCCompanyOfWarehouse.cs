@@ -76,9 +76,9 @@ namespace AlviNo.A1Client.MainProgram
             {
                 this.Text = string.Format("[{0}]{1} - {2}", this.BranchName, this.FunctionName, "新增");
 
-                this.Buttons.SetButtonPermission("保存", FunctionPermission.Enabled);
-                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Enabled);
-                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Enabled);
+                this.Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
             }
             else
             {
@@ -86,9 +86,9 @@ namespace AlviNo.A1Client.MainProgram
 
                 // In edit mode the save buttons depend on the user's permission; in add mode they
                 // are always enabled.
-                this.Buttons.SetButtonPermission("保存", FunctionPermission.Authorization);
-                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Authorization);
-                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Authorization);
+                this.Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
             }
 
             this.UpdateButtons();
@@ -129,9 +129,9 @@ namespace AlviNo.A1Client.MainProgram
                     this.IsOpenMode = true;
                     this.Text = string.Format("[{0}]{1} - {2}", this.BranchName, this.FunctionName, "修改");
 
-                    this.Buttons.SetButtonPermission("保存", FunctionPermission.Authorization);
-                    this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Authorization);
-                    this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Authorization);
+                    this.Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                    this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     this.Buttons.UpdateAuthorization();
 
                     this.UpdateButtons();

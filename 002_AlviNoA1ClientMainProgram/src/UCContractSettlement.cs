@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraLayout;
-using DevExpress.XtraEditors.Container;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Schema;
@@ -23,7 +22,6 @@ using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Utility;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Export;
 
 namespace AlviNo.A1Client.MainProgram
 {

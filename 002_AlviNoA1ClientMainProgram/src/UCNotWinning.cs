@@ -11,7 +11,6 @@ using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
-using AlviNo.A1Common.Extensions;
 using AlviNo.A1Common.Model;
 using System.ServiceModel;
 

@@ -6,12 +6,9 @@ using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using AlviNo.A1Common.Service;
 using AlviNo.Data;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
-using AlviNo.A1Client.Data;
-using AlviNo.A1Common.HelperModel;
 using AlviNo.A1Client.Forms.Controls;
 using DevExpress.XtraEditors;
 using AlviNo.A1Client.Forms.Extensions;
@@ -19,14 +16,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using System.ServiceModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using AlviNo.A1Client.Report.Form;
-using AlviNo.A1Client.Report.Form.Data;
-using A1Common.HelperModel;
-using A1Common.Imp.SFPrint2012;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraLayout;
 using Newtonsoft.Json;
-using A1Common.Model.DataTransitionModel;
 
 namespace AlviNo.A1Client.MainProgram
 {

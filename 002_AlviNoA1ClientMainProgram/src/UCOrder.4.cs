@@ -8,12 +8,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.Extensions;
-using AlviNo.A1Client.Forms.PopupForms;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.ServiceProxy;
 using AlviNo.A1Common.Model;
-using AlviNo.EMDbContext;
 using DevExpress.XtraWaitForm;
 
 namespace AlviNo.A1Client.MainProgram

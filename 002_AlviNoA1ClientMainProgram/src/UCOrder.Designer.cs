@@ -15,24 +15,6 @@ namespace AlviNo.A1Client.MainProgram
 {
     public partial class UCOrder
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Component Designer generated code
 
         /// <summary> 
@@ -608,7 +590,7 @@ namespace AlviNo.A1Client.MainProgram
             // 
             this.lk_BusinessEmployeeID.BranchID = null;
             this.lk_BusinessEmployeeID.CompanyID = null;
-            this.lk_BusinessEmployeeID.DataSourceCategory = AlviNo.A1Client.Forms.Controls.EmployeeDataSourceCategory.AllEmployees;
+            this.lk_BusinessEmployeeID.DataSourceCategory = AlviNo.A1Client.Forms.Controls.EmployeeDataSourceCategory.All;
             this.lk_BusinessEmployeeID.Location = new System.Drawing.Point(466, 514);
             this.lk_BusinessEmployeeID.Name = "lk_BusinessEmployeeID";
             this.lk_BusinessEmployeeID.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -1016,7 +998,7 @@ namespace AlviNo.A1Client.MainProgram
             // 
             this.lk_InEmployeeID.BranchID = null;
             this.lk_InEmployeeID.CompanyID = null;
-            this.lk_InEmployeeID.DataSourceCategory = AlviNo.A1Client.Forms.Controls.EmployeeDataSourceCategory.AllEmployees;
+            this.lk_InEmployeeID.DataSourceCategory = AlviNo.A1Client.Forms.Controls.EmployeeDataSourceCategory.All;
             this.lk_InEmployeeID.Location = new System.Drawing.Point(271, 514);
             this.lk_InEmployeeID.Name = "lk_InEmployeeID";
             this.lk_InEmployeeID.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;

@@ -9,6 +9,7 @@ using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Extensions;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Model;

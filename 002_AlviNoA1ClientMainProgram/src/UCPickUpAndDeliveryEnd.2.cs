@@ -9,7 +9,6 @@ using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Common.Schema;
 
 namespace AlviNo.A1Client.MainProgram
 {

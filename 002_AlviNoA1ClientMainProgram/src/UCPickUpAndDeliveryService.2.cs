@@ -8,14 +8,8 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using AlviNo.Common;
 using AlviNo.Data;
-using AlviNo.A1Client.Forms.Controls.Dialog;
-using AlviNo.Data.Model;
 using DevExpress.XtraEditors;
-using ServiceReference1;
-using Service_SMS.CHService;
-using AlviNo.A1Client.Forms.Net;
 
 namespace AlviNo.A1Client.MainProgram
 {

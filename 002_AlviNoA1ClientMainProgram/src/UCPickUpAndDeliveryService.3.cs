@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using AlviNo.A1Client.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using AlviNo.A1Client.Forms.Resources;
 using AlviNo.A1Client.Forms.Schema;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
@@ -14,11 +13,7 @@ using DevExpress.XtraBars;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.ServiceProxy;
-using AlviNo.A1Client.ServiceProxy.DispWebService;
 using AlviNo.A1Common;
-using AlviNo.EMSAner;
-using AlviNo.A1Common.Wcf;
-using AlviNo.A1Common.Extensions;
 using AlviNo.A1Common.Data;
 
 namespace AlviNo.A1Client.MainProgram

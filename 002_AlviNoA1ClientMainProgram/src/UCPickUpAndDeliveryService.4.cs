@@ -4,26 +4,17 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using AlviNo.A1Client.Forms;
-using AlviNo.A1Client.Forms.Extension;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.ServiceProxy.QueryParameters;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns.Find;
-using AlviNo.A1Client.MainProgram.MessageService;
 using System.ServiceModel;
-using Common.Print;
-using AlviNo.A1Client.MainProgram.DataBindingProxy;
 using DevExpress.XtraReports.UI;
-using A1Client.Forms.DataBindingProxy;
 using AlviNo.A1Client.ServiceProxy;
-using Xend;
 
 
 namespace AlviNo.A1Client.MainProgram

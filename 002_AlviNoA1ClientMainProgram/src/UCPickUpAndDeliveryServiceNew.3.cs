@@ -7,32 +7,16 @@ using DevExpress.XtraEditors.Controls;
 using AlviNo.A1Client.Forms.Configuration;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Message;
-using AlviNo.A1Client.Forms.Modular.TaskType;
-using AlviNo.A1Client.Forms.Operator;
-using AlviNo.A1Client.Forms.Report.ReportHelp;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.MainProgram.ConstantLibrary;
-using AlviNo.A1Client.ReportA1_LODOP.Preview.HandSingle;
-using AlviNo.A1Client.ReportA1_LODOP.Print.HandSingle;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 using AlviNo.Data;
-using AlviNo.Platform.Exceptions;
 using Newtonsoft.Json;
 using System.Linq;
-using AlviNo.A1Client.ReportA1_LODOP;
 using DevExpress.Printing;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using AlviNo.A1Client.Forms;
-using AlviNo.A1Client.Forms.Schema.SystemConfig;
-using AlviNo.A1Client.ReportA1_LODOP.Print;
-using AlviNo.A1Client.ReportA1_LODOP.Preview;
-using AlviNo.A1Client.Forms.Schema.Handler;
-using AlviNo.A1Client.ReportA1_LODOP.TransferOrderData;
-using AlviNo.A1Client.ReportA1_LODOP.Print.ENClassify;
-using AlviNo.A1Common.Print;
-using AlviNo.A1Client.ReportA1_LODOP.Preview.ENClassify;
 
 namespace AlviNo.A1Client.MainProgram
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Client.Forms;
-using AlviNo.A1Client.Forms.Reports;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Common.Data;
 using DevExpress.XtraLayout;

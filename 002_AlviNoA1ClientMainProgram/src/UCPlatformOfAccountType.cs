@@ -1,7 +1,7 @@
 using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.Model.Tools;
 using AlviNo.A1Client.ServiceProxy;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
@@ -45,8 +45,8 @@ namespace AlviNo.A1Client.MainProgram
             {
                 if (Save())
                 {
-                    Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+                    Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     Buttons.SetButtonVisible("重置", false);
                     Buttons.SetButtonVisible("保存并新增", false);
                     Buttons.SetButtonVisible("刷新", true);
@@ -230,9 +230,9 @@ namespace AlviNo.A1Client.MainProgram
             // and save-and-new are hidden.
             if (!IsOpenMode)
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Authorized);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Authorized);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Authorized);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
 
                 Buttons.SetButtonVisible("刷新", false);
 
@@ -244,8 +244,8 @@ namespace AlviNo.A1Client.MainProgram
             }
             else
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
 
                 Buttons.SetButtonVisible("重置", false);
                 Buttons.SetButtonVisible("保存并新增", false);

@@ -48,15 +48,15 @@ namespace AlviNo.A1Client.MainProgram
 
             if (!IsOpenMode)
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Enabled);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Enabled);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Enabled);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
             }
             else
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Disabled);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Disabled);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Disabled);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                 // The company cannot be changed once the record exists.
                 lk_CompanyID.Properties.ReadOnly = true;
             }
@@ -90,9 +90,9 @@ namespace AlviNo.A1Client.MainProgram
                 if (Save())
                 {
                     Text = string.Format("{0} - {1}", FunctionName, IsOpenMode == false ? "新增" : "修改");
-                    Buttons.SetButtonPermission("保存", FunctionPermission.Disabled);
-                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Disabled);
-                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Disabled);
+                    Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     Buttons.UpdateAuthorization();
                     // After the first successful save, the record exists, so the company is locked
                     // from this point on, just as in open mode.

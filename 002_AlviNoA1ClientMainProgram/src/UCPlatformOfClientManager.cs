@@ -102,8 +102,8 @@ namespace AlviNo.A1Client.MainProgram
                 var itemClient = fEditItem.DeepClone();
                 itemClient.Name = txt_Name.EditValueToString();
                 itemClient.Remark = txt_Remark.EditValueToString();
-                itemClient.CurrentVersion = txt_CurrentVersion.EditValueToInt32();
-                itemClient.NeedVersion = txt_NeedVersion.EditValueToInt32();
+                itemClient.CurrentVersion = txt_CurrentVersion.EditValueToInt32(0);
+                itemClient.NeedVersion = txt_NeedVersion.EditValueToInt32(0);
                 itemClient.IsDisabled = ck_IsDisabled.Checked;
                 // Both editors must hold a value, otherwise the stored disable time is cleared;
                 // one empty editor is enough to drop the whole value.
@@ -120,7 +120,7 @@ namespace AlviNo.A1Client.MainProgram
                     itemClient.DisabledDateTime = null;
                 }
                 // An empty disable note is stored as null rather than as an empty string.
-                itemClient.DisabledRemark = txt_DisabledRemark.EditValueToString(isMeanEmptyIsNull:true);
+                itemClient.DisabledRemark = txt_DisabledRemark.EditValueToString();
                 
 
                 Run(new[] { "保存中.", "保存中..", "保存中..." },

@@ -42,16 +42,16 @@ namespace AlviNo.A1Client.MainProgram
             // Call switches to strong after the first successful save.
             if (IsOpenMode == false)
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Weak);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Weak);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Weak);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
                 Text = string.Format("{0} - {1}", FunctionName, "新增");
             }
             else
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Strongly);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Strongly);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Strongly);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                 Text = string.Format("{0} - {1}", FunctionName, "修改");
             }
             txt_ClientVersion.ApplyPositiveNumericStyle();
@@ -85,9 +85,9 @@ namespace AlviNo.A1Client.MainProgram
             {
                 if (Save())
                 {
-                    Buttons.SetButtonPermission("保存", FunctionPermission.Strongly);
-                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Strongly);
-                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Strongly);
+                    Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     Text = string.Format("{0} - {1}", FunctionName, "修改");
                 }
             }

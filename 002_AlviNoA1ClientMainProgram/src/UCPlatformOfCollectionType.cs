@@ -45,16 +45,16 @@ namespace AlviNo.A1Client.MainProgram
             if (!this.IsOpenMode)
             {
                 this.Text = string.Format("{0} - {1}", FunctionName, "新增");
-                this.Buttons.SetButtonPermission("保存", FunctionPermission.Insert);
-                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Insert);
-                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Insert);
+                this.Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
             }
             else
             {
                 this.Text = string.Format("{0} - {1}", FunctionName, "修改");
-                this.Buttons.SetButtonPermission("保存", FunctionPermission.Update);
-                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Update);
-                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Update);
+                this.Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
             }
 
             this.Buttons.UpdateAuthorization();
@@ -93,9 +93,9 @@ namespace AlviNo.A1Client.MainProgram
                     this.IsOpenMode = true;
 
                     this.Text = string.Format("{0} - {1}", FunctionName, "修改");
-                    this.Buttons.SetButtonPermission("保存", FunctionPermission.Update);
-                    this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Update);
-                    this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Update);
+                    this.Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    this.Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                    this.Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
 
                     this.Buttons.UpdateAuthorization();
 

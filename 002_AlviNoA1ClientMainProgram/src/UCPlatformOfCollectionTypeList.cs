@@ -8,9 +8,6 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Client.Forms.Utility;
-using AlviNo.Common.Linq;
-using AlviNo.Common;
-using AlviNo.Common.Method;
 using AlviNo.Data;
 using AlviNo.A1Client.Forms.Message;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
@@ -8,7 +9,6 @@ using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
 using AlviNo.Chinese;
 using AlviNo.Data;
-using AlviNo.Data.Source;
 using AlviNo.Schema;
 
 namespace AlviNo.A1Client.MainProgram
@@ -359,9 +359,9 @@ namespace AlviNo.A1Client.MainProgram
             else
             {
                 Buttons.SetButton("重置", false, false);
-                Buttons.SetButton("保存", true, true, FunctionPermission.Edit);
-                Buttons.SetButton("保存并新增", false, false, FunctionPermission.Edit);
-                Buttons.SetButton("保存并关闭", true, true, FunctionPermission.Edit);
+                Buttons.SetButton("保存", true, true, FunctionPermission.Modify);
+                Buttons.SetButton("保存并新增", false, false, FunctionPermission.Modify);
+                Buttons.SetButton("保存并关闭", true, true, FunctionPermission.Modify);
                 Buttons.SetButton("刷新", true, true);
             }
             // Applies permissions after the visibility settings above.

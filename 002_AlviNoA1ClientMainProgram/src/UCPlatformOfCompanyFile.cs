@@ -64,9 +64,9 @@ namespace AlviNo.A1Client.MainProgram
             }
             else
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
             }
 
             Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "修改" : "新增");
@@ -104,9 +104,9 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     // Once saved the record exists, so the save buttons are re-authorized against
                     // Edit permission instead of Add.
-                    Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);
-                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+                    Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                    Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
                     Buttons.UpdateAuthorization();
                 }
             }

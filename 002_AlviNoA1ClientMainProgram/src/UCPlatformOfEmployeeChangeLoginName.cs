@@ -258,13 +258,13 @@ namespace AlviNo.A1Client.MainProgram
             functionButton1.Caption = "保存";
             functionButton1.Enabled = true;
             functionButton1.Image = Properties.Resources.保存;
-            functionButton1.Permission = FunctionPermission.Edit;
+            functionButton1.Permission = FunctionPermission.Modify;
             functionButton1.ShortcutKey = Keys.Control | Keys.S;
             functionButton2.Authorization = false;
             functionButton2.Caption = "保存并关闭";
             functionButton2.Enabled = true;
             functionButton2.Image = Properties.Resources.保存并关闭;
-            functionButton2.Permission = FunctionPermission.Edit;
+            functionButton2.Permission = FunctionPermission.Modify;
             functionButton3.Authorization = false;
             functionButton3.Caption = "刷新";
             functionButton3.Enabled = true;

@@ -137,9 +137,9 @@ namespace AlviNo.A1Client.MainProgram
         {
             if (IsOpenMode)
             {
-                Buttons.SetButtonPermission("保存", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Edit);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Edit);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
             }
             else
             {
@@ -306,7 +306,7 @@ namespace AlviNo.A1Client.MainProgram
             // Only a user edit of the name regenerates the pinyin help code; the help code box
             // itself is read-only.
             if (DisabledLinkage) return;
-            txt_HelpCode.EditValue = txt_Name.EditValueToString().GetPYString();
+            txt_HelpCode.EditValue = Spelling.GetPYString(txt_Name.EditValueToString());
         }
         #endregion
     }

@@ -378,7 +378,7 @@ namespace AlviNo.A1Client.MainProgram
     Caption = "保存",
     Enabled = true,
     Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.保存,
-    Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.修改,
+    Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify,
     ShortcutKey = (System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Control)
 });
             this.Buttons.Add(new AlviNo.A1Client.Forms.Schema.FunctionButton

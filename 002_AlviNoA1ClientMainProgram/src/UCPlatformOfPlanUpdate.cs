@@ -536,7 +536,7 @@ namespace AlviNo.A1Client.MainProgram
             functionButton2.Caption = "确认";
             functionButton2.Enabled = true;
             functionButton2.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.确认;
-            functionButton2.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Edit;
+            functionButton2.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify;
             functionButton2.ShortcutKey = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
             functionButton3.Authorization = false;
             functionButton3.Caption = "刷新";

@@ -5,7 +5,6 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using AlviNo.Common;
 using AlviNo.Data;
 using System.Windows.Forms;
 
@@ -145,7 +144,7 @@ namespace AlviNo.A1Client.MainProgram
             if (AppProgram.IsFinished)
             {
                 // The notification carries the server's returned region, not the local copy.
-                OnNotify(new NotifyEventArgs(Code, fEditItem, NotifyType.Modify));
+                OnNotify(new NotifyEventArgs(Code, fEditItem, NotifyType.Update));
                 IsChanged = false;
             }
             return AppProgram.IsFinished;

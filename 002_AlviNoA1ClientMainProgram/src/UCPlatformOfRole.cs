@@ -69,15 +69,15 @@ namespace AlviNo.A1Client.MainProgram
 			tl_Function.DataSource = fEditListFunction;
 			if (IsOpenMode)
 			{
-				Buttons.SetButtonPermission("保存", FunctionPermission.Normal);
-				Buttons.SetButtonPermission("保存并新增", FunctionPermission.Normal);
-				Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Normal);
+				Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+				Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+				Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
 			}
 			else
 			{
-				Buttons.SetButtonPermission("保存", FunctionPermission.Adding);
-				Buttons.SetButtonPermission("保存并新增", FunctionPermission.Adding);
-				Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Adding);
+				Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+				Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+				Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
 			}
 		}
 
@@ -139,9 +139,9 @@ namespace AlviNo.A1Client.MainProgram
 				{
 					UpdateText();
 					UpdateButtons();
-					Buttons.SetButtonPermission("保存", FunctionPermission.Normal);
-					Buttons.SetButtonPermission("保存并新增", FunctionPermission.Normal);
-					Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Normal);
+					Buttons.SetButtonPermission("保存", FunctionPermission.Modify);
+					Buttons.SetButtonPermission("保存并新增", FunctionPermission.Modify);
+					Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Modify);
 					Buttons.UpdateAuthorization();
 					RefreshButtonEnabled();
 				}
@@ -289,7 +289,7 @@ namespace AlviNo.A1Client.MainProgram
 
 			if (AppProgram.IsFinished)
 			{
-				OnNotify(new NotifyEventArgs(Code, itemRole, IsOpenMode ? NotifyType.Edit : NotifyType.Add));
+				OnNotify(new NotifyEventArgs(Code, itemRole, IsOpenMode ? NotifyType.Update : NotifyType.Insert));
 				// After a first save the control stays in edit mode on the returned role, so later
 				// saves call RoleModify rather than adding a duplicate.
 				IsOpenMode = true;

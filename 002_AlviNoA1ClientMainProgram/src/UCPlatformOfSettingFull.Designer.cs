@@ -28,7 +28,7 @@ namespace AlviNo.A1Client.MainProgram
             functionButton1.Caption = "保存";
             functionButton1.Enabled = true;
             functionButton1.Image = AlviNo.A1Client.MainProgram.Properties.Resources.保存;
-            functionButton1.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Edit;
+            functionButton1.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify;
             functionButton1.ShortcutKey = System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Control;
             functionButton2.Authorization = false;
             functionButton2.Caption = "刷新";

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using AlviNo.A1Client.Forms.Tools;
 
 namespace AlviNo.A1Client.MainProgram
 {

@@ -254,7 +254,7 @@ namespace AlviNo.A1Client.MainProgram
             // notice the service returned, so later saves go through SystemNoticeModify.
             if (AppProgram.IsFinished)
             {
-                this.OnNotify(new NotifyEventArgs(this.Code, this.fEditItem, this.IsOpenMode ? NotifyType.角色新增 : NotifyType.角色修改));
+                this.OnNotify(new NotifyEventArgs(this.Code, this.fEditItem, this.IsOpenMode ? NotifyType.Update : NotifyType.Insert));
                 this.IsOpenMode = true;
                 this.Fill();
                 this.IsChanged = false;
@@ -269,9 +269,9 @@ namespace AlviNo.A1Client.MainProgram
         void UpdateButtons()
         {
             this.Buttons.SetButton("重置", !this.IsOpenMode, !this.IsOpenMode);
-            this.Buttons.SetButton("保存", true, true, this.IsOpenMode ? FunctionPermission.Add : FunctionPermission.Edit);
-            this.Buttons.SetButton("保存并新增", !this.IsOpenMode, !this.IsOpenMode, this.IsOpenMode ? FunctionPermission.Add : FunctionPermission.Edit);
-            this.Buttons.SetButton("保存并关闭", true, true, this.IsOpenMode ? FunctionPermission.Add : FunctionPermission.Edit);
+            this.Buttons.SetButton("保存", true, true, this.IsOpenMode ? FunctionPermission.Modify : FunctionPermission.Add);
+            this.Buttons.SetButton("保存并新增", !this.IsOpenMode, !this.IsOpenMode, this.IsOpenMode ? FunctionPermission.Modify : FunctionPermission.Add);
+            this.Buttons.SetButton("保存并关闭", true, true, this.IsOpenMode ? FunctionPermission.Modify : FunctionPermission.Add);
             this.Buttons.SetButton("刷新", this.IsOpenMode, this.IsOpenMode);            
             this.Buttons.UpdateAuthorization();
             this.RefreshButtons();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors.DXErrorProvider;
 using AlviNo.A1Client.Forms;
-using AlviNo.A1Client.Forms.BasicControl;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy;
 using System.ComponentModel;
@@ -101,8 +100,8 @@ namespace AlviNo.A1Client.MainProgram
             // 
             // FunctionButton1
             // 
-            this.Buttons.Add(new FunctionButton() { Caption = "保存", Authorization = false, Permission = FunctionPermission.Edit, Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.保存 });
-            this.Buttons.Add(new FunctionButton() { Caption = "计划更新", Authorization = false, Permission = FunctionPermission.Edit, Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.设置 });
+            this.Buttons.Add(new FunctionButton() { Caption = "保存", Authorization = false, Permission = FunctionPermission.Modify, Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.保存 });
+            this.Buttons.Add(new FunctionButton() { Caption = "计划更新", Authorization = false, Permission = FunctionPermission.Modify, Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.设置 });
             this.Buttons.Add(new FunctionButton() { Caption = "刷新", Authorization = false, Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.刷新, ShortcutKey = System.Windows.Forms.Keys.R | System.Windows.Forms.Keys.Control, Enabled = true });
             // 
             // layoutControl1

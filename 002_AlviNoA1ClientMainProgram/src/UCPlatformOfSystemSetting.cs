@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using AlviNo.A1Client.Forms;
-using AlviNo.A1Client.Forms.BasicControl;
 using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;

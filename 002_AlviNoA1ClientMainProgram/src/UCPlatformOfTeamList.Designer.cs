@@ -188,7 +188,7 @@ namespace AlviNo.A1Client.MainProgram
             functionButton3.Authorization = false;
             functionButton3.Caption = "修改";
             functionButton3.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.修改;
-            functionButton3.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Update;
+            functionButton3.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Modify;
             functionButton4.Authorization = false;
             functionButton4.Caption = "启用";
             functionButton4.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.启用;

@@ -11,7 +11,6 @@ using AlviNo.A1Common.Model;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.Forms.Template;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.Forms.Configuration;
 using AlviNo.A1Client.Forms.Extensions;
@@ -73,9 +72,9 @@ namespace AlviNo.A1Client.MainProgram
             else
             {
                 Text = FunctionName + " - 新增";
-                Buttons.SetButtonPermission("保存", FunctionPermission.Append);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Append);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Append);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
             }
             this.Buttons.UpdateAuthorization();
             UpdateButtons();

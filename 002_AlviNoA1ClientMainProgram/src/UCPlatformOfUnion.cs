@@ -188,11 +188,11 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         if (IsOpenMode)
                         {
-                            fEditItem = AppService.Invoke(p => p.UnionModify(itemUnion));
+                            fEditItem = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.UnionModify(itemUnion));
                         }
                         else
                         {
-                            fEditItem = AppService.Invoke(p => p.UnionAdd(itemUnion));
+                            fEditItem = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.UnionAdd(itemUnion));
                         }
                     }, "保存成功！", "保存失败！");
 
@@ -230,7 +230,7 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         void Authorize()
         {
-            var auth = IsOpenMode ? FunctionPermission.Edit : FunctionPermission.Add;
+            var auth = IsOpenMode ? FunctionPermission.Modify : FunctionPermission.Add;
             Buttons.SetButtonPermission("保存", auth);
             Buttons.SetButtonPermission("保存并新增", auth);
             Buttons.SetButtonPermission("保存并关闭", auth);
@@ -267,7 +267,7 @@ namespace AlviNo.A1Client.MainProgram
         {
             // This needs fEditItem to be set, so it is reached only in edit mode, where Refresh is
             // enabled.
-            fEditItem = AppService.Invoke(p => p.UnionGetBy(DFUnion.ID.And_Single(fEditItem.ID)));
+            fEditItem = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.UnionGetBy(DFUnion.ID.And_Single(fEditItem.ID)));
         }
     }
 }

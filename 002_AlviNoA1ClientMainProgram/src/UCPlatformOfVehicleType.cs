@@ -48,9 +48,9 @@ namespace AlviNo.A1Client.MainProgram
             if (!IsOpenMode)
             {
                 Text = string.Format("{0} - {1}", FunctionName, "新增");
-                Buttons.SetButtonPermission("保存", FunctionPermission.Append);
-                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Append);
-                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Append);
+                Buttons.SetButtonPermission("保存", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并新增", FunctionPermission.Add);
+                Buttons.SetButtonPermission("保存并关闭", FunctionPermission.Add);
             }
             else
             {

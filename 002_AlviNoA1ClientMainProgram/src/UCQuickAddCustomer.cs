@@ -110,7 +110,7 @@ namespace AlviNo.A1Client.MainProgram
             // Either number satisfies the requirement; the error is attached to the phone box even
             // when only the mobile is missing. Length checks run only when at least one is filled,
             // so an empty pair yields a single message.
-            if (txt_Tel.EditValueToString().IsNullOrEmpty() && txt_Mobile.EditValueToString().IsNullOrEmpty())
+            if (string.IsNullOrEmpty(txt_Tel.EditValueToString()) && string.IsNullOrEmpty(txt_Mobile.EditValueToString()))
             {
                 builder.Append(new ValidationItem(txt_Tel, "【电话】或【手机】必填一个！"));
             }

@@ -102,7 +102,7 @@ namespace AlviNo.A1Client.MainProgram
                 // The server's returned Branch replaces the local one, so the broadcasts and
                 // AddedItem carry whatever the service filled in rather than the values typed
                 // here.
-                itemBranch = AppService.Invoke((BaseServiceClient p) =>
+                itemBranch = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) =>
                 {
                     return p.ExternalBranchAdd(itemBranch);
                 });

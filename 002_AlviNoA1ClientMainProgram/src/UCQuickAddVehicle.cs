@@ -10,8 +10,6 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.ServiceProxy;
 using AlviNo.A1Client.ServiceProxy.MainService;
-using AlviNo.A1Client.ServiceProxy.MainService.Requests;
-using AlviNo.A1Client.ServiceProxy.MainService.Responses;
 using AlviNo.A1Common;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
@@ -149,11 +147,11 @@ namespace AlviNo.A1Client.MainProgram
             // form.
             itemVehicle.Category = this.cb_Category.EditValueToString();
             itemVehicle.BodyColor = this.txt_BodyColor.EditValueToString();
-            itemVehicle.Weight = this.txt_Weight.EditValueToDecimal();
-            itemVehicle.WeightCapacity = this.txt_WeightCapacity.EditValueToDecimal();
-            itemVehicle.BoxLong = this.txt_BoxLong.EditValueToDecimal();
-            itemVehicle.BoxWide = this.txt_BoxWide.EditValueToDecimal();
-            itemVehicle.BoxHigh = this.txt_BoxHigh.EditValueToDecimal();
+            itemVehicle.Weight = this.txt_Weight.EditValueToDecimal(0m);
+            itemVehicle.WeightCapacity = this.txt_WeightCapacity.EditValueToDecimal(0m);
+            itemVehicle.BoxLong = this.txt_BoxLong.EditValueToDecimal(0m);
+            itemVehicle.BoxWide = this.txt_BoxWide.EditValueToDecimal(0m);
+            itemVehicle.BoxHigh = this.txt_BoxHigh.EditValueToDecimal(0m);
             itemVehicle.Driver1Name = this.txt_Driver1Name.EditValueToString();
             itemVehicle.Driver1Mobile = this.txt_Driver1Mobile.EditValueToString();
             itemVehicle.Driver1LicenceNumber = this.txt_Driver1LicenceNumber.EditValueToString();

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Client.Forms.Extensions;
@@ -106,16 +107,16 @@ namespace AlviNo.A1Client.MainProgram
         {
             ValidationBuilder builder = new ValidationBuilder();
             builder.Validate(this.lci_txt_Name);
-            List<string> items = Utility.DevExpressUtility.GetCheckedListRegion(this.tl_List, this.fEditList);
+            List<string> items = Forms.Utility.DevExpressUtility.GetCheckedListRegion(this.tl_List, this.fEditList);
             // At least one and at most 1000 regions must be checked; both limits are reported
             // together with the name check in one message.
             if (items.Count == 0)
             {
-                builder.Append(new Schema.ValidationItem(this.tl_List, string.Format("【地区】必须勾选一部分！")));
+                builder.Append(new Forms.Schema.ValidationItem(this.tl_List, string.Format("【地区】必须勾选一部分！")));
             }
             else if (items.Count > 1000)
             {
-                builder.Append(new Schema.ValidationItem(this.tl_List, string.Format("【地区】勾选太多，最多允许勾选一千项！")));
+                builder.Append(new Forms.Schema.ValidationItem(this.tl_List, string.Format("【地区】勾选太多，最多允许勾选一千项！")));
             }
             if (builder.TryShow())
             {
@@ -136,13 +137,13 @@ namespace AlviNo.A1Client.MainProgram
             // Run executes the service call and reports success or failure; AppProgram.IsFinished
             // tells whether it completed, and only then is the zone broadcast and kept.
             base.Run(new string[] { "保存中.", "保存中..", "保存中..." },
-               () => itemZone = Schema.AppService.Invoke(p => p.ZoneAdd(itemZone)),
+               () => itemZone = AppService.Invoke(AppService.BaseService, p => p.ZoneAdd(itemZone)),
                "保存成功！", "保存失败！");
             if (AppProgram.IsFinished)
             {
                 // The broadcast carries the zone returned by the service, not the locally built
                 // one.
-                AppBroadcast.SendInsertZone(this, new Message.BroadcastEventArgs(this.Code, itemZone));
+                AppBroadcast.SendInsertZone(this, new Forms.Message.BroadcastEventArgs(this.Code, itemZone));
                 this.fAddedItem = itemZone;
                 this.IsChanged = false;
             }
@@ -188,7 +189,7 @@ namespace AlviNo.A1Client.MainProgram
 
         private void tl_List_AfterCheckNode(object sender, DevExpress.XtraTreeList.NodeEventArgs e)
         {
-            Utility.DevExpressUtility.CheckNode(e);
+            Forms.Utility.DevExpressUtility.CheckNode(e);
         }
 
         #endregion

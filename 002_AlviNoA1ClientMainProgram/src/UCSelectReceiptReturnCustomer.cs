@@ -17,6 +17,7 @@ namespace AlviNo.A1Client.MainProgram
     using AlviNo.A1Client.ServiceProxy.MainService;
     using AlviNo.A1Common.Data;
     using AlviNo.A1Common.Model;
+    using AlviNo.A1Client.MainProgram.Schema;
     using AlviNo.Schema;
     using System;
     using System.Collections.Generic;

@@ -4,13 +4,8 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Extensions;
-using AlviNo.A1Client.Forms.Schema.ModelAttribute;
-using AlviNo.A1Client.Forms.Schema.ModelAttribute.DataField;
-using AlviNo.A1Common.Model.Structs;
 using AlviNo.A1Common.Model;
-using AlviNo.A1Client.Forms.Schema.UC;
 using AlviNo.A1Common.Data;
-using AlviNo.A1Common.Model.Enums;
 
 namespace AlviNo.A1Client.MainProgram
 {
@@ -38,7 +33,7 @@ namespace AlviNo.A1Client.MainProgram
         {
             // fEditItem must be set through Open before this runs, or the title lookup fails on
             // null.
-            this.Text = "{0} - {1}".FormatStr(FunctionName, fEditItem.OrderID);
+            this.Text = string.Format("{0} - {1}", FunctionName, fEditItem.OrderID);
         }
 
         public override void ShownInitialize()

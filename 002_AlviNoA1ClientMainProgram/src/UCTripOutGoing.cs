@@ -22,6 +22,7 @@ using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
+using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.Data;
 using AlviNo.Schema;
 using AlviNo.Extensions;

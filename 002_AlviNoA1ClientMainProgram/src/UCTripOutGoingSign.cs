@@ -9,7 +9,6 @@ using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 using AlviNo.Data;
-using AlviNo.Infrastructure;
 
 namespace AlviNo.A1Client.MainProgram
 {

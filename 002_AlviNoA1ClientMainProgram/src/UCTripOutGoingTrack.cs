@@ -10,7 +10,6 @@ using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 using AlviNo.Data;
-using AlviNo.Framework;
 
 namespace AlviNo.A1Client.MainProgram
 {

@@ -14,6 +14,7 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
+using ListBoxItem = AlviNo.A1Client.Forms.Controls.ListBoxItem;
 
 namespace AlviNo.A1Client.MainProgram
 {

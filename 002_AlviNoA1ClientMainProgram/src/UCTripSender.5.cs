@@ -9,13 +9,13 @@ namespace AlviNo.A1Client.MainProgram
 		{
 			// When fEditID is null or empty, fEditItem must already be loaded or the fallback to
 			// fEditItem.ID fails; the returned trip replaces fEditItem.
-			this.fEditItem = Schema.AppService.Invoke<TransportServiceClient, Trip>(Schema.AppService.TransportService, (TransportServiceClient p) => p.TripSenderGet(string.IsNullOrEmpty(this.fEditID) ? this.fEditItem.ID : this.fEditID));
+			this.fEditItem = Forms.Schema.AppService.Invoke<TransportServiceClient, Trip>(Forms.Schema.AppService.TransportService, (TransportServiceClient p) => p.TripSenderGet(string.IsNullOrEmpty(this.fEditID) ? this.fEditItem.ID : this.fEditID));
 		}
 		private void ReloadEditItem()
 		{
 			// Always refetches by the loaded trip's own ID, ignoring fEditID, so fEditItem must be
 			// non-null.
-			this.fEditItem = Schema.AppService.Invoke<TransportServiceClient, Trip>(Schema.AppService.TransportService, (TransportServiceClient p) => p.TripSenderGet(this.fEditItem.ID));
+			this.fEditItem = Forms.Schema.AppService.Invoke<TransportServiceClient, Trip>(Forms.Schema.AppService.TransportService, (TransportServiceClient p) => p.TripSenderGet(this.fEditItem.ID));
 		}
 	}
 }

@@ -8,13 +8,9 @@ using AlviNo.A1Client.Forms;
 using AlviNo.A1Common.Model;
 using DevExpress.XtraGrid.Views.Base;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.Forms.FormGrid;
-using AlviNo.A1Client.MainProgram.PickUp;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using DevExpress.XtraReports.UI;
-using AlviNo.A1Client.Forms.Login;
 using DevExpress.XtraGrid.Columns;
-using AlviNo.A1Client.SignalR;
 using AlviNo.A1Common;
 using AlviNo.A1Client.Forms.Configuration;
 

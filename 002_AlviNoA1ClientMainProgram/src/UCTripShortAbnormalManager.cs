@@ -1,10 +1,8 @@
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Configuration;
 using AlviNo.A1Client.Forms.Controls;
-using AlviNo.A1Client.Forms.CustomException;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.MainProgram.Forms;
 using AlviNo.A1Client.MainProgram.Report;
 using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;

@@ -14,17 +14,31 @@ namespace DevExpress.XtraEditors
 {
     public partial class XtraForm : Form
     {
-        public XtraForm() { }
+        public XtraForm() { Appearance.Changed += (s, e) => ApplyAppearance(); }
+        void ApplyAppearance()
+        {
+            if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            if (Appearance.Options.UseForeColor && !Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
+            if (Appearance.Options.UseFont) Font = Appearance.Font;
+        }
+        /// <summary>The form's background image (kept as the WinForms BackgroundImage).</summary>
+        public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowFormSkin { get; set; } = true;
-        public bool AllowMdiBar { get; set; }
-        public bool ShowMdiChildCaptionInParentTitle { get; set; }
     }
 
     public partial class XtraUserControl : UserControl
     {
-        public XtraUserControl() { }
+        public XtraUserControl()
+        {
+            Appearance.Changed += (s, e) =>
+            {
+                if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+                if (Appearance.Options.UseForeColor && !Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
+                if (Appearance.Options.UseFont) Font = Appearance.Font;
+            };
+        }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public SuperToolTip SuperTip { get; set; }
@@ -88,7 +102,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A container panel drawing an optional border.</summary>
     public partial class PanelControl : Panel, ISupportInitialize
     {
-        public PanelControl() { Appearance.Changed += (s, e) => ApplyAppearance(); }
+        public PanelControl() { Appearance.Changed += (s, e) => ApplyAppearance(); BorderStyle = BorderStyles.Default; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         BorderStyles borderStyle;
@@ -134,12 +148,10 @@ namespace DevExpress.XtraEditors
         public object OldEditValue { get; private set; }
         public bool IsModified { get; set; }
         public virtual bool EnterMoveNextControl { get; set; }
-        public bool InplaceType { get; set; }
         /// <summary>The menu manager (a BarManager) for the editor's context menu; kept only.</summary>
         public object MenuManager { get; set; }
         public string ErrorText { get { return errorText; } set { errorText = value; ErrorTextChanged(); } }
         string errorText;
-        public Image ErrorIcon { get; set; }
         public BorderStyles BorderStyle { get { return properties.BorderStyle; } set { properties.BorderStyle = value; } }
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
         public bool IsEditorActive { get { return ContainsFocus; } }

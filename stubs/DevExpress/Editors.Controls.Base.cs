@@ -119,24 +119,37 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButtonCollection Collection { get; internal set; }
         internal event EventHandler Changed;
         void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); Collection?.RaiseChanged(); }
+        /// <summary>Caption shown on the button: its Caption, else a sign for its kind (arrows are drawn, see ArrowDirection).</summary>
         public string GetText()
         {
             if (!string.IsNullOrEmpty(Caption) || Image != null) return Caption ?? "";
             switch (Kind)
             {
-                case ButtonPredefines.Combo: case ButtonPredefines.Down: case ButtonPredefines.DropDown: case ButtonPredefines.SpinDown: return "\u25BE";
-                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "\u25B4";
-                case ButtonPredefines.Ellipsis: return "\u2026";
-                case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "\u00D7";
+                case ButtonPredefines.Ellipsis: return "...";
+                case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "x";
                 case ButtonPredefines.Plus: return "+";
-                case ButtonPredefines.Minus: return "\u2212";
-                case ButtonPredefines.Right: case ButtonPredefines.SpinRight: return "\u25B8";
-                case ButtonPredefines.Left: case ButtonPredefines.SpinLeft: return "\u25C2";
+                case ButtonPredefines.Minus: return "-";
                 case ButtonPredefines.OK: return "OK";
-                case ButtonPredefines.Search: return "\u2315";
-                case ButtonPredefines.Undo: return "\u21B6";
-                case ButtonPredefines.Redo: return "\u21B7";
+                case ButtonPredefines.Search: return "?";
+                case ButtonPredefines.Undo: return "<-";
+                case ButtonPredefines.Redo: return "->";
                 default: return "";
+            }
+        }
+        /// <summary>Direction of the arrow drawn on a caption-less arrow button (0 none, 1 down, 2 up, 3 right, 4 left).</summary>
+        internal int ArrowDirection
+        {
+            get
+            {
+                if (!string.IsNullOrEmpty(Caption) || Image != null) return 0;
+                switch (Kind)
+                {
+                    case ButtonPredefines.Combo: case ButtonPredefines.Down: case ButtonPredefines.DropDown: case ButtonPredefines.SpinDown: return 1;
+                    case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return 2;
+                    case ButtonPredefines.Right: case ButtonPredefines.SpinRight: return 3;
+                    case ButtonPredefines.Left: case ButtonPredefines.SpinLeft: return 4;
+                    default: return 0;
+                }
             }
         }
     }

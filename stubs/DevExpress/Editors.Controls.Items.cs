@@ -100,13 +100,23 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem(object value, string description, CheckState state, bool enabled) : this(value, description, state) { Enabled = enabled; }
         public CheckedListBoxItem(object value, bool isChecked, bool enabled) : this(value, isChecked) { Enabled = enabled; }
         public string Description { get; set; }
-        public CheckState CheckState { get; set; }
+        CheckState checkState;
+        public CheckState CheckState { get { return checkState; } set { if (checkState == value) return; checkState = value; CheckStateChanged?.Invoke(this, EventArgs.Empty); } }
+        internal event EventHandler CheckStateChanged;
+        /// <summary>Stores a state the list already shows (a user's click).</summary>
+        internal void StoreCheckState(CheckState state) { checkState = state; }
         public bool Enabled { get; set; }
         public bool Checked { get { return CheckState == CheckState.Checked; } set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; } }
         public override string ToString() { return string.IsNullOrEmpty(Description) ? Convert.ToString(Value) : Description; }
     }
     public partial class CheckedListBoxItemCollection : NotifyingCollection
     {
+        /// <summary>Raised (sender = the item) when an item's CheckState is set.</summary>
+        public event EventHandler ItemCheckStateChanged;
+        void OnItemCheckStateChanged(object sender, EventArgs e) { ItemCheckStateChanged?.Invoke(sender, e); }
+        protected override void OnInsertComplete(int index, object value) { ((CheckedListBoxItem)value).CheckStateChanged += OnItemCheckStateChanged; base.OnInsertComplete(index, value); }
+        protected override void OnRemoveComplete(int index, object value) { ((CheckedListBoxItem)value).CheckStateChanged -= OnItemCheckStateChanged; base.OnRemoveComplete(index, value); }
+        protected override void OnClear() { foreach (CheckedListBoxItem i in List) i.CheckStateChanged -= OnItemCheckStateChanged; base.OnClear(); }
         public CheckedListBoxItem this[int index] { get { return (CheckedListBoxItem)List[index]; } set { List[index] = value; } }
         public int Add(CheckedListBoxItem item) { return List.Add(item); }
         public int Add(object value) { return List.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }

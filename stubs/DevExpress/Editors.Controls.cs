@@ -24,10 +24,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool AllowHtmlString { get; set; }
-        public bool ShowLineShadow { get; set; }
-        public LabelLineOrientation LineOrientation { get; set; }
-        public LabelLineOrientation LineLocation { get; set; }
         public bool LineVisible { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
         public string ToolTip { get; set; }
@@ -81,8 +77,6 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public BorderStyles ButtonStyle { get; set; }
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); TabStop = value; } }
-        public bool AllowHtmlDraw { get; set; }
-        public bool AutoWidthInLayoutControl { get; set; }
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
@@ -128,13 +122,10 @@ namespace DevExpress.XtraEditors
     /// <summary>A panel with a caption bar at the top (Text).</summary>
     public partial class GroupControl : PanelControl
     {
-        public GroupControl() { SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); UpdatePadding(); base.BorderStyle = BorderStyles.Default; }
+        public GroupControl() { SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); UpdatePadding(); }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         bool showCaption = true;
         public bool ShowCaption { get { return showCaption; } set { showCaption = value; UpdatePadding(); Invalidate(); } }
-        public Locations CaptionLocation { get; set; }
-        public HorzAlignment CaptionImageLocation { get; set; }
-        public Image CaptionImage { get; set; }
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
         int CaptionHeight { get { return showCaption ? (AppearanceCaption.Options.UseFont ? AppearanceCaption.Font : Font).Height + 6 : 0; } }

@@ -16,8 +16,10 @@ namespace DevExpress.XtraEditors
 {
     public partial class MemoEdit : TextEdit
     {
-        public MemoEdit() { MaskBox.Multiline = true; MaskBox.AcceptsReturn = true; MaskBox.ScrollBars = ScrollBars.Vertical; }
+        public MemoEdit() { MaskBox.Multiline = true; MaskBox.AutoSize = false; MaskBox.AcceptsReturn = true; MaskBox.ScrollBars = ScrollBars.Vertical; }
         protected override Size DefaultSize { get { return new Size(100, 96); } }
+        // the text box keeps its single-line height under Mono's docking; size it to the editor
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); MaskBox.Bounds = ClientRectangle; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
         public string[] Lines { get { return MaskBox.Lines; } set { EditValue = string.Join(Environment.NewLine, value ?? new string[0]); } }
@@ -152,13 +154,14 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemBaseSpinEdit Properties { get { return (RepositoryItemBaseSpinEdit)base.Properties; } }
         /// <summary>Steps the value up (+1) or down (-1).</summary>
         protected virtual void Spin(int direction) { }
+        protected override int ArrowFor(EditorButton button) { return button.Index == 0 && button.Kind == ButtonPredefines.Combo ? 5 : base.ArrowFor(button); }
         public override void PerformClick(EditorButton button)
         {
             if (button != null && button.Index == 0 && (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.SpinUp || button.Kind == ButtonPredefines.SpinDown))
             {
                 if (Properties.ReadOnly || !Enabled) return;
                 ParsePendingText();
-                Spin(button.Kind == ButtonPredefines.SpinDown || (Control.MouseButtons & MouseButtons.Right) != 0 ? -1 : 1);
+                Spin(button.Kind == ButtonPredefines.SpinDown || button.Kind == ButtonPredefines.Combo && !LastClickInUpperHalf ? -1 : 1);
                 return;
             }
             base.PerformClick(button);
@@ -241,12 +244,12 @@ namespace DevExpress.XtraEditors
             get { return EditValue is DateTime d ? d : EditValue is string s && DateTime.TryParse(s, out d) ? d : DateTime.MinValue; }
             set { EditValue = value; }
         }
-        protected override Size DefaultPopupSize { get { return new Size(240, ShowTime ? 215 : 190); } }
+        protected override Size DefaultPopupSize { get { var c = new MonthCalendar().Size; return new Size(Math.Max(c.Width, 200) + 2, c.Height + 32); } }
         bool ShowTime { get { return Properties.CalendarTimeEditing == DefaultBoolean.True || Properties.VistaEditTime == DefaultBoolean.True; } }
         protected override Control CreatePopupContent()
         {
             var panel = new Panel();
-            calendar = new MonthCalendar { MaxSelectionCount = 1, Dock = DockStyle.Top, ShowToday = Properties.ShowToday, ShowWeekNumbers = Properties.ShowWeekNumbers };
+            calendar = new MonthCalendar { MaxSelectionCount = 1, Location = Point.Empty, ShowToday = Properties.ShowToday, ShowWeekNumbers = Properties.ShowWeekNumbers };
             if (Properties.MinValue != default(DateTime)) calendar.MinDate = Properties.MinValue;
             if (Properties.MaxValue != default(DateTime)) calendar.MaxDate = Properties.MaxValue;
             var d = EditValue is DateTime v ? v : DateTime.Today;

@@ -23,8 +23,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Base of the list controls: items (or DataSource rows), selection and value mapping.</summary>
-    public partial class BaseListBoxControl : BaseStyleControl
+    public partial class BaseListBoxControl : BaseStyleControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         protected readonly ListBox inner;
         object dataSource; string displayMember = "", valueMember = "";
         bool syncing;
@@ -52,7 +54,6 @@ namespace DevExpress.XtraEditors
         public bool MultiColumn { get { return inner.MultiColumn; } set { inner.MultiColumn = value; } }
         public int ColumnWidth { get { return inner.ColumnWidth; } set { inner.ColumnWidth = value; } }
         public int ItemHeight { get { return inner.ItemHeight; } set { inner.ItemHeight = value; } }
-        public bool HotTrackItems { get; set; }
         public bool HighlightedItemStyle { get; set; }
         public SelectionMode SelectionMode { get { return inner.SelectionMode; } set { inner.SelectionMode = value; } }
         public int SelectedIndex { get { return inner.SelectedIndex; } set { inner.SelectedIndex = value; } }
@@ -127,12 +128,12 @@ namespace DevExpress.XtraEditors
         {
             Items = new CheckedListBoxItemCollection();
             Items.CollectionChanged += (s, e) => Rebuild();
+            Items.ItemCheckStateChanged += (s, e) => SyncCheck(Items.IndexOf((CheckedListBoxItem)s));
             Box.ItemCheck += OnInnerItemCheck;
         }
         public CheckedListBoxItemCollection Items { get; private set; }
         public bool CheckOnClick { get { return Box.CheckOnClick; } set { Box.CheckOnClick = value; } }
         public DevExpress.XtraEditors.Repository.CheckStyles CheckStyle { get; set; }
-        public string CheckMember { get; set; }
         public event ItemCheckingEventHandler ItemChecking;
         public event ItemCheckEventHandler ItemCheck;
         protected override int ItemsCount() { return Items == null ? 0 : Items.Count; }
@@ -159,15 +160,19 @@ namespace DevExpress.XtraEditors
             if (args.Cancel) { e.NewValue = e.CurrentValue; return; }
             e.NewValue = args.NewValue;
             StoreState(e.Index, e.NewValue);
-            var state = e.NewValue; int index = e.Index;
-            var old = e.CurrentValue;
-            BeginInvokeOrRun(() => ItemCheck?.Invoke(this, new ItemCheckEventArgs(index, state, old)));
+            ItemCheck?.Invoke(this, new ItemCheckEventArgs(e.Index, e.NewValue, e.CurrentValue));
         }
-        void BeginInvokeOrRun(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
+        /// <summary>Shows an item's CheckState set directly on the item.</summary>
+        void SyncCheck(int index)
+        {
+            if (index < 0 || index >= inner.Items.Count || Rows != null) return;
+            updatingChecks = true;
+            try { Box.SetItemCheckState(index, Items[index].CheckState); } finally { updatingChecks = false; }
+        }
         void StoreState(int index, CheckState state)
         {
             if (Rows != null) { if (index < rowStates.Length) rowStates[index] = state; }
-            else if (index >= 0 && index < Items.Count) Items[index].CheckState = state;
+            else if (index >= 0 && index < Items.Count) Items[index].StoreCheckState(state);
         }
         public CheckState GetItemCheckState(int index)
         {
@@ -187,7 +192,9 @@ namespace DevExpress.XtraEditors
         public void UnCheckAll() { for (int i = 0; i < ItemCount; i++) SetItemChecked(i, false); }
         public void InvertCheckState() { for (int i = 0; i < ItemCount; i++) SetItemChecked(i, !GetItemChecked(i)); }
         public CheckedIndexCollection CheckedIndices { get { var r = new CheckedIndexCollection(); for (int i = 0; i < ItemCount; i++) if (GetItemChecked(i)) r.Add(i); return r; } }
-        public CheckedItemCollection CheckedItems { get { var r = new CheckedItemCollection(); for (int i = 0; i < ItemCount; i++) if (GetItemChecked(i)) r.Add(Rows != null ? GetItem(i) : Items[i].Value); return r; } }
+        /// <summary>The checked items (CheckedListBoxItem objects, or DataSource rows).</summary>
+        public CheckedItemCollection CheckedItems { get { var r = new CheckedItemCollection(); for (int i = 0; i < ItemCount; i++) if (GetItemChecked(i)) r.Add(GetItem(i)); return r; } }
+        public int CheckedItemsCount { get { return CheckedItems.Count; } }
         public List<object> CheckedItemsValues { get { var r = new List<object>(); for (int i = 0; i < ItemCount; i++) if (GetItemChecked(i)) r.Add(GetItemValue(i)); return r; } }
         public partial class CheckedIndexCollection : List<int> { }
         public partial class CheckedItemCollection : List<object> { }

@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public bool CaseSensitiveSearch { get; set; }
-        public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
         public event EventHandler DataSourceChanged;
         protected virtual void OnDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); OnPropertiesChanged(); }
 
@@ -97,6 +96,8 @@ namespace DevExpress.XtraEditors
             return value != null;
         }
         protected override string GetEditText() { return GetDisplayText(); }
+        /// <summary>Setting the text picks the row shown with that text.</summary>
+        public override string Text { get { return base.Text; } set { EditValue = Properties.GetKeyValueByDisplayText(value); } }
         /// <summary>Typing searches: opens the popup when ImmediatePopup is set and reports the typed text as a pending change.</summary>
         protected override void OnEditTextTyped(string text)
         {

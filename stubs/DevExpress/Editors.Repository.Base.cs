@@ -42,7 +42,6 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public ExceptionMode ExceptionMode { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public int EditValueChangedDelay { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceDisabled { get; private set; }
@@ -157,10 +156,7 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
         public bool UseSystemPasswordChar { get { return systemPasswordChar; } set { systemPasswordChar = value; OnPropertiesChanged(); } }
         public bool HideSelection { get; set; } = true;
-        public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ValidateOnEnterKey { get; set; }
-        public HorzAlignment AutoSizeInLayoutControl { get; set; }
         public override void Assign(RepositoryItem item)
         {
             base.Assign(item);
@@ -189,7 +185,7 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; private set; }
         TextEditStyles textEditStyle;
         public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
-        public bool ButtonsStyle { get; set; }
+        public BorderStyles ButtonsStyle { get; set; }
         public event ButtonPressedEventHandler ButtonClick { add { Events.AddHandler(evButtonClick, value); } remove { Events.RemoveHandler(evButtonClick, value); } }
         public event ButtonPressedEventHandler ButtonPressed { add { Events.AddHandler(evButtonPressed, value); } remove { Events.RemoveHandler(evButtonPressed, value); } }
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { RaiseEvent(evButtonClick, sender, e); }
@@ -207,17 +203,13 @@ namespace DevExpress.XtraEditors.Repository
         protected override void AddDefaultButtons() { Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         public override string EditorTypeName { get { return "PopupBaseEdit"; } }
         public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
         public bool PopupSizeable { get; set; } = true;
         public bool ShowPopupCloseButton { get; set; } = true;
         public PopupBorderStyles PopupBorderStyle { get; set; }
         public KeyShortcut CloseUpKey { get; set; } = new KeyShortcut(Keys.F4);
         public bool ImmediatePopup { get; set; }
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
-        public bool ShowPopupShadow { get; set; } = true;
         public bool CloseOnLostFocus { get; set; } = true;
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public bool PopupResizeMode { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public event CancelEventHandler QueryPopUp { add { Events.AddHandler(evQueryPopUp, value); } remove { Events.RemoveHandler(evQueryPopUp, value); } }
         public event EventHandler Popup { add { Events.AddHandler(evPopup, value); } remove { Events.RemoveHandler(evPopup, value); } }

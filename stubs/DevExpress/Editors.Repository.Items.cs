@@ -20,7 +20,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
     }
 
     public enum CheckStyles { Standard, Radio, UserDefined, Style1, Style2, Style3, Style4, Style5, Style6, Style7, Style8, Style9, Style10, Style11, Style12, Style13, Style14, Style15, Style16 }
@@ -39,10 +38,6 @@ namespace DevExpress.XtraEditors.Repository
         public CheckStyles CheckStyle { get; set; }
         public NullStyle NullStyle { get; set; } = NullStyle.Grayed;
         public HorzAlignment GlyphAlignment { get; set; }
-        public HorzAlignment GlyphVAlignment { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
-        public Image PictureChecked { get; set; }
-        public Image PictureUnchecked { get; set; }
         public event EventHandler CheckedChanged { add { Events.AddHandler(evCheckedChanged, value); } remove { Events.RemoveHandler(evCheckedChanged, value); } }
         public event EventHandler CheckStateChanged { add { Events.AddHandler(evCheckStateChanged, value); } remove { Events.RemoveHandler(evCheckStateChanged, value); } }
         internal void RaiseCheckedChanged(object s) { RaiseEvent(evCheckedChanged, s, EventArgs.Empty); }
@@ -66,9 +61,7 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName { get { return "RadioGroup"; } }
         public RadioGroupItemCollection Items { get; private set; }
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public HorzAlignment ItemHorzAlignment { get; set; }
         public event EventHandler SelectedIndexChanged { add { Events.AddHandler(evSelectedIndexChanged, value); } remove { Events.RemoveHandler(evSelectedIndexChanged, value); } }
         internal void RaiseSelectedIndexChanged(object s) { RaiseEvent(evSelectedIndexChanged, s, EventArgs.Empty); }
         public override void Assign(RepositoryItem item)
@@ -87,7 +80,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName { get { return "BaseSpinEdit"; } }
         protected override void AddDefaultButtons() { Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
-        public SpinStyles SpinStyle { get; set; }
         public bool AllowMouseWheel { get; set; } = true;
     }
     public enum SpinStyles { Vertical, Horizontal }
@@ -111,7 +103,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit() { Mask.MaskType = MaskType.DateTime; Mask.EditMask = "T"; DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "T"; }
         public override string EditorTypeName { get { return "TimeEdit"; } }
         public TimeEditStyle TimeEditStyle { get; set; }
-        public bool ShowMeridian { get; set; }
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         public override string GetDisplayText(FormatInfo format, object editValue)
@@ -133,7 +124,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName { get { return "DateEdit"; } }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; private set; }
         public DefaultBoolean CalendarTimeEditing { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
@@ -142,8 +132,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowClear { get; set; } = true;
         public bool ShowWeekNumbers { get; set; }
         public DayOfWeek FirstDayOfWeek { get; set; }
-        public bool ShowOk { get; set; }
-        public DefaultBoolean AllowAnimatedContentChange { get; set; }
         /// <summary>A value inside MinValue..MaxValue (a bound of default(DateTime) means none).</summary>
         public DateTime CheckRange(DateTime d)
         {
@@ -182,7 +170,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool Sorted { get; set; }
         public bool CaseSensitiveSearch { get; set; }
         public bool AutoComplete { get; set; } = true;
-        public bool UseCtrlScroll { get; set; }
         public bool CycleOnDblClick { get; set; } = true;
         public event EventHandler SelectedIndexChanged { add { Events.AddHandler(evSelectedIndexChanged, value); } remove { Events.RemoveHandler(evSelectedIndexChanged, value); } }
         public event EventHandler SelectedValueChanged { add { Events.AddHandler(evSelectedValueChanged, value); } remove { Events.RemoveHandler(evSelectedValueChanged, value); } }
@@ -199,7 +186,6 @@ namespace DevExpress.XtraEditors.Repository
         static readonly object evAddingMRUItem = new object(), evRemovingMRUItem = new object();
         public override string EditorTypeName { get { return "MRUEdit"; } }
         public int MaxItemCount { get; set; } = 10;
-        public bool AllowRemoveMRUItems { get; set; } = true;
         public event AddingMRUItemEventHandler AddingMRUItem { add { Events.AddHandler(evAddingMRUItem, value); } remove { Events.RemoveHandler(evAddingMRUItem, value); } }
         public event RemovingMRUItemEventHandler RemovingMRUItem { add { Events.AddHandler(evRemovingMRUItem, value); } remove { Events.RemoveHandler(evRemovingMRUItem, value); } }
         internal void RaiseAddingMRUItem(object s, AddingMRUItemEventArgs e) { RaiseEvent(evAddingMRUItem, s, e); }
@@ -210,8 +196,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemImageComboBox() { Items = new ImageComboBoxItemCollection(); }
         public override string EditorTypeName { get { return "ImageComboBoxEdit"; } }
         public new ImageComboBoxItemCollection Items { get; private set; }
-        public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
@@ -235,14 +219,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
         public char SeparatorChar { get; set; } = ',';
-        public bool SelectAllItemVisible { get; set; } = true;
-        public string SelectAllItemCaption { get; set; } = "(Select All)";
-        public bool IncrementalSearch { get; set; }
-        public bool ShowButtons { get; set; } = true;
-        public bool AllowMultiSelect { get; set; }
         public int DropDownRows { get; set; } = 7;
-        public Type EditValueType { get; set; }
-        public bool SynchronizeEditValueWithCheckedItems { get; set; } = true;
         /// <summary>The list items: Items, or the rows of DataSource mapped through ValueMember/DisplayMember.</summary>
         public List<CheckedListBoxItem> GetItems()
         {
@@ -331,10 +308,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName { get { return "PictureEdit"; } }
         public PictureSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public PictureStoreMode PictureStoreMode { get; set; }
-        public bool ShowZoomSubMenu { get; set; }
         public override string GetDisplayText(FormatInfo format, object editValue) { return ""; }
     }
     public enum PictureStoreMode { Default, Image, ByteArray }
@@ -351,10 +326,7 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public int DropDownItemHeight { get; set; }
         public SearchMode SearchMode { get; set; } = SearchMode.AutoComplete;
-        public int AutoSearchColumnIndex { get; set; }
-        public int SortColumnIndex { get; set; }
         public BestFitMode BestFitMode { get; set; }
-        public bool HeaderClickMode { get; set; }
         public bool HighlightedItemStyle { get; set; }
         public PopupFilterMode PopupFilterMode { get; set; }
         public int PopupWidth { get; set; }

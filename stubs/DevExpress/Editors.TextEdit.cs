@@ -185,7 +185,10 @@ namespace DevExpress.XtraEditors
         {
             var a = Properties.Appearance;
             box.TextAlign = a.Options.UseTextOptions || a.TextOptions.HAlignment != HorzAlignment.Default ? a.TextOptions.ToHorizontalAlignment() : HorizontalAlignment.Left;
-            box.BackColor = !a.BackColor.IsEmpty ? a.BackColor : (Properties.ReadOnly && !Properties.AppearanceReadOnly.BackColor.IsEmpty ? Properties.AppearanceReadOnly.BackColor : SystemColors.Window);
+            var back = !a.BackColor.IsEmpty ? a.BackColor : (Properties.ReadOnly && !Properties.AppearanceReadOnly.BackColor.IsEmpty ? Properties.AppearanceReadOnly.BackColor : SystemColors.Window);
+            // a text box takes no transparent colour: show the colour behind the editor instead
+            if (back.A < 255) back = Parent != null ? Parent.BackColor : SystemColors.Control;
+            box.BackColor = back;
             box.ForeColor = !a.ForeColor.IsEmpty ? a.ForeColor : (Enabled ? SystemColors.WindowText : SystemColors.GrayText);
             if (a.Options.UseFont) box.Font = a.Font;
         }
@@ -232,6 +235,25 @@ namespace DevExpress.XtraEditors
             MaskBox.Visible = style != TextEditStyles.HideTextEditor;
             if (style == TextEditStyles.DisableTextEditor) MaskBox.ReadOnly = true;
         }
+        /// <summary>Whether the last mouse press on a button was in its upper half (spin buttons step up there).</summary>
+        protected bool LastClickInUpperHalf { get; private set; }
+        /// <summary>Arrow drawn on a button: 0 none, 1 down, 2 up, 3 right, 4 left, 5 up and down.</summary>
+        protected virtual int ArrowFor(EditorButton button) { return button.ArrowDirection; }
+        static void DrawArrow(Graphics g, Rectangle r, int direction, bool enabled)
+        {
+            if (direction == 5)
+            {
+                DrawArrow(g, new Rectangle(r.X, r.Y, r.Width, r.Height / 2), 2, enabled);
+                DrawArrow(g, new Rectangle(r.X, r.Y + r.Height / 2, r.Width, r.Height - r.Height / 2), 1, enabled);
+                return;
+            }
+            int cx = r.X + r.Width / 2, cy = r.Y + r.Height / 2, s = 3;
+            Point[] pts = direction == 1 ? new[] { new Point(cx - s, cy - 1), new Point(cx + s + 1, cy - 1), new Point(cx, cy + s - 1) }
+                : direction == 2 ? new[] { new Point(cx - s, cy + 2), new Point(cx + s + 1, cy + 2), new Point(cx, cy - s + 1) }
+                : direction == 3 ? new[] { new Point(cx - 1, cy - s), new Point(cx - 1, cy + s + 1), new Point(cx + s - 1, cy) }
+                : new[] { new Point(cx + 2, cy - s), new Point(cx + 2, cy + s + 1), new Point(cx - s + 1, cy) };
+            using (var b = new SolidBrush(enabled ? SystemColors.ControlText : SystemColors.GrayText)) g.FillPolygon(b, pts);
+        }
         void BuildButtons()
         {
             buttonPanel.SuspendLayout();
@@ -242,9 +264,18 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton b in Properties.Buttons)
             {
                 if (!b.Visible) continue;
-                var btn = new Button { Text = b.Image == null ? b.GetText() : b.Caption, Image = b.Image, Enabled = b.Enabled, Margin = Padding.Empty, Height = h, TabStop = false, Tag = b, FlatStyle = FlatStyle.System };
-                btn.Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(btn.Text, btn.Font).Width + (b.Image?.Width ?? 0) + 8);
+                var btn = new Button { Text = b.Image == null ? b.GetText() : b.Caption, Image = b.Image, Enabled = b.Enabled, Margin = Padding.Empty, Height = h, TabStop = false, Tag = b, FlatStyle = FlatStyle.Standard, Padding = Padding.Empty };
+                btn.Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(btn.Text, btn.Font).Width + (b.Image?.Width ?? 0) + 14);
                 var eb = b;
+                int arrow = ArrowFor(b);
+                if (arrow != 0) btn.Paint += (s, e) => DrawArrow(e.Graphics, btn.ClientRectangle, arrow, btn.Enabled);
+                else if (b.Image == null && btn.Text.Length > 0)
+                {
+                    // the caption is drawn here: a small button's own text area can clip it away
+                    var caption = btn.Text; btn.Text = "";
+                    btn.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, caption, btn.Font, btn.ClientRectangle, btn.Enabled ? SystemColors.ControlText : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+                }
+                btn.MouseDown += (s, e) => LastClickInUpperHalf = e.Y < btn.Height / 2;
                 btn.Click += (s, e) => { if (!MaskBox.Focused && MaskBox.CanFocus) MaskBox.Focus(); PerformClick(eb); };
                 if (!string.IsNullOrEmpty(b.ToolTip)) tip.SetToolTip(btn, b.ToolTip);
                 buttonPanel.Controls.Add(btn);
@@ -329,11 +360,12 @@ namespace DevExpress.XtraEditors
             if (size.Width < Width) size.Width = Width;
             popupForm = new PopupWindow
             {
-                FormBorderStyle = Properties.PopupSizeable ? FormBorderStyle.SizableToolWindow : FormBorderStyle.None,
+                FormBorderStyle = FormBorderStyle.None, Padding = new Padding(1),
                 ControlBox = false, Text = "", ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, KeyPreview = true,
                 ClientSize = size
             };
             popupContent.Dock = DockStyle.Fill;
+            popupForm.Paint += (s, e) => ControlPaint.DrawBorder(e.Graphics, ((Form)s).ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
             popupForm.Controls.Add(popupContent);
             var scr = PointToScreen(new Point(0, Height));
             var wa = Screen.FromControl(this).WorkingArea;

@@ -61,8 +61,6 @@ namespace DevExpress.Utils
         public Font Font { get { return font ?? Control.DefaultFont; } set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public Image Image { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
-        public int FontSizeDelta { get; set; }
-        public FontStyle FontStyleDelta { get; set; }
         public event EventHandler Changed;
         int lockCount;
         public void BeginUpdate() { lockCount++; }
@@ -159,7 +157,6 @@ namespace DevExpress.Utils
         public Size ImageSize { get { return list.ImageSize; } set { list.ImageSize = value; } }
         public Color TransparentColor { get { return list.TransparentColor; } set { list.TransparentColor = value; } }
         public ImageListStreamer ImageStream { get { return list.ImageStream; } set { list.ImageStream = value; } }
-        public object ImageStreamObject { get; set; }
         public ImageList ImageList { get { return list; } }
         public void AddImage(Image image) { list.Images.Add(image); }
         public void AddImage(Image image, string name) { list.Images.Add(name, image); }
@@ -179,7 +176,6 @@ namespace DevExpress.Utils
     public partial class SuperToolTip
     {
         public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
-        public int MaxWidth { get; set; }
         public bool AllowHtmlText { get; set; }
         public string ToolTipText { get { var s = new List<string>(); foreach (var i in Items) if (!string.IsNullOrEmpty(i.Text)) s.Add(i.Text); return string.Join(Environment.NewLine, s); } }
         public bool IsEmpty { get { return Items.Count == 0; } }
@@ -193,7 +189,6 @@ namespace DevExpress.Utils
         public SuperToolTip SuperTip { get; set; }
         public ToolTipType ToolTipType { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }
-        public object SelectedObject { get; set; }
         public Control SelectedControl { get; set; }
     }
 
@@ -207,8 +202,6 @@ namespace DevExpress.Utils
         public int InitialDelay { get { return tip.InitialDelay; } set { tip.InitialDelay = value; } }
         public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
         public int ReshowDelay { get { return tip.ReshowDelay; } set { tip.ReshowDelay = value; } }
-        public bool Rounded { get; set; }
-        public bool ShowBeak { get; set; }
         public bool AllowHtmlText { get; set; }
         public ToolTipType ToolTipType { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }

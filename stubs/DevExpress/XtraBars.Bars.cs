@@ -208,7 +208,7 @@ namespace DevExpress.XtraBars
         protected void Update() { foreach (var l in Links) l.Sync(); }
 
         internal virtual ToolStripItem CreateToolStripItem(bool menu, bool mainMenu)
-        { return menu || mainMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton(); }
+        { return menu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton(); }
 
         /// <summary>Disposing an item takes its links out of every bar and menu, and the item out of its manager.</summary>
         protected override void Dispose(bool disposing)
@@ -259,7 +259,7 @@ namespace DevExpress.XtraBars
         internal override void PerformClick(BarItemLink link) { }
         internal override ToolStripItem CreateToolStripItem(bool menu, bool mainMenu)
         {
-            ToolStripDropDownItem d = menu || mainMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            ToolStripDropDownItem d = menu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton { ShowDropDownArrow = !mainMenu };
             BarLinksHolder.Fill(d.DropDownItems, sub.ItemLinks, true, false);
             return d;
         }
@@ -301,14 +301,14 @@ namespace DevExpress.XtraBars
         public StandaloneBarDockControl StandaloneBarDockControl { get { return standalone; } set { standalone = value; Manager?.Place(this); } }
 
         ToolStrip strip;
-        /// <summary>The tool strip showing this bar (a MenuStrip for the manager's main menu).</summary>
+        /// <summary>The tool strip showing this bar; in the main menu sub menus open without a drop-down arrow.</summary>
         internal ToolStrip Strip
         {
             get
             {
                 if (strip == null)
                 {
-                    strip = Manager != null && Manager.MainMenu == this ? new MenuStrip() : new ToolStrip();
+                    strip = new ToolStrip();
                     strip.GripStyle = ToolStripGripStyle.Hidden;
                     strip.Dock = System.Windows.Forms.DockStyle.None;
                     strip.AutoSize = false;
@@ -405,7 +405,6 @@ namespace DevExpress.XtraBars
     {
         int initCount;
         Control form;
-        Bar mainMenu;
 
         public BarManager() { Bars = new Bars(this); Items = new BarItems(this); DockControls = new BarDockControls(this); }
         public BarManager(IContainer container) : this() { container?.Add(this); }
@@ -413,7 +412,7 @@ namespace DevExpress.XtraBars
         public Bars Bars { get; private set; }
         public BarItems Items { get; private set; }
         public BarDockControls DockControls { get; private set; }
-        public Bar MainMenu { get { return mainMenu; } set { mainMenu = value; value?.Realize(); } }
+        public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }
         public int MaxItemId { get; set; }
         public object Images { get; set; }

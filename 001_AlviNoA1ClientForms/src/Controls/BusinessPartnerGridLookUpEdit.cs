@@ -1,6 +1,5 @@
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;

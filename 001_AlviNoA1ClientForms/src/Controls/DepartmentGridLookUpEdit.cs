@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Container;
-using DevExpress.XtraEditors.Popup;
 namespace AlviNo.A1Client.Forms.Controls {
 	/// <summary>
 	/// Has no members; the constructor does nothing.

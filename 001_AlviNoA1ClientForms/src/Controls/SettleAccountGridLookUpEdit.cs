@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using AlviNo.A1Common.Model;
 using AlviNo.A1Client.Forms.Schema;
-using AlviNo.A1Client.Forms.Commands;
 
 namespace AlviNo.A1Client.Forms.Controls
 {

@@ -14,7 +14,7 @@ namespace AlviNo.A1Client.Forms.Controls
     /// <summary>
     /// 车辆类型数据表格的下拉框类。
     /// </summary>
-    public class VehicleTypeGridLookUpEdit : DataGridLookUpEditBase<Model.VehicleType>
+    public class VehicleTypeGridLookUpEdit : DataGridLookUpEditBase<AlviNo.A1Common.Model.VehicleType>
     {
         private DevExpress.XtraGrid.Columns.GridColumn fNameColumn;
         private DevExpress.XtraGrid.Columns.GridColumn fHelpCodeColumn;

@@ -21,5 +21,6 @@ namespace AlviNo.A1Client.Forms.Message
 		/// 自定义消息
 		/// </summary>
 		Custom = 3, 
+		Add, CallBackMain, Edit, FunctionChanged, Modified, New, ReceiveNotify, Refresh, Related, Saved, Updated,
 	}
 }

@@ -6,6 +6,14 @@ namespace AlviNo.A1Client.Forms.Schema
     public class AppMessage
     {
         /// <summary>
+        /// 当前的消息对象（即 <see cref="MessageBase.Current"/>）。
+        /// </summary>
+        public static MessageBase Current
+        {
+            get { return MessageBase.Current; }
+        }
+
+        /// <summary>
         /// 显示指定操作类型不存在的信息。
         /// </summary>
         /// <param name="caption">操作类型的中文标题。</param>

@@ -1,5 +1,3 @@
-using AlviNo.Library;
-using AlviNo.Library.Validation;
 
 
 namespace AlviNo.A1Client.Forms.Schema {

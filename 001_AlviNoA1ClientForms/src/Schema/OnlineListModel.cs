@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using AlviNo.ORM;
 
 namespace AlviNo.A1Client.Forms.Schema
 {

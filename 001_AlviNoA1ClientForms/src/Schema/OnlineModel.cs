@@ -1,6 +1,5 @@
 using System;
 
-using AlviNo.ORM;
 
 namespace AlviNo.A1Client.Forms.Schema
 {

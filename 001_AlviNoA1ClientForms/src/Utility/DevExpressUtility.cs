@@ -30,7 +30,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// 添加表格列表的序号。
         /// </summary>
         /// <param name="e">e</param>
-        public static void AddRowNumber(RowIndicatorCustomDrawEventArgs e)
+        public static void AddRowNumber(this RowIndicatorCustomDrawEventArgs e)
         {
             // Row handles below zero belong to group rows and the new-item row. Only real data
             // rows with a non-negative handle get a number.
@@ -138,7 +138,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// <param name="control">文本控件。</param>
         /// <param name="formatString">显示格式化字符串。</param>
         /// <param name="editMask">验证格式化字符串。</param>
-        public static void ApplyNumericStyle(TextEdit control, string formatString, string editMask)
+        public static void ApplyNumericStyle(this TextEdit control, string formatString, string editMask)
         {
             // Input is capped at 9 characters in all three numeric styles. The longest value,
             // "999999999", still fits in an Int32.
@@ -161,7 +161,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// 将指定的文本控件设置为正整数风格。
         /// </summary>
         /// <param name="control">文本控件。</param>
-        public static void ApplyPositiveNumericStyle(TextEdit control)
+        public static void ApplyPositiveNumericStyle(this TextEdit control)
         {
             control.Properties.MaxLength = 9;
             control.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
@@ -177,7 +177,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// 将指定的文本控件设置为货币风格。
         /// </summary>
         /// <param name="control">文本控件。</param>
-        public static void ApplyCurrencyStyle(TextEdit control)
+        public static void ApplyCurrencyStyle(this TextEdit control)
         {
             control.Properties.MaxLength = 9;
             control.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
@@ -207,7 +207,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// 忽略ChangedCancelEventArgs对象的触发源，CellValueChangedEventArgs对象的列名为IsChecked的事件。
         /// </summary>
         /// <param name="e">事件参数。</param>
-        public static bool IgnoreIsCheckedColumnChangedEvent(ChangedCancelEventArgs e)
+        public static bool IgnoreIsCheckedColumnChangedEvent(this ChangedCancelEventArgs e)
         {
             // Returns true and cancels the change only when it came from editing the IsChecked
             // cell. Ticking a row therefore does not count as a focus or row change.
@@ -230,7 +230,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// <param name="view">表格控件。 </param>
         /// <param name="list">已绑定的对象列表。 </param>
         /// <returns>返回某项。 </returns>
-        public static T GetFocusedItem<T>(GridView view, List<T> list)
+        public static T GetFocusedItem<T>(this GridView view, List<T> list)
         {
             int rowHandle = view.FocusedRowHandle;
             // Group rows have negative handles and map to -1, which gives default(T). Otherwise
@@ -248,7 +248,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// <param name="tree">树结构控件。 </param>
         /// <param name="list">已绑定的对象列表。 </param>
         /// <returns>返回某项。 </returns>
-        public static T GetFocusedItem<T>(TreeList tree, List<T> list)
+        public static T GetFocusedItem<T>(this TreeList tree, List<T> list)
         {
             var node = tree.FocusedNode;
             if (node == null) return default(T);
@@ -266,7 +266,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// <param name="caption">控件。 </param>
         /// <param name="view">表格控件。</param>
         /// <param name="list">已绑定的对象列表。 </param>
-        public static void SetGroupCaption<T>(BaseLayoutItem caption, GridView view, IList<T> list)
+        public static void SetGroupCaption<T>(this BaseLayoutItem caption, GridView view, IList<T> list)
         {
             // On the first call, the designer caption is saved as a format template and the Tag
             // marks it as saved. Later calls format from the template instead of the
@@ -288,7 +288,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// <typeparam name="T">类型。 </typeparam>
         /// <param name="caption">控件。 </param>
         /// <param name="list">已绑定的对象列表。 </param>
-        public static void SetGroupCaption<T>(BaseLayoutItem caption, IList<T> list)
+        public static void SetGroupCaption<T>(this BaseLayoutItem caption, IList<T> list)
         {
             if ((caption.Tag == null) || (caption.Tag.ToString() == ""))
             {
@@ -326,7 +326,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// </summary>
         /// <param name="e">鼠标事件参数。 </param>
         /// <param name="uc">用户控件父类型。 </param>
-        public static void TriggerView(RowClickEventArgs e, UserControlBase uc)
+        public static void TriggerView(this RowClickEventArgs e, UserControlBase uc)
         {
             Trigger(e, uc, "查看");
         }
@@ -336,7 +336,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// </summary>
         /// <param name="e">鼠标事件参数。</param>
         /// <param name="view">表格控件。</param>
-        public static void ChangeIsChecked(RowClickEventArgs e, GridView view)
+        public static void ChangeIsChecked(this RowClickEventArgs e, GridView view)
         {
             // A grid that is not editable or is read-only ignores the double-click toggle.
             if (!view.OptionsBehavior.Editable) return;
@@ -408,7 +408,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// </summary>
         /// <param name="control">复选列表控件。</param>
         /// <param name="value">按位组合的值。</param>
-        public static void CheckItem(CheckedListBoxControl control, int value)
+        public static void CheckItem(this CheckedListBoxControl control, int value)
         {
             // An item is checked only when every bit of its value is set in the given value. For
             // example, value 5 checks items 1 and 4 but not 2 or 6.
@@ -438,7 +438,7 @@ namespace AlviNo.A1Client.Forms.Utility
         /// </summary>
         /// <param name="control">复选列表控件。</param>
         /// <returns>按位组合的值。</returns>
-        public static int GetCheckedValue(CheckedListBoxControl control)
+        public static int GetCheckedValue(this CheckedListBoxControl control)
         {
             // Checked item values are combined with bitwise OR. For example, checked items 1 and 4
             // give 5. With nothing checked, the result is 0.

@@ -40,7 +40,7 @@ namespace AlviNo.A1Client.MainProgram.Generic
             // an oval that follows its current size on every paint.
             s.AddEllipse(0, 0, this.Width, this.Height);
 
-            this.Region = new Region(s);
+            this.Region = new System.Drawing.Region(s);
         }
 
         protected override void Dispose(bool disposing)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Calendar;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;

@@ -1,0 +1,52 @@
+// TEMPORARY, build scaffolding only: the shell (UIManager in Schema/MainProgram.cs, Program.DamageRegister)
+// names six screens that are still in the csproj's Compile Remove list ("screens: not yet"). These
+// placeholders carry only the members the shell calls, so the shell builds alone; each refuses to open.
+// Delete this file (and its line in the csproj) when those screens come into the build.
+using System;
+using AlviNo.A1Client.Forms;
+using AlviNo.A1Common.Model;
+
+namespace AlviNo.A1Client.MainProgram
+{
+    public class UCOrder : UserControlBase
+    {
+        public void Open(string OrderID) { throw ScreensNotYet.Refuse("UCOrder"); }
+    }
+
+    public class UCTripSender : UserControlBase
+    {
+        public void Open(string tripID) { throw ScreensNotYet.Refuse("UCTripSender"); }
+    }
+
+    public class UCTripOutGoing : UserControlBase
+    {
+        public void Open(string tripID) { throw ScreensNotYet.Refuse("UCTripOutGoing"); }
+    }
+
+    public class UCCollectionOrder : UserControlBase
+    {
+        public bool IsReconciliationOrderCreate;
+
+        public void Open(Bill item) { throw ScreensNotYet.Refuse("UCCollectionOrder"); }
+    }
+
+    public class UCPaymentOrder : UserControlBase
+    {
+        public bool IsReconciliationOrderCreate = false;
+
+        public void Open(Bill item) { throw ScreensNotYet.Refuse("UCPaymentOrder"); }
+    }
+
+    public class UCCargoDamageRegisterEdit : UserControlBase
+    {
+        public UCCargoDamageRegisterEdit(string strOrderID) { throw ScreensNotYet.Refuse("UCCargoDamageRegisterEdit"); }
+    }
+
+    internal static class ScreensNotYet
+    {
+        internal static NotSupportedException Refuse(string screen)
+        {
+            return new NotSupportedException(string.Format("界面 {0} 尚未编入本程序。", screen));
+        }
+    }
+}

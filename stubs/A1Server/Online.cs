@@ -1,0 +1,261 @@
+// Stand-in for the A1 server, which is not part of this project: the online service -- login and
+// re-login against the stored employees, the cache, keep-alive, password change and logout.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using AlviNo.A1Common.Model;
+using AlviNo.Generic;
+using AlviNo.Security.Cryptography;
+
+namespace A1Server
+{
+    public static class Online
+    {
+        /// <summary>
+        /// The message the client shows for an unknown login name or a wrong password.
+        /// </summary>
+        public const string WrongPassword = "登录名或密码错误！";
+        public const string WrongPasswordNumber = "23200105001";
+
+        /// <summary>
+        /// The password an employee added without one gets (the client tells the user "初始化密码：123456").
+        /// </summary>
+        public const string InitialPassword = "123456";
+
+        public static object Invoke(string operation, object[] args)
+        {
+            switch (operation)
+            {
+                case "LoginByClient":
+                case "ReLoginByClient":
+                    return Login((ClientLogin)args[0]);
+                case "CacheByClient":
+                    return Cache(CurrentEmployee());
+                case "ActiveByClient":
+                    return Active((ClientActive)args[0]);
+                case "ChangePassword":
+                    return ChangePassword((Password)args[0]);
+                case "Logout":
+                    Store.Delete(typeof(EmployeeOnline), " where ID = @ID", new Dictionary<string, object> { { "@ID", Header("THOnlineID") } });
+                    return null;
+            }
+            throw new FaultException<ExceptionMessage>(new ExceptionMessage("未知的操作：" + operation, "99999999999"), operation);
+        }
+
+        /// <summary>
+        /// Before an employee is stored: one that may log in but has no password gets the initial one,
+        /// kept DES-encrypted as the client sends passwords.
+        /// </summary>
+        public static void Prepare(object model)
+        {
+            Employee employee = model as Employee;
+            if (employee != null && employee.IsLogin && string.IsNullOrEmpty(employee.LoginPassword))
+            {
+                employee.LoginPassword = DESCryptoHelper.Encrypt(InitialPassword);
+            }
+        }
+
+        private static Exception Refuse(string message, string number)
+        {
+            return new FaultException<ExceptionMessage>(new ExceptionMessage(message, number), message);
+        }
+
+        /// <summary>
+        /// A DES-encrypted text (as the client sends passwords and header values) in clear, null when it
+        /// is not one.
+        /// </summary>
+        private static string Decrypt(string text)
+        {
+            try
+            {
+                return string.IsNullOrEmpty(text) ? null : DESCryptoHelper.Decrypt(text);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// A header AppService adds (http://tempuri.org), decrypted; null when absent.
+        /// </summary>
+        private static string Header(string name)
+        {
+            OperationContext context = OperationContext.Current;
+            int index = context == null ? -1 : context.IncomingMessageHeaders.FindHeader(name, "http://tempuri.org");
+            return index < 0 ? null : Decrypt(context.IncomingMessageHeaders.GetHeader<string>(index));
+        }
+
+        private static T Get<T>(string column, object value) where T : class
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            return Store.Find(typeof(T), string.Format(" where [{0}] = @v", column), new Dictionary<string, object> { { "@v", value } })
+                .Cast<T>().FirstOrDefault();
+        }
+
+        private static List<T> All<T>(string whereSql, Dictionary<string, object> parameters)
+        {
+            return Store.Find(typeof(T), whereSql, parameters).Cast<T>().ToList();
+        }
+
+        private static Employee CurrentEmployee()
+        {
+            Employee employee = Get<Employee>("ID", Header("THEmployeeID"));
+            if (employee == null)
+            {
+                throw Refuse("未登录或登录已失效，请重新登录！", "23200105002");
+            }
+            return employee;
+        }
+
+        private static ClientLoginResult Login(ClientLogin login)
+        {
+            Employee employee = Get<Employee>("LoginName", login.Name);
+            string password = Decrypt(login.Password);
+            if (employee == null || password == null || password != Decrypt(employee.LoginPassword))
+            {
+                throw Refuse(WrongPassword, WrongPasswordNumber);
+            }
+            if (!employee.IsLogin)
+            {
+                throw Refuse("该账号不允许登录！", "23200105003");
+            }
+
+            ClientCacheResult cache = Cache(employee);
+            EmployeeOnline online = new EmployeeOnline();
+            online.ID = Store.NewID();
+            online.EmployeeID = employee.ID;
+            online.EmployeeName = employee.Name;
+            online.EmployeeRealName = employee.RealName;
+            online.EmployeeGrade = employee.Grade;
+            online.LoginName = employee.LoginName;
+            online.CompanyID = employee.CompanyID;
+            online.BranchID = employee.BranchID;
+            if (cache.OnlineCompany != null)
+            {
+                online.CompanyName = cache.OnlineCompany.Name;
+                online.CompanyBusinessPartnerID = cache.OnlineCompany.BusinessPartnerID;
+            }
+            if (cache.OnlineBranch != null)
+            {
+                online.BranchName = cache.OnlineBranch.Name;
+                online.BranchBusinessPartnerID = cache.OnlineBranch.BusinessPartnerID;
+            }
+            online.IsClient = true;
+            online.ClientID = Header("THClientID");
+            online.LoginDateTime = DateTime.Now;
+            online.LastActiveDateTime = online.LoginDateTime;
+            online.LoginHostName = login.HostName;
+            online.LoginHostUserName = login.HostUserName;
+            online.LoginHostIPAddress = login.HostIPAddress;
+            online.LoginHostMACAddress = login.HostMACAddress;
+            Store.Delete(typeof(EmployeeOnline), " where EmployeeID = @e", new Dictionary<string, object> { { "@e", employee.ID } });
+            Store.Save(online);
+
+            ClientLoginResult result = new ClientLoginResult();
+            result.Now = DateTime.Now;
+            result.OnlineID = online.ID;
+            result.OnlineFunctionList = Functions(employee);
+            result.OnlineSettingValueList = All<SettingValue>("", null);
+            result.SystemNoticeList = new List<SystemNotice>();
+            result.EmployeeMessageList = new List<EmployeeMessage>();
+            result.Cache = cache;
+            return result;
+        }
+
+        /// <summary>
+        /// The enabled functions of the employee's roles (EmployeeRole rows and its RoleIDList).
+        /// </summary>
+        private static List<Function> Functions(Employee employee)
+        {
+            HashSet<string> roles = new HashSet<string>(All<EmployeeRole>(" where EmployeeID = @e", new Dictionary<string, object> { { "@e", employee.ID } }).Select(r => r.RoleID));
+            foreach (string id in (employee.RoleIDList ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                roles.Add(id.Trim());
+            }
+            HashSet<string> functions = new HashSet<string>();
+            foreach (string role in roles)
+            {
+                foreach (RoleFunction rf in All<RoleFunction>(" where RoleID = @r", new Dictionary<string, object> { { "@r", role } }))
+                {
+                    functions.Add(rf.FunctionID);
+                }
+            }
+            return All<Function>(" where IsEnabled = 'T' order by Sequence", null).Where(f => functions.Contains(f.ID)).ToList();
+        }
+
+        /// <summary>
+        /// The employee with its company, branch and department, and every list the client caches:
+        /// the stored rows of each list's model (an empty list for a model with no table).
+        /// </summary>
+        private static ClientCacheResult Cache(Employee employee)
+        {
+            ClientCacheResult cache = new ClientCacheResult();
+            cache.Now = DateTime.Now;
+            cache.OnlineEmployee = employee;
+            cache.OnlineCompany = Get<Company>("ID", employee.CompanyID);
+            cache.OnlineBranch = Get<Branch>("ID", employee.BranchID);
+            cache.OnlineDepartment = Get<Department>("ID", employee.DepartmentID);
+            foreach (PropertyInfo p in typeof(ClientCacheResult).GetProperties())
+            {
+                if (!p.PropertyType.IsGenericType || p.PropertyType.GetGenericTypeDefinition() != typeof(List<>))
+                {
+                    continue;
+                }
+                Type model = p.PropertyType.GetGenericArguments()[0];
+                IList list = (IList)Activator.CreateInstance(p.PropertyType);
+                if (Store.TableFor(model) != null)
+                {
+                    foreach (object item in Store.Find(model, "", null))
+                    {
+                        list.Add(item);
+                    }
+                }
+                p.SetValue(cache, list, null);
+            }
+            return cache;
+        }
+
+        private static ClientActiveResult Active(ClientActive active)
+        {
+            ClientActiveResult result = new ClientActiveResult();
+            result.Now = DateTime.Now;
+            EmployeeOnline online = Get<EmployeeOnline>("ID", Header("THOnlineID"));
+            result.IsOnline = online != null;
+            if (online != null)
+            {
+                online.LastActiveDateTime = active.LastActiveDateTime;
+                Store.Save(online);
+            }
+            SettingValue tick = All<SettingValue>(" where Code = 'Setting_TickEventInterval'", null).FirstOrDefault();
+            int interval;
+            result.TickEventInterval = tick != null && int.TryParse(tick.Value, out interval) ? interval : 1000;
+            result.SystemNoticeList = new List<SystemNotice>();
+            result.EmployeeMessageList = new List<EmployeeMessage>();
+            return result;
+        }
+
+        /// <summary>
+        /// Password.Old and New travel in clear (UCResetPassword); the stored one is DES-encrypted.
+        /// </summary>
+        private static Employee ChangePassword(Password password)
+        {
+            Employee employee = CurrentEmployee();
+            if (password.Old != Decrypt(employee.LoginPassword))
+            {
+                throw Refuse("原密码错误！", "23200105004");
+            }
+            employee.LoginPassword = DESCryptoHelper.Encrypt(password.New);
+            employee.IsLoginPasswordMustChange = false;
+            Store.Save(employee);
+            return employee;
+        }
+    }
+}
