@@ -902,29 +902,29 @@ namespace AlviNo.A1Client.MainProgram
             WhereBuilder wb = new WhereBuilder();
             // Bill type and company are always part of the query, so no search can return other
             // bill types or another company's bills.
-            wb.Append<Bill>(DFBill.BillType, BillType.代收货款对账单.ToString());
-            wb.Append<Bill>(DFBill.CompanyID, AppOnline.Current.OnlineEmployee.Value.CompanyID);
+            wb.Append(DFBill.BillType, BillType.代收货款对账单.ToString());
+            wb.Append(DFBill.CompanyID, AppOnline.Current.OnlineEmployee.Value.CompanyID);
             // With the company box checked, the branch picker is ignored and the query uses the
             // signed-in employee's own branch instead.
             if (!this.ck_IsCompany.Checked)
             {
-                wb.Append<Bill>(DFBill.BranchID, this.lk_Branch);
+                wb.Append(DFBill.BranchID, this.lk_Branch);
             }
             else
             {
-                wb.Append<Bill>(DFBill.BranchID, AppOnline.Current.OnlineEmployee.Value.BranchID);
+                wb.Append(DFBill.BranchID, AppOnline.Current.OnlineEmployee.Value.BranchID);
             }
             // A bill number takes priority: when one is typed, date range, customer and status are
             // ignored, so a bill outside the chosen dates or statuses is still found.
             if (!string.IsNullOrEmpty(this.txt_BillNum.EditValueToString()))
             {
-                wb.Append<Bill>(DFBill.BillNum, this.txt_BillNum);
+                wb.Append(DFBill.BillNum, this.txt_BillNum);
             }
             else
             {
-                wb.Append<Bill>(DFBill.BillDate, this.date_BillDate);
-                wb.Append<Bill>(DFBill.ReceiverBusinessPartnerID, this.lk_BusinessPartner);
-                wb.Append<Bill>(DFBill.Status, this.ck_Status);
+                wb.Append(DFBill.BillDate, this.date_BillDate);
+                wb.Append(DFBill.ReceiverBusinessPartnerID, this.lk_BusinessPartner);
+                wb.Append(DFBill.Status, this.ck_Status);
             }
             List<Bill> list = null;
             string[] texts = new string[] { "查询中.", "查询中..", "查询中..." };

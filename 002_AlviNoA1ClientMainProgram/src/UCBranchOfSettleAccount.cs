@@ -17,6 +17,8 @@ using AlviNo.Data;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 
+using AlviNo.A1Client.MainProgram.Schema;
+
 namespace AlviNo.A1Client.MainProgram {
 
     /// <summary>

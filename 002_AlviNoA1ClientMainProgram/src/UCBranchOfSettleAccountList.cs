@@ -11,6 +11,8 @@ using AlviNo.Schema;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using AlviNo.A1Client.MainProgram.Schema;
+
 namespace AlviNo.A1Client.MainProgram
 {
     public partial class UCBranchOfSettleAccountList : UserControlBase

@@ -857,7 +857,7 @@ namespace AlviNo.A1Client.MainProgram {
             // lk_Branch
             // 
             lk_Branch.CompanyID = null;
-            lk_Branch.DataSourceCategory = AlviNo.A1Client.Forms.Controls.BranchDataSourceCategory.Compay;
+            lk_Branch.DataSourceCategory = AlviNo.A1Client.Forms.Controls.BranchDataSourceCategory.Company;
             lk_Branch.FiltrateBranchID = null;
             lk_Branch.Location = new System.Drawing.Point(614, 27);
             lk_Branch.Name = "lk_Branch";

@@ -30,9 +30,9 @@ namespace AlviNo.A1Client.MainProgram {
         /// </summary>
         public override void LoadInitialize() {
             if (AppOnline.Current.OnlineEmployee.Value.Grade.Equals("平台")) {
-                lk_Employee.DataSourceCategory = EmployeeDataSourceCategory.Compay;
+                lk_Employee.DataSourceCategory = EmployeeDataSourceCategory.Company;
             } else if (AppOnline.Current.OnlineEmployee.Value.Grade.Equals("公司")) {
-                lk_Employee.DataSourceCategory = EmployeeDataSourceCategory.Compay;
+                lk_Employee.DataSourceCategory = EmployeeDataSourceCategory.Company;
             }
             else if (AppOnline.Current.OnlineEmployee.Value.Grade.Equals("网点"))
             {

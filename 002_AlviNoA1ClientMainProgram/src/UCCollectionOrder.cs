@@ -4,7 +4,6 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using AlviNo.A1Common.Search;
 using AlviNo.Data;
 using AlviNo.Schema;
 using DevExpress.XtraGrid.Columns;
@@ -82,11 +81,11 @@ namespace AlviNo.A1Client.MainProgram
                 //经办人控件赋值
                 if (AppOnline.Current.OnlineEmployee.Value.Grade == "网点")
                 {
-                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.ByBranchID;
+                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.Branch;
                 }
                 else
                 {
-                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.ByCompanyAndBranch;
+                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.Company;
                     // When the bill's partner is the logged-in company itself, the lookup has to
                     // include the company's own entry, or the value could not be shown.
                     if (IsOpenMode && AppOnline.Current.OnlineCompany.Value.BusinessPartnerID == fEditItem.ReceiverBusinessPartnerID)

@@ -19,7 +19,6 @@ using AlviNo.A1Client.Forms.Extensions;
 
 using AlviNo.A1Client.ServiceProxy;
 using AlviNo.A1Client.ServiceProxy.MainService;
-using AlviNo.A1Client.ServiceProxy.AdminService;
 
 using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;

@@ -837,7 +837,7 @@ namespace AlviNo.A1Client.MainProgram
                 Employee item = gv_List.GetFocusedItem(this.fEditList);
                 if (item == null)
                 {
-                    MessageBase.Current.Warn("请先选择要修改的内容！");
+                    AppMessage.Current.Warn("请先选择要修改的内容！");
                     return;
                 }
 
@@ -875,7 +875,7 @@ namespace AlviNo.A1Client.MainProgram
                     return;
                 }
 
-                if (!MessageBase.Current.QuestionOKCancel(String.Format("正在操作重置员工【{0}】的密码，\r\n确定要重置该员工的密码吗？", item.Name)))
+                if (!AppMessage.Current.QuestionOKCancel(String.Format("正在操作重置员工【{0}】的密码，\r\n确定要重置该员工的密码吗？", item.Name)))
                 {
                     return;
                 }
@@ -896,7 +896,7 @@ namespace AlviNo.A1Client.MainProgram
 
                 if (AppProgram.IsFinished)
                 {
-                    MessageBase.Current.Info(String.Format("员工【{0}】的密码已被重置为：\r\n{1}", item.Name, strPassword));
+                    AppMessage.Current.Info(String.Format("员工【{0}】的密码已被重置为：\r\n{1}", item.Name, strPassword));
                     return;
                 }
             }
@@ -905,7 +905,7 @@ namespace AlviNo.A1Client.MainProgram
                 // A negative focused handle is taken to mean the grid has no rows to export.
                 if (this.gv_List.FocusedRowHandle < 0)
                 {
-                    MessageBase.Current.Info("没有数据！");
+                    AppMessage.Current.Info("没有数据！");
                     return;
                 }
                 // The timestamp down to seconds keeps repeated exports from sharing a file name.

@@ -10,6 +10,8 @@ using AlviNo.Data;
 using AlviNo.Schema;
 using DevExpress.XtraEditors.DXErrorProvider;
 
+using AlviNo.A1Client.MainProgram.Schema;
+
 namespace AlviNo.A1Client.MainProgram
 {
     /// <summary>

@@ -11,6 +11,8 @@ using AlviNo.A1Common.Data;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.Schema;
 
+using AlviNo.A1Client.MainProgram.Schema;
+
 namespace AlviNo.A1Client.MainProgram
 {
     public partial class UCCompanyOfSubject : UserControlBase

@@ -862,7 +862,7 @@ namespace AlviNo.A1Client.MainProgram
             // 
             // date_BillDate
             // 
-            date_BillDate.LoadRange = DateIntervalEdit.IntervalRange.本月;
+            date_BillDate.LoadRange = DateIntervalEdit.IntervalRange.CurrentMonth;
             date_BillDate.Location = new System.Drawing.Point(86, 27);
             date_BillDate.Name = "date_BillDate";
             date_BillDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

@@ -151,7 +151,7 @@ namespace AlviNo.A1Client.MainProgram
             // 
             // date_BusinessDate
             // 
-            this.date_BusinessDate.LoadRange = AlviNo.A1Client.Forms.Controls.DateIntervalEdit.IntervalRange.ThisMonth;
+            this.date_BusinessDate.LoadRange = AlviNo.A1Client.Forms.Controls.DateIntervalEdit.IntervalRange.CurrentMonth;
             this.date_BusinessDate.Location = new System.Drawing.Point(98, 27);
             this.date_BusinessDate.Name = "date_BusinessDate";
             this.date_BusinessDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

@@ -341,7 +341,7 @@ namespace AlviNo.A1Client.MainProgram
             this.layoutControlItem1.Spacing = new DevExpress.XtraLayout.Utils.Padding(5, 5, 2, 2);
             this.layoutControlItem1.Text = "单据日期：";
             this.layoutControlItem1.TextSize = new System.Drawing.Size(0x48, 14);
-            this.date_BillDate.LoadRange = DateIntervalEdit.IntervalRange.OneMonthAgo;
+            this.date_BillDate.LoadRange = DateIntervalEdit.IntervalRange.Last30Days;
             this.date_BillDate.Location = new System.Drawing.Point(0x56, 0x1b);
             this.date_BillDate.Name = "date_BillDate";
             this.date_BillDate.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });

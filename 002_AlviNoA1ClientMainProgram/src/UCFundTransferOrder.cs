@@ -58,11 +58,11 @@ namespace AlviNo.A1Client.MainProgram
                 // picks from the whole company.
                 if (AppOnline.Current.OnlineEmployee.Value.Grade == "网点")
                 {
-                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.MyBranch;
+                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.Branch;
                 }
                 else
                 {
-                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.MyCompany;
+                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.Company;
                     // Normally the receiver lookup leaves out the user's own company. An opened
                     // bill whose receiver is that company turns it on, so the saved value can
                     // still be displayed.

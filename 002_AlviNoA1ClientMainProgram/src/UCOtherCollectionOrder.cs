@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
+using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Common.Data;
-using AlviNo.A1Common.Data.Objects;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Client.Forms.Utility;
 using DevExpress.XtraGrid.Columns;
@@ -16,7 +16,6 @@ using AlviNo.A1Client.MainProgram.Report;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.Data;
-using AlviNo.Common;
 
 namespace AlviNo.A1Client.MainProgram
 {

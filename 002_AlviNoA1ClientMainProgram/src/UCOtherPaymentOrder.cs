@@ -71,7 +71,7 @@ namespace AlviNo.A1Client.MainProgram
                 }
                 else
                 {
-                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.Enable;
+                    lk_Operator.DataSourceCategory = EmployeeDataSourceCategory.Company;
                     if (IsOpenMode)
                     {
                         // The own company is added to the payee list only when an opened bill's

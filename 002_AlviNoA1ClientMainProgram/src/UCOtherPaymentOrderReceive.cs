@@ -6,7 +6,6 @@ using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
-using AlviNo.A1Client.ServiceProxy.SystemService;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Client.MainProgram.Report;

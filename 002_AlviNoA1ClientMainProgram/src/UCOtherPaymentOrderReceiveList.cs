@@ -823,7 +823,7 @@ namespace AlviNo.A1Client.MainProgram
             // 
             // di_BillDate
             // 
-            this.di_BillDate.LoadRange = DateIntervalEdit.IntervalRange.ThisMonth;
+            this.di_BillDate.LoadRange = DateIntervalEdit.IntervalRange.CurrentMonth;
             this.di_BillDate.Location = new Point(74, 27);
             this.di_BillDate.Name = "di_BillDate";
             this.di_BillDate.Properties.Buttons.AddRange(new EditorButton[] {

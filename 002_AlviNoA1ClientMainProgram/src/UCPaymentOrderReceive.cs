@@ -7,8 +7,6 @@ using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.Data;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-using AlviNo.Common;
-using AlviNo.A1Client.MainProgram.Common;
 using AlviNo.A1Client.MainProgram.Report;
 
 namespace AlviNo.A1Client.MainProgram

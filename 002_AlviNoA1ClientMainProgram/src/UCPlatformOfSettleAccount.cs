@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Message;
-using AlviNo.A1Client.Forms.Data;
 using AlviNo.Schema;
 using AlviNo.Data;
 using AlviNo.Model;
@@ -13,6 +13,8 @@ using AlviNo.A1Common;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 using System.Text.RegularExpressions;
+
+using AlviNo.A1Client.MainProgram.Schema;
 
 namespace AlviNo.A1Client.MainProgram
 {

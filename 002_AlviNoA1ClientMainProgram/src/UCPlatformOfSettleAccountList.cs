@@ -11,6 +11,8 @@ using AlviNo.Data;
 using System.Collections.Generic;
 using AlviNo.Schema;
 
+using AlviNo.A1Client.MainProgram.Schema;
+
 namespace AlviNo.A1Client.MainProgram {
     /// <summary>
     /// 平台结算账户

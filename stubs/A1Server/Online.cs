@@ -188,7 +188,7 @@ namespace A1Server
                     functions.Add(rf.FunctionID);
                 }
             }
-            return All<Function>(" where IsEnabled = 'T' order by Sequence", null).Where(f => functions.Contains(f.ID)).ToList();
+            return All<Function>(" where IsEnabled = 'T'", null).Where(f => functions.Contains(f.ID)).OrderBy(f => f.Sequence).ToList();
         }
 
         /// <summary>

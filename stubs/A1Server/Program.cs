@@ -30,7 +30,9 @@ namespace A1Server
             Store.Open(database);
             if (Store.Count(typeof(AlviNo.A1Common.Model.Employee)) == 0)
             {
+                Store.Execute("begin", null);
                 Seed.Load(seed);
+                Store.Execute("commit", null);
             }
 
             Type serviceType = ServiceTypeBuilder.Build(Contracts);
@@ -64,6 +66,7 @@ namespace A1Server
         private static BasicHttpBinding CreateBinding()
         {
             BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
+            binding.HostNameComparisonMode = HostNameComparisonMode.Exact;
             binding.MaxBufferSize = int.MaxValue;
             binding.MaxBufferPoolSize = int.MaxValue;
             binding.MaxReceivedMessageSize = int.MaxValue;

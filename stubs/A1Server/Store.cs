@@ -244,24 +244,79 @@ namespace A1Server
 
         public static DataTable Select(string sql, IDictionary<string, object> parameters)
         {
+            return Select(sql, parameters, null);
+        }
+
+        /// <summary>
+        /// The rows a query gives, in typed columns (Mono writes no untyped column): the type a
+        /// column's name has in types, else the type of its first value.
+        /// </summary>
+        public static DataTable Select(string sql, IDictionary<string, object> parameters, IDictionary<string, Type> types)
+        {
+            List<object[]> rows = new List<object[]>();
+            DataTable result = new DataTable("Table");
             lock (fLock)
             {
                 using (SqliteCommand command = Command(sql, parameters))
                 using (SqliteDataReader reader = command.ExecuteReader())
                 {
-                    DataTable result = new DataTable("Table");
-                    for (int i = 0; i < reader.FieldCount; i++)
-                    {
-                        result.Columns.Add(reader.GetName(i), typeof(object));
-                    }
                     while (reader.Read())
                     {
                         object[] values = new object[reader.FieldCount];
                         reader.GetValues(values);
-                        result.Rows.Add(values);
+                        rows.Add(values);
                     }
-                    return result;
+                    for (int i = 0; i < reader.FieldCount; i++)
+                    {
+                        Type type;
+                        if (types == null || !types.TryGetValue(reader.GetName(i), out type))
+                        {
+                            object first = rows.Select(r => r[i]).FirstOrDefault(v => !(v is DBNull));
+                            type = first == null ? typeof(string) : first.GetType();
+                        }
+                        result.Columns.Add(reader.GetName(i), type);
+                    }
                 }
+            }
+            foreach (object[] values in rows)
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    values[i] = FromDb(values[i], result.Columns[i].DataType);
+                }
+                result.Rows.Add(values);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// A stored value in the type of its column (the reverse of ToDb).
+        /// </summary>
+        private static object FromDb(object value, Type type)
+        {
+            if (value is DBNull || value.GetType() == type)
+            {
+                return value;
+            }
+            try
+            {
+                if (type == typeof(bool))
+                {
+                    return value.ToString() == "T" || value.ToString() == "1";
+                }
+                if (type == typeof(DateTime))
+                {
+                    return DateTime.Parse(value.ToString(), CultureInfo.InvariantCulture);
+                }
+                if (type.IsEnum)
+                {
+                    return Enum.ToObject(type, Convert.ToInt64(value));
+                }
+                return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+            }
+            catch (Exception)
+            {
+                return DBNull.Value;
             }
         }
 
@@ -306,7 +361,13 @@ namespace A1Server
         {
             Table table = TableFor(model);
             string columns = string.Join(", ", table.Columns.Select(c => "[" + c + "]").ToArray());
-            DataTable result = Select(string.Format("select {0} from {1}{2} order by rowid", columns, table.Name, whereSql), parameters);
+            Dictionary<string, Type> types = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+            foreach (KeyValuePair<string, PropertyInfo> item in table.Properties)
+            {
+                Type type = Nullable.GetUnderlyingType(item.Value.PropertyType) ?? item.Value.PropertyType;
+                types[item.Key] = IsPlain(type) ? type : typeof(string);
+            }
+            DataTable result = Select(string.Format("select {0} from {1}{2} order by rowid", columns, table.Name, whereSql), parameters, types);
             result.TableName = table.Name;
             return result;
         }

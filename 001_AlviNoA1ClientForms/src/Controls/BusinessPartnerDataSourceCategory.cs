@@ -6,6 +6,7 @@ namespace AlviNo.A1Client.Forms.Controls
     public enum BusinessPartnerDataSourceCategory
     {
         All = 0,
-        Company = 1
+        Company = 1,
+        Customer
     }
 }

@@ -765,6 +765,7 @@ namespace AlviNo.A1Client.Forms.Controls
             Last7Days,
             Last30Days,
             Last365Days,
+            Custom, Month, ThreeMonth, Last180Day,
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace AlviNo.A1Client.Forms.Controls
         /// <summary>
         /// 设置所属网点后的数据
         /// </summary>
-        Branch = 2
+        Branch = 2,
+        本地范围, Platform
     }
 }

@@ -16,6 +16,7 @@ namespace AlviNo.A1Client.Forms.Controls
         /// <summary>
         /// 拖挂
         /// </summary>
-        TrailerTractor = 2
+        TrailerTractor = 2,
+        MyBranch, OutGoing
     }
 }

@@ -11,6 +11,7 @@ using DevExpress.XtraSplashScreen;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.MainProgram.Generic;
 using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.Forms.Report;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 using AlviNo.Data;
@@ -32,7 +33,7 @@ namespace AlviNo.A1Client.MainProgram.Report
         public static void PrintOrder(Form form, Order order)
         {
             // Prints straight away with no preview window. The form argument is not used here.
-            Report_NewOrderTD report = new Report_NewOrderTD();
+            Report_OrderTD report = new Report_OrderTD();
             report.Fill(order);
             report.Print();
         }
@@ -116,7 +117,7 @@ namespace AlviNo.A1Client.MainProgram.Report
             Trip trip = null;
             // Loads the trip through the wait-form helper. Success is read afterwards from
             // AppProgram.IsFinished, not from the return value.
-            AppProgram.Run(form, "加载中.", "加载中..", "加载中...", () => { trip = AppService.Invoke(AppService.TransportService, p => p.TripSenderGet(tripID)); });
+            AppProgram.Run(form, new[] { "加载中.", "加载中..", "加载中..." }, () => { trip = AppService.Invoke(AppService.TransportService, p => p.TripSenderGet(tripID)); });
 
             // trip is only used when loading finished. Otherwise it may still be null.
             if (AppProgram.IsFinished)
@@ -238,7 +239,7 @@ namespace AlviNo.A1Client.MainProgram.Report
         public static void PrintTripOutGoing(Form form, string tripID)
         {
             Trip trip = null;
-            AppProgram.Run(form, "加载中.", "加载中..", "加载中...", () => { trip = AppService.Invoke(AppService.TransportService, p => p.TripOutGoingGetBy(DBWhereSingle.Create(DFTrip.ID, tripID))); });
+            AppProgram.Run(form, new[] { "加载中.", "加载中..", "加载中..." }, () => { trip = AppService.Invoke(AppService.TransportService, p => p.TripOutGoingGetBy(DBWhereSingle.Create(DFTrip.ID, tripID))); });
 
             if (AppProgram.IsFinished)
             {

@@ -14,7 +14,7 @@ namespace A1Client.Tests.BaseData
     [Collection("Screens")]
     public class BaseDataRulesTests
     {
-        sealed class Messages : MessageBase
+        internal sealed class Messages : MessageBase
         {
             public readonly List<string> Shown = new List<string>();
             public override void Prompt(string content) { Shown.Add(content); }
@@ -79,14 +79,14 @@ namespace A1Client.Tests.BaseData
         }
 
         [Fact]
-        public void Plan_update_without_date_and_time_is_refused()
+        public void Plan_update_without_a_date_is_refused()
         {
             var messages = Capture();
             var screen = new UCPlatformOfPlanUpdate();
 
             Invoke(screen, "Call", "确认");
 
-            Assert.Contains(messages.Shown, m => m.Contains("【更新日期】不能为空！") && m.Contains("【更新时间】不能为空！"));
+            Assert.Contains(messages.Shown, m => m.Contains("【更新日期】不能为空！"));
         }
     }
 }

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using AlviNo.A1Common.Model;
+
+namespace AlviNo.A1Client.MainProgram
+{
+    /// <summary>
+    /// 短途任务清单（接货、送货、集货运输协议，装卸清单）：趟次表头，任务各一行，合计司机费。
+    /// 未成功的任务在运单号前加星，同 Report_BranchToBracnhTask。
+    /// </summary>
+    public class SimpleTripTaskReport : SimpleReport
+    {
+        protected SimpleTripTaskReport(string title) : base(title)
+        {
+            Column("序号", "Num");
+            Column("运单号", "OrderID");
+            Column("发货人", "Order.GridSender_Name_Phone");
+            Column("收货人", "Order.GridReceiver_Name_Phone");
+            Column("货物", "Order.GridCargoName");
+            Column("件数", "Order.GridCargoPiece");
+            Column("代收货款", "Order.NullableCODAmount", "{0:#,##0.00}");
+            Column("到付", "Order.NullableArriveFee", "{0:#,##0.00}");
+            Column("司机费", "NullableDriverFee", "{0:#,##0.00}");
+            Column("状态", "Status");
+            Total("司机费合计", "DriverFee");
+        }
+
+        protected void Fill(Trip trip, List<Task> taskList)
+        {
+            Title += "(" + trip.BeginBranchName + ")";
+            TripLines(trip);
+            taskList.ForEach(task =>
+            {
+                if (task.Status == "失败" || !task.IsSuccess)
+                {
+                    task.OrderID = "★" + task.OrderID;
+                }
+            });
+            Rows(taskList);
+        }
+    }
+}

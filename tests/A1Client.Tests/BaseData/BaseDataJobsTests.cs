@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using AlviNo.A1Client.Forms.Schema;
+using AlviNo.A1Client.MainProgram;
+using AlviNo.A1Client.ServiceProxy.MainService;
+using AlviNo.A1Common.Model;
+using AlviNo.Security.Cryptography;
+using Xunit;
+
+namespace A1Client.Tests.BaseData
+{
+    /// <summary>
+    /// The base-data screens' jobs, through their own code against the stand-in server
+    /// (stubs/A1Server on 127.0.0.1:8731, logins from its seed).
+    /// </summary>
+    [Collection("Screens")]
+    public class BaseDataJobsTests
+    {
+        static ClientLoginResult LogIn(string name, string password)
+        {
+            MessageBase.Initialize(new BaseDataRulesTests.Messages());
+            if (AppOnline.Current == null) AppOnline.Initialize();
+            var login = new ClientLogin { Name = name, Password = DESCryptoHelper.Encrypt(password), HostName = "test", HostUserName = "test" };
+            var result = AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
+            AppOnline.Login(result);
+            return result;
+        }
+
+        static T Field<T>(object screen, string name)
+        {
+            return (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+        }
+
+        static object Invoke(object screen, string name, params object[] args)
+        {
+            return screen.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
+        }
+
+        [Fact]
+        public void Customer_added_is_listed()
+        {
+            LogIn("branch", "a1branch");
+            string name = "客户" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var edit = new UCBranchOfCustomer();
+            edit.LoadInitialize();
+            Field<DevExpress.XtraEditors.TextEdit>(edit, "txt_Name").EditValue = name;
+            Field<DevExpress.XtraEditors.TextEdit>(edit, "txt_Tel").EditValue = "0571-88886666";
+            Assert.True((bool)Invoke(edit, "Save"));
+
+            var list = new UCBranchOfCustomerList();
+            list.LoadInitialize();
+            list.ShownInitialize();
+            list.CloseDispose();
+            Assert.Contains(Field<List<Customer>>(list, "fEditList"), c => c.Name == name);
+        }
+
+        [Fact]
+        public void Disabled_vehicle_shows_as_disabled()
+        {
+            LogIn("platform", "a1platform");
+            var vehicle = AppService.Invoke<BaseServiceClient, Vehicle>(AppService.BaseService, p => p.VehicleAdd(new Vehicle
+            {
+                Name = "浙A" + new Random().Next(10000, 99999), Category = "自有", CompanyID = "C1", IsEnabled = true
+            }));
+            var list = new UCPlatformOfVehicleList();
+            list.LoadInitialize();
+            list.ShownInitialize();
+            var rows = Field<List<Vehicle>>(list, "fEditList");
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gv_List").FocusedRowHandle = rows.FindIndex(v => v.ID == vehicle.ID);
+
+            Invoke(list, "Call", "禁用");
+            list.CloseDispose();
+
+            Assert.False(rows.Find(v => v.ID == vehicle.ID).IsEnabled);
+        }
+
+        [Fact]
+        public void Changed_login_name_is_the_one_login_accepts()
+        {
+            LogIn("platform", "a1platform");
+            string oldName = "emp" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var employee = AppService.Invoke<BaseServiceClient, Employee>(AppService.BaseService, p => p.EmployeeAdd(new Employee
+            {
+                Grade = "平台", CompanyID = "C1", Name = oldName, LoginName = oldName, IsLogin = true, IsAllowLogin = true, IsEnabled = true
+            }));
+            var screen = new UCPlatformOfEmployeeChangeLoginName();
+            screen.Open(employee);
+            screen.ShownInitialize();
+            Field<DevExpress.XtraEditors.TextEdit>(screen, "txt_NewLoginName").EditValue = oldName + "x";
+            Assert.True((bool)Invoke(screen, "Save"));
+
+            Assert.Equal(employee.ID, LogIn(oldName + "x", "123456").Cache.OnlineEmployee.ID);
+            Assert.ThrowsAny<Exception>(() => LogIn(oldName, "123456"));
+        }
+    }
+}
