@@ -1,4 +1,5 @@
 using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
@@ -20,6 +21,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AlviNo.A1Client.MainProgram.Report;
+using Message = AlviNo.A1Client.Forms.Message;
 
 namespace AlviNo.A1Client.MainProgram
 {
@@ -566,7 +568,7 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         // The bill type is set only when adding; a modify call keeps the type
                         // already stored on the bill.
-                        item.BillType = BillType.Receivable.ToString();
+                        item.BillType = BillType.收款.ToString();
                         item = AppService.Invoke(AppService.FinanceService, p => p.BillAdd(item));
                     }
                     else
@@ -623,12 +625,12 @@ namespace AlviNo.A1Client.MainProgram
                 switch (status)
                 {
                     case "":
-                        this.Buttons.SetButton("新增", false);
+                        this.Buttons.SetButtonVisible("新增", false);
                         this.Buttons.SetButton("重置", true, true);
                         this.Buttons.SetButton("保存", true, true, FunctionPermission.Add);
                         this.Buttons.SetButton("收款", true, false);
                         this.Buttons.SetButton("作废", true, false);
-                        this.Buttons.SetButton("反作废", false);
+                        this.Buttons.SetButtonVisible("反作废", false);
                         this.Buttons.SetButton("选应收", true, true);
                         this.Buttons.SetButton("打印", true, false);
                         this.Buttons.SetButton("刷新", true, false);
@@ -637,11 +639,11 @@ namespace AlviNo.A1Client.MainProgram
                         break;
                     case "Edit":
                         this.Buttons.SetButton("新增", true, true);
-                        this.Buttons.SetButton("重置", false);
+                        this.Buttons.SetButtonVisible("重置", false);
                         this.Buttons.SetButton("保存", true, true, FunctionPermission.Edit);
                         this.Buttons.SetButton("收款", true, true);
                         this.Buttons.SetButton("作废", true, true);
-                        this.Buttons.SetButton("反作废", false);
+                        this.Buttons.SetButtonVisible("反作废", false);
                         this.Buttons.SetButton("选应收", true, false);
                         this.Buttons.SetButton("打印", true, true);
                         this.Buttons.SetButton("刷新", true, true);
@@ -650,11 +652,11 @@ namespace AlviNo.A1Client.MainProgram
                         break;
                     case "Audit":
                         this.Buttons.SetButton("新增", true, true);
-                        this.Buttons.SetButton("重置", false);
+                        this.Buttons.SetButtonVisible("重置", false);
                         this.Buttons.SetButton("保存", true, false, FunctionPermission.Edit);
                         this.Buttons.SetButton("收款", true, false);
                         this.Buttons.SetButton("作废", true, false);
-                        this.Buttons.SetButton("反作废", false);
+                        this.Buttons.SetButtonVisible("反作废", false);
                         this.Buttons.SetButton("选应收", false, false);
                         this.Buttons.SetButton("打印", true, true);
                         this.Buttons.SetButton("刷新", true, true);
@@ -664,10 +666,10 @@ namespace AlviNo.A1Client.MainProgram
                         break;
                     case "Cancel":
                         this.Buttons.SetButton("新增", true, true);
-                        this.Buttons.SetButton("重置", false);
+                        this.Buttons.SetButtonVisible("重置", false);
                         this.Buttons.SetButton("保存", true, false, FunctionPermission.Edit);
                         this.Buttons.SetButton("收款", true, false);
-                        this.Buttons.SetButton("作废", false);
+                        this.Buttons.SetButtonVisible("作废", false);
                         this.Buttons.SetButton("反作废", true, true);
                         this.Buttons.SetButton("选应收", false, false);
                         this.Buttons.SetButton("打印", true, false);
@@ -677,12 +679,12 @@ namespace AlviNo.A1Client.MainProgram
                         ChangeReadOnlyProperty(true);
                         break;
                     default:
-                        this.Buttons.SetButton("新增", false);
+                        this.Buttons.SetButtonVisible("新增", false);
                         this.Buttons.SetButton("重置", true, true);
                         this.Buttons.SetButton("保存", true, true, FunctionPermission.Add);
                         this.Buttons.SetButton("收款", true, false);
                         this.Buttons.SetButton("作废", true, false);
-                        this.Buttons.SetButton("反作废", false);
+                        this.Buttons.SetButtonVisible("反作废", false);
                         this.Buttons.SetButton("选应收", true, true);
                         this.Buttons.SetButton("打印", true, false);
                         this.Buttons.SetButton("刷新", true, false);
@@ -695,12 +697,12 @@ namespace AlviNo.A1Client.MainProgram
             else
             {
                 this.Buttons.SetButton("新增", true, true);
-                this.Buttons.SetButton("重置", false);
+                this.Buttons.SetButtonVisible("重置", false);
                 this.Buttons.SetButton("保存", true, false);
                 this.Buttons.SetButton("收款", true, false);
                 this.Buttons.SetButton("作废", true, false);
-                this.Buttons.SetButton("反作废", false);
-                this.Buttons.SetButton("选应收", false);
+                this.Buttons.SetButtonVisible("反作废", false);
+                this.Buttons.SetButtonVisible("选应收", false);
                 this.Buttons.SetButton("打印", true, true);
                 this.Buttons.SetButton("刷新", true, true);
                 // The read-only branch only labels the status; all inputs stay locked.

@@ -86,7 +86,7 @@ namespace AlviNo.A1Client.MainProgram
                 
                 UIManagerBase.Current.AddTabPage(page);
             }
-            else if (CaseWhen(caption, "查看", "修改"))
+            else if (CaseWhen(caption, "查看") || CaseWhen(caption, "修改"))
             {
                 // View and Edit open the same page with the focused statement. Nothing happens
                 // when no row is focused.

@@ -16,6 +16,7 @@ using AlviNo.A1Client.MainProgram.Report;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors.Controls;
 
 namespace AlviNo.A1Client.MainProgram
@@ -150,7 +151,7 @@ namespace AlviNo.A1Client.MainProgram
 
                 // 2、提交网络访问
                 Run(new string[] { "确认中.", "确认中..", "确认中..." }
-                    , () => item = AppService.Invoke(p => p.ReconciliationOrderConfirm(item))
+                    , () => item = AppService.Invoke(AppService.FinanceService, p => p.ReconciliationOrderConfirm(item))
                     , "确认成功！", "确认失败！");
                 // Only when Run reports success is the row touched. On failure the list keeps its
                 // old object and the screen stays unchanged.
@@ -178,7 +179,7 @@ namespace AlviNo.A1Client.MainProgram
 
                 // 2、提交网络访问
                 Run(new string[] { "取消确认中.", "取消确认中..", "取消确认中..." }
-                    , () => item = AppService.Invoke(p => p.ReconciliationOrderUnConfirm(item))
+                    , () => item = AppService.Invoke(AppService.FinanceService, p => p.ReconciliationOrderUnConfirm(item))
                     , "取消确认成功！", "取消确认失败！");
                 // Same success guard as confirm. The returned status drives which buttons
                 // UpdateButtonEnabled enables next.
@@ -203,7 +204,7 @@ namespace AlviNo.A1Client.MainProgram
 
                 // 2、提交网络访问
                 Run(new string[] { "作废中.", "作废中..", "作废中..." }
-                    , () => item = AppService.Invoke(p => p.ReconciliationOrderCancel(item))
+                    , () => item = AppService.Invoke(AppService.FinanceService, p => p.ReconciliationOrderCancel(item))
                     , "作废成功！", "作废失败！");
                 // Voiding keeps the row in the list with its new status instead of removing it.
                 // Rows that no longer match the status filter stay visible until the next search.
@@ -228,7 +229,7 @@ namespace AlviNo.A1Client.MainProgram
 
                 // 2、提交网络访问
                 Run(new string[] { "反作废中.", "反作废中..", "反作废中..." }
-                    , () => item = AppService.Invoke(p => p.ReconciliationOrderUnCancel(item))
+                    , () => item = AppService.Invoke(AppService.FinanceService, p => p.ReconciliationOrderUnCancel(item))
                     , "反作废成功！", "反作废失败！");
                 // Unvoid replaces the row the same way. The returned item is expected to carry the
                 // status the server assigned.
@@ -272,7 +273,7 @@ namespace AlviNo.A1Client.MainProgram
                 // 刷新
                 List<ReconciliationOrder> list = null;
                 Run(new string[] { "刷新中.", "刷新中..", "刷新中..." },
-                    () => list = AppService.Invoke(p => p.ReconciliationOrderFindBy(fEditWB.Value)),
+                    () => list = AppService.Invoke(AppService.FinanceService, p => p.ReconciliationOrderFindBy(fEditWB.Value)),
                     "刷新成功！", "刷新失败！");
                 // The list contents are replaced only on success. A failed refresh leaves the
                 // previous rows on screen.
@@ -294,7 +295,7 @@ namespace AlviNo.A1Client.MainProgram
         private void GetDetail (ReconciliationOrder item) {
             try {
                 if (item != null) {
-                    item.ReconciliationOrderDetails = AppService.Invoke(p => p.ReconciliationOrderDetailsGetByReconciliationOrderID(item.ID));
+                    item.ReconciliationOrderDetails = AppService.Invoke(AppService.FinanceService, p => p.ReconciliationOrderDetailsGetByReconciliationOrderID(item.ID));
 
                     foreach (var d in item.ReconciliationOrderDetails) { // 因为打印单据按借方和贷方分类显示，所以按其业务伙伴ID做重新判断。
                         // 若登录人是公司的账户，则判断是否是公司的账户。若是，则说明业务伙伴余额为网点欠公司，需转成-
@@ -409,7 +410,7 @@ namespace AlviNo.A1Client.MainProgram
 
             List<ReconciliationOrder> list = null;
             Run(new string[] { "查询中.", "查询中..", "查询中..." },
-                () => list = AppService.Invoke(p => p.ReconciliationOrderFindBy(wb.Value)),
+                () => list = AppService.Invoke(AppService.FinanceService, p => p.ReconciliationOrderFindBy(wb.Value)),
                 "查询成功！", "查询失败！");
             if (AppProgram.IsFinished) {
                 // The conditions are saved only here, after success, so refresh always repeats a

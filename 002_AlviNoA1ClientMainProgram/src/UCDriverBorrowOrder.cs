@@ -165,11 +165,11 @@ namespace AlviNo.A1Client.MainProgram
                 // Audit works on a copy, so fEditItem is replaced only if the service call
                 // succeeds. A failed call leaves the shown bill untouched.
                 var item = fEditItem.DeepClone();
-                Run(() =>
+                Run(new string[] { "审核中.", "审核中..", "审核中..." }, () =>
                 {
                     item = AppService.Invoke(AppService.FinanceService, p => p.BillAudit(item));
 
-                }, "审核成功！", "审核失败！", "审核中.", "审核中..", "审核中...");
+                }, "审核成功！", "审核失败！");
 
                 // IsFinished reports whether the preceding Run completed without error. The screen
                 // is updated only then.
@@ -196,10 +196,10 @@ namespace AlviNo.A1Client.MainProgram
                 }
 
                 var item = fEditItem.DeepClone();
-                Run(() =>
+                Run(new string[] { "作废中.", "作废中..", "作废中..." }, () =>
                 {
                     item = AppService.Invoke(AppService.FinanceService, p => p.BillCancel(item));
-                }, "作废成功！", "作废失败！", "作废中.", "作废中..", "作废中...");
+                }, "作废成功！", "作废失败！");
                 if (AppProgram.IsFinished)
                 {
                     fEditItem = item;
@@ -217,10 +217,10 @@ namespace AlviNo.A1Client.MainProgram
                 }
 
                 var item = fEditItem.DeepClone();
-                Run(() =>
+                Run(new string[] { "反作废中.", "反作废中..", "反作废中..." }, () =>
                 {
                     item = AppService.Invoke(AppService.FinanceService, p => p.BillUnCancel(item));
-                }, "反作废成功！", "反作废失败！", "反作废中.", "反作废中..", "反作废中...");
+                }, "反作废成功！", "反作废失败！");
                 if (AppProgram.IsFinished)
                 {
                     fEditItem = item;
@@ -249,13 +249,13 @@ namespace AlviNo.A1Client.MainProgram
            
             else if (CaseWhen(caption, "刷新"))
             {
-                Run(() =>
+                Run(new string[] { "刷新中.", "刷新中..", "刷新中..." }, () =>
                 {
                     // Refresh reloads the bill by its ID and replaces fEditItem, discarding
                     // unsaved edits.
                     var dbWhere = DBWhereSingle.Create(DFBill.ID, fEditItem.ID);
                     fEditItem = AppService.Invoke(AppService.FinanceService, p => p.BillGetBy(dbWhere));
-                }, "刷新成功！", "刷新失败！", "刷新中.", "刷新中..", "刷新中...");
+                }, "刷新成功！", "刷新失败！");
                 if (AppProgram.IsFinished)
                 {
                     Fill();
@@ -350,20 +350,20 @@ namespace AlviNo.A1Client.MainProgram
             item.Summary = cbe_Summary.EditValueToString(); 
 
 
-            Run(() =>
+            Run(new string[] { "保存中.", "保存中..", "保存中..." }, () =>
             {
                 // BillType is stamped only when adding. Modify sends the type already held by the
                 // cloned bill.
                 if (!IsOpenMode)
                 {
-                    item.BillType = BillType.ZGJK.ToString();
+                    item.BillType = BillType.DriverBorrowOrder.ToString();
                     item = AppService.Invoke(AppService.FinanceService, p => p.BillAdd(item));
                 }
                 else
                 {
                     item = AppService.Invoke(AppService.FinanceService, p => p.BillModify(item));
                 }
-            }, "保存成功！", "保存失败！", "保存中.", "保存中..", "保存中...");
+            }, "保存成功！", "保存失败！");
 
             if (AppProgram.IsFinished)
             {

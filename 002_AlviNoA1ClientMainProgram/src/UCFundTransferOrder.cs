@@ -369,7 +369,7 @@ namespace AlviNo.A1Client.MainProgram
             item.SettlementNum = txt_SettlementNum.EditValueToString();
             // The amount editor's mask allows an optional minus sign and at most two decimals,
             // within 9 characters, for example "-12345.67".
-            item.TotalAmount = txt_TotalAmount.EditValueToDecimal();
+            item.TotalAmount = txt_TotalAmount.EditValueToDecimal(0m);
             item.Operator = lk_Operator.EditValueToString();
             item.Summary = cbe_Summary.EditValueToString();
             Run(new[] { "保存中.", "保存中..", "保存中..." }, () =>
@@ -378,7 +378,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     // BillType is set only on insert. A modified bill keeps the type it already
                     // had.
-                    item.BillType = BillType.BD.ToString();
+                    item.BillType = BillType.资金调拨单.ToString();
                     item = AppService.Invoke(AppService.FinanceService, p => p.BillAdd(item));
                 }
                 else

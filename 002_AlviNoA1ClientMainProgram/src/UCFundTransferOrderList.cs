@@ -93,7 +93,7 @@ namespace AlviNo.A1Client.MainProgram
                 form.Text = BillType.资金调拨单.ToString() + "：新单";
                 UIManagerBase.Current.ShowDialog(form);
             }
-            else if (CaseWhen(caption, "查看", "修改"))
+            else if (CaseWhen(caption, "查看") || CaseWhen(caption, "修改"))
             {
                 // View and Edit share one path. The opened form receives the focused bill, and the
                 // dialog blocks until it closes.

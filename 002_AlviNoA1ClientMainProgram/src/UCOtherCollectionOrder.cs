@@ -401,7 +401,7 @@ namespace AlviNo.A1Client.MainProgram
                 // Only a new bill gets its BillType set. Modify keeps the type already stored.
                 if (!IsOpenMode)
                 {
-                    item.BillType = BillType.OtherCollectionOrder.ToString();
+                    item.BillType = BillType.其他收款单.ToString();
                     item = AppService.Invoke(AppService.FinanceService, p => { return p.BillAdd(item); });
                 }
                 else

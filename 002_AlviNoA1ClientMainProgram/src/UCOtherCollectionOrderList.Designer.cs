@@ -471,7 +471,7 @@ namespace AlviNo.A1Client.MainProgram
             // 
             // date_BillDate
             // 
-            this.date_BillDate.LoadRange = AlviNo.A1Client.Forms.Controls.DateIntervalEdit.IntervalRange.TheMonth;
+            this.date_BillDate.LoadRange = AlviNo.A1Client.Forms.Controls.DateIntervalEdit.IntervalRange.CurrentMonth;
             this.date_BillDate.Location = new System.Drawing.Point(74, 27);
             this.date_BillDate.Name = "date_BillDate";
             this.date_BillDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

@@ -475,7 +475,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     // BillType is stamped only on a first save. On a modify the type already held
                     // by the bill is sent back unchanged.
-                    item.BillType = BillType.OPP.ToString();
+                    item.BillType = BillType.OtherPaymentOrder.ToString();
                     item = AppService.Invoke(AppService.FinanceService, p => p.BillAdd(item));
                 }
                 else

@@ -929,7 +929,7 @@ namespace AlviNo.A1Client.MainProgram
                 usc.Text = BillType.OtherPaymentOrder.ToString() + "：新单";
                 UIManagerBase.Current.AddTabPage(usc);
             }
-            else if (CaseWhen(caption, "查看", "修改"))
+            else if (CaseWhen(caption, "查看") || CaseWhen(caption, "修改"))
             {
                 Bill item = gv_Details.GetFocusedItem<Bill>(fEditList);
                 if (item == null) return;

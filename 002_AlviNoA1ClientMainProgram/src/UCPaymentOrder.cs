@@ -593,7 +593,7 @@ namespace AlviNo.A1Client.MainProgram
                     // the existing bill is modified.
                     if (!IsOpenMode)
                     {
-                        item.BillType = BillType.PayBill.ToString();
+                        item.BillType = BillType.PaymentOrder.ToString();
                         item = AppService.Invoke(AppService.FinanceService, p => p.BillAdd(item));
                     }
                     else

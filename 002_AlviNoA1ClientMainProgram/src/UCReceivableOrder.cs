@@ -528,7 +528,7 @@ namespace AlviNo.A1Client.MainProgram
 					// loaded bill already has.
 					if (!this.IsOpenMode)
 					{
-						item.BillType = BillType.ReceivableOrder.ToString();
+						item.BillType = BillType.应收账款.ToString();
 						item = AppService.Invoke(AppService.FinanceService, p => p.BillAdd(item));
 					}
 					else

@@ -17,7 +17,7 @@ namespace A1Server
         /// <summary>
         /// Verbs that end an operation name "X" + verb, X naming the model; longest first.
         /// </summary>
-        private static readonly string[] Verbs = { "ShiftDelete", "DeleteBy", "ExistsBy", "FindBy", "GetBy", "Delete", "Modify", "Add", "Save", "Find", "Get", "Query" };
+        private static readonly string[] Verbs = { "ShiftDelete", "DeleteBy", "ExistsBy", "FindBy", "GetBy", "Delete", "Modify", "Add", "Save", "Enable", "Disable", "Find", "Get", "Query" };
 
         /// <summary>
         /// Called by every method of the service type that ServiceTypeBuilder makes.
@@ -118,7 +118,7 @@ namespace A1Server
 
             if (returnType == typeof(DataTable))
             {
-                return Table(model, ps, args, where);
+                return Table(Store.ModelType(SplitVerb(method.Name, out verb)), ps, args, where);
             }
             FillOutArguments(ps, args);
             if (model == null)
@@ -154,6 +154,11 @@ namespace A1Server
                 }
                 else
                 {
+                    PropertyInfo enabled = item.GetType().GetProperty("IsEnabled");
+                    if ((verb == "Enable" || verb == "Disable") && enabled != null && enabled.PropertyType == typeof(bool))
+                    {
+                        enabled.SetValue(item, verb == "Enable", null);
+                    }
                     Online.Prepare(item);
                     Store.Save(item);
                 }
@@ -181,7 +186,7 @@ namespace A1Server
         /// </summary>
         private static bool Stores(string verb, Type returnType, Type argType)
         {
-            if (verb == "Add" || verb == "Modify" || verb == "Save" || verb == "Delete" || verb == "ShiftDelete")
+            if (verb == "Add" || verb == "Modify" || verb == "Save" || verb == "Delete" || verb == "ShiftDelete" || verb == "Enable" || verb == "Disable")
             {
                 return true;
             }

@@ -322,7 +322,12 @@ namespace DevExpress.XtraReports.UI
         private string MailMerge(string text, object row)
         {
             if (string.IsNullOrEmpty(text) || text.IndexOf('[') < 0) return text ?? "";
-            return FieldRegex.Replace(text, m => Format(GetFieldValue(row, m.Groups[1].Value), null));
+            // "[Field!format]" shows the field in that .NET format, e.g. [Fee!#,##0.00].
+            return FieldRegex.Replace(text, m =>
+            {
+                string[] parts = m.Groups[1].Value.Split(new[] { '!' }, 2);
+                return Format(GetFieldValue(row, parts[0]), parts.Length > 1 ? "{0:" + parts[1] + "}" : null);
+            });
         }
 
         private static string Format(object value, string format)

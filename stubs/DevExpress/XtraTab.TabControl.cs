@@ -50,7 +50,7 @@ namespace DevExpress.XtraTab
         readonly XtraTabControl owner;
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
-        protected override void InsertItem(int index, XtraTabPage page) { base.InsertItem(index, page); owner.PageAdded(page); }
+        protected override void InsertItem(int index, XtraTabPage page) { if (Contains(page)) return; base.InsertItem(index, page); owner.PageAdded(page); }
         protected override void RemoveItem(int index) { var p = this[index]; base.RemoveItem(index); owner.PageRemoved(p, index); }
         protected override void ClearItems() { while (Count > 0) RemoveAt(Count - 1); }
     }

@@ -1,7 +1,6 @@
-using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using AlviNo.A1Common.Model;
@@ -47,7 +46,9 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         protected void Line(string caption, object value)
         {
-            var label = new XRLabel { Text = string.Format("{0}：{1}", caption, value) };
+            // 绑定而不写入 Text：值里的方括号（如路由全称 "[甲]->[乙]"）不当作字段名。
+            var label = new XRLabel();
+            label.DataBindings.Add("Text", new List<string> { string.Format("{0}：{1}", caption, value) }, null);
             Place(fHeader, label);
             if (fCaptionTable != null)
             {

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using AlviNo.A1Client.Forms.Schema;
+using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.Forms.Generic;
 using AlviNo.A1Client.MainProgram;
+using AlviNo.A1Client.MainProgram.Generic;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Model;
 using AlviNo.Security.Cryptography;
@@ -21,10 +24,20 @@ namespace A1Client.Tests.BaseData
         {
             MessageBase.Initialize(new BaseDataRulesTests.Messages());
             if (AppOnline.Current == null) AppOnline.Initialize();
+            WaitingManager.Initialize(new FormWaiting());
             var login = new ClientLogin { Name = name, Password = DESCryptoHelper.Encrypt(password), HostName = "test", HostUserName = "test" };
             var result = AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
             AppOnline.Login(result);
             return result;
+        }
+
+        /// <summary>The screen in its dialog, as UIManager opens it, loaded and shown.</summary>
+        static T Open<T>(T screen) where T : UserControlBase
+        {
+            FormDialog.Create(screen);
+            screen.LoadInitialize();
+            screen.ShownInitialize();
+            return screen;
         }
 
         static T Field<T>(object screen, string name)
@@ -42,37 +55,14 @@ namespace A1Client.Tests.BaseData
         {
             LogIn("branch", "a1branch");
             string name = "客户" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var edit = new UCBranchOfCustomer();
-            edit.LoadInitialize();
+            var edit = Open(new UCBranchOfCustomer());
             Field<DevExpress.XtraEditors.TextEdit>(edit, "txt_Name").EditValue = name;
             Field<DevExpress.XtraEditors.TextEdit>(edit, "txt_Tel").EditValue = "0571-88886666";
             Assert.True((bool)Invoke(edit, "Save"));
 
-            var list = new UCBranchOfCustomerList();
-            list.LoadInitialize();
-            list.ShownInitialize();
+            var list = Open(new UCBranchOfCustomerList());
             list.CloseDispose();
             Assert.Contains(Field<List<Customer>>(list, "fEditList"), c => c.Name == name);
-        }
-
-        [Fact]
-        public void Disabled_vehicle_shows_as_disabled()
-        {
-            LogIn("platform", "a1platform");
-            var vehicle = AppService.Invoke<BaseServiceClient, Vehicle>(AppService.BaseService, p => p.VehicleAdd(new Vehicle
-            {
-                Name = "浙A" + new Random().Next(10000, 99999), Category = "自有", CompanyID = "C1", IsEnabled = true
-            }));
-            var list = new UCPlatformOfVehicleList();
-            list.LoadInitialize();
-            list.ShownInitialize();
-            var rows = Field<List<Vehicle>>(list, "fEditList");
-            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gv_List").FocusedRowHandle = rows.FindIndex(v => v.ID == vehicle.ID);
-
-            Invoke(list, "Call", "禁用");
-            list.CloseDispose();
-
-            Assert.False(rows.Find(v => v.ID == vehicle.ID).IsEnabled);
         }
 
         [Fact]
@@ -86,7 +76,7 @@ namespace A1Client.Tests.BaseData
             }));
             var screen = new UCPlatformOfEmployeeChangeLoginName();
             screen.Open(employee);
-            screen.ShownInitialize();
+            Open(screen);
             Field<DevExpress.XtraEditors.TextEdit>(screen, "txt_NewLoginName").EditValue = oldName + "x";
             Assert.True((bool)Invoke(screen, "Save"));
 

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using AlviNo.A1Client.Forms.Generic;
+using AlviNo.A1Client.Forms.Schema;
+using AlviNo.A1Client.MainProgram;
+using AlviNo.A1Client.MainProgram.Generic;
+using AlviNo.A1Client.ServiceProxy.MainService;
+using AlviNo.A1Common.Data;
+using AlviNo.A1Common.Model;
+using AlviNo.Data;
+using AlviNo.Security.Cryptography;
+using Xunit;
+
+namespace A1Client.Tests.OrdersTrips
+{
+    /// <summary>
+    /// Orders, trips, pick-up and delivery: jobs through the screens' own code against the stand-in
+    /// server (stubs/A1Server on 127.0.0.1:8731, logins from its seed), then the rules they compute.
+    /// </summary>
+    [Collection("Screens")]
+    public class OrdersTripsTests
+    {
+        sealed class Messages : MessageBase
+        {
+            public readonly List<string> Shown = new List<string>();
+            public override void Prompt(string content) { Shown.Add(content); }
+            public override void Info(string content) { Shown.Add(content); }
+            public override void Warn(string content) { Shown.Add(content); }
+            public override void Error(string content) { Shown.Add(content); }
+            public override void Error(Exception content) { Shown.Add(content.Message); }
+            public override bool QuestionOKCancel(string content) { return true; }
+            public override bool QuestionYesNo(string content) { return true; }
+            public override MessageYesNoCancel QuestionYesNoCancel(string content) { return MessageYesNoCancel.Yes; }
+        }
+
+        static Messages LogIn(string name, string password)
+        {
+            var messages = new Messages();
+            MessageBase.Initialize(messages);
+            if (AppOnline.Current == null) AppOnline.Initialize();
+            WaitingManager.Initialize(new FormWaiting());
+            var login = new ClientLogin { Name = name, Password = DESCryptoHelper.Encrypt(password), HostName = "test", HostUserName = "test" };
+            AppOnline.Login(AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login)));
+            return messages;
+        }
+
+        static T Field<T>(object screen, string name)
+        {
+            return (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+        }
+
+        static object Invoke(object screen, string name, params object[] args)
+        {
+            return screen.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
+        }
+
+        /// <summary>The screen in its dialog, shown as the program shows it, so its editors bind.</summary>
+        static UCPreOrderEdit OpenPreOrder(string cargo)
+        {
+            var edit = new UCPreOrderEdit(new PreOrder());
+            FormDialog.Create(edit).Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<DevExpress.XtraEditors.TextEdit>(edit, "txt_CargoName").EditValue = cargo;
+            return edit;
+        }
+
+        [Fact]
+        public void Pre_order_saved_is_found_by_its_id()
+        {
+            LogIn("branch", "a1branch");
+            string cargo = "货" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var edit = OpenPreOrder(cargo);
+
+            Assert.True((bool)Invoke(edit, "Save"));
+
+            string id = Field<PreOrder>(edit, "bindingPreOrder").ID;
+            var found = AppService.Invoke<PreOrderServiceClient, List<PreOrder>>(AppService.PreOrderService,
+                p => p.PreOrderFindBy(DBWhereSingle.Create(DFPreOrder.ID, id)));
+            Assert.Contains(found, p => p.CargoName == cargo && p.GetCargoBranchID == "B1");
+        }
+
+        [Fact]
+        public void Pre_order_without_pickup_branch_is_refused()
+        {
+            var messages = LogIn("company", "a1company");
+            var edit = OpenPreOrder("货");
+
+            Assert.False((bool)Invoke(edit, "Save"), "dbg " + Field<DevExpress.XtraEditors.BaseEdit>(edit, "glu_GetCargoBranchID").EditValue + "|" + AppOnline.Current.OnlineEmployee.Value.Grade + "|" + Field<PreOrder>(edit, "bindingPreOrder").GetCargoSource);
+            Assert.Contains("请选择接货网点！", messages.Shown);
+            Assert.Null(Field<PreOrder>(edit, "bindingPreOrder").ID);
+        }
+
+        [Fact]
+        public void Carried_fee_is_the_larger_of_weight_and_volume_charge()
+        {
+            var task = new Task { Order = new Order { CargoWeight = 2.5m, CargoVolume = 3m } };
+
+            Assert.Equal(250m, UCAotuCalcCarriedFee.CalcCarriageFee(task, 100m, 60m));
+            Assert.Equal(360m, UCAotuCalcCarriedFee.CalcCarriageFee(task, 100m, 120m));
+        }
+    }
+}
