@@ -27,8 +27,12 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     PropertyInfo p = FindProperty(model.GetType(), edit.Name);
                     if (p != null)
-                        edit.DataBindings.Add("EditValue", model, p.Name, true,
+                    {
+                        Binding binding = edit.DataBindings.Add("EditValue", model, p.Name, true,
                             p.CanWrite ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.Never);
+                        // 模型中的 null 在编辑框中仍为 null（而非 DBNull），界面按 EditValue == null 判断未填写。
+                        binding.Format += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
+                    }
                 }
                 if (edit == null && !(c is GridControl)) InitControlBinding(c, model);
             }

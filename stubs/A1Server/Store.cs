@@ -195,9 +195,25 @@ namespace A1Server
         }
 
         #region Serialized model
+        private static readonly Dictionary<Type, DataContractSerializer> fSerializers = new Dictionary<Type, DataContractSerializer>();
+
+        private static DataContractSerializer Serializer(Type type)
+        {
+            lock (fSerializers)
+            {
+                DataContractSerializer serializer;
+                if (!fSerializers.TryGetValue(type, out serializer))
+                {
+                    serializer = new DataContractSerializer(type);
+                    fSerializers[type] = serializer;
+                }
+                return serializer;
+            }
+        }
+
         public static string Serialize(object model)
         {
-            DataContractSerializer serializer = new DataContractSerializer(model.GetType());
+            DataContractSerializer serializer = Serializer(model.GetType());
             StringBuilder text = new StringBuilder();
             using (XmlWriter writer = XmlWriter.Create(text))
             {
@@ -208,7 +224,7 @@ namespace A1Server
 
         public static object Deserialize(Type type, string text)
         {
-            DataContractSerializer serializer = new DataContractSerializer(type);
+            DataContractSerializer serializer = Serializer(type);
             using (XmlReader reader = XmlReader.Create(new StringReader(text)))
             {
                 return serializer.ReadObject(reader);
