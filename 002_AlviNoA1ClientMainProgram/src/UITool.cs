@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -12,10 +13,41 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public static class UITool
     {
+        /// <summary>每个编辑框当前绑定的模型属性（再次绑定时换成新的模型）。</summary>
+        private static readonly ConditionalWeakTable<BaseEdit, ModelLink> fLinks = new ConditionalWeakTable<BaseEdit, ModelLink>();
+
+        private sealed class ModelLink
+        {
+            public object Model;
+            public PropertyInfo Property;
+            public bool Pushing;
+
+            /// <summary>编辑框的值写回模型：空值写为 null（值类型写为默认值），其它按属性类型转换。</summary>
+            public void Write(BaseEdit edit)
+            {
+                if (Pushing || !Property.CanWrite) return;
+                object value = edit.EditValue;
+                Type type = Nullable.GetUnderlyingType(Property.PropertyType) ?? Property.PropertyType;
+                bool nullable = !Property.PropertyType.IsValueType || type != Property.PropertyType;
+                try
+                {
+                    if (value == null || value == DBNull.Value || (value is string && ((string)value).Length == 0 && type != typeof(string)))
+                        value = nullable ? null : Activator.CreateInstance(type);
+                    else if (!type.IsInstanceOfType(value))
+                        value = type.IsEnum ? Enum.Parse(type, value.ToString()) : Convert.ChangeType(value, type);
+                    Property.SetValue(Model, value, null);
+                }
+                catch (FormatException) { }
+                catch (InvalidCastException) { }
+                catch (OverflowException) { }
+            }
+        }
+
         /// <summary>
-        /// 把 root 下尚未绑定的编辑框绑定到 model 的同名属性。控件名取第一个“_”之后的部分
+        /// 把 root 下的编辑框绑定到 model 的同名属性：显示属性的值，编辑后写回属性。控件名取第一个“_”之后的部分
         /// （txt_Driver1Name → Driver1Name），不分大小写；找不到时再去掉模型类名前缀
-        /// （txt_tripID → ID，glu_TripTeamID → TeamID）。已有绑定的控件保持不变。
+        /// （txt_tripID → ID，glu_TripTeamID → TeamID）。界面自己用 DataBindings 绑定的控件保持不变；
+        /// 再次调用时（如保存后换成服务返回的模型）改绑到新的模型。
         /// </summary>
         public static void InitControlBinding(Control root, object model)
         {
@@ -23,18 +55,38 @@ namespace AlviNo.A1Client.MainProgram
             foreach (Control c in root.Controls)
             {
                 BaseEdit edit = c as BaseEdit;
-                if (edit != null && edit.DataBindings.Count == 0)
+                if (edit != null)
                 {
-                    PropertyInfo p = FindProperty(model.GetType(), edit.Name);
-                    if (p != null)
-                    {
-                        Binding binding = edit.DataBindings.Add("EditValue", model, p.Name, true,
-                            p.CanWrite ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.Never);
-                        // 模型中的 null 在编辑框中仍为 null（而非 DBNull），界面按 EditValue == null 判断未填写。
-                        binding.Format += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
-                    }
+                    PropertyInfo p = edit.DataBindings.Count == 0 ? FindProperty(model.GetType(), edit.Name) : null;
+                    if (p != null) Link(edit, model, p);
                 }
-                if (edit == null && !(c is GridControl)) InitControlBinding(c, model);
+                else if (!(c is GridControl))
+                {
+                    InitControlBinding(c, model);
+                }
+            }
+        }
+
+        private static void Link(BaseEdit edit, object model, PropertyInfo property)
+        {
+            ModelLink link;
+            if (!fLinks.TryGetValue(edit, out link))
+            {
+                link = new ModelLink();
+                fLinks.Add(edit, link);
+                ModelLink current = link;
+                edit.EditValueChanged += (s, e) => current.Write(edit);
+            }
+            link.Model = model;
+            link.Property = property;
+            link.Pushing = true;
+            try
+            {
+                edit.EditValue = property.GetValue(model, null);
+            }
+            finally
+            {
+                link.Pushing = false;
             }
         }
 
@@ -51,7 +103,8 @@ namespace AlviNo.A1Client.MainProgram
         }
 
         /// <summary>
-        /// 提交 root 下所有表格与编辑框中尚未提交的输入：表格关闭编辑器并提交当前行，编辑框执行验证写回绑定。
+        /// 提交 root 下所有表格与编辑框中尚未提交的输入：表格关闭编辑器并提交当前行；正在编辑的编辑框
+        /// 执行验证（提交输入的文本），并把值写回绑定的模型。
         /// </summary>
         public static void EditorClose(Control root)
         {
@@ -73,6 +126,8 @@ namespace AlviNo.A1Client.MainProgram
                 if (edit != null)
                 {
                     if (edit.Focused) edit.DoValidate();
+                    ModelLink link;
+                    if (fLinks.TryGetValue(edit, out link)) link.Write(edit);
                     foreach (Binding b in edit.DataBindings)
                         if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never) b.WriteValue();
                     continue;
