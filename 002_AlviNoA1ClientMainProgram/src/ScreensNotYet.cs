@@ -1,5 +1,5 @@
 // TEMPORARY, build scaffolding only: the shell (UIManager in Schema/MainProgram.cs, Program.DamageRegister)
-// names six screens that are still in the csproj's Compile Remove list ("screens: not yet"). These
+// names four screens that are still in the csproj's Compile Remove list ("screens: not yet"). These
 // placeholders carry only the members the shell calls, so the shell builds alone; each refuses to open.
 // Delete this file (and its line in the csproj) when those screens come into the build.
 using System;
@@ -16,25 +16,6 @@ namespace AlviNo.A1Client.MainProgram
     public class UCTripSender : UserControlBase
     {
         public void Open(string tripID) { throw ScreensNotYet.Refuse("UCTripSender"); }
-    }
-
-    public class UCTripOutGoing : UserControlBase
-    {
-        public void Open(string tripID) { throw ScreensNotYet.Refuse("UCTripOutGoing"); }
-    }
-
-    public class UCCollectionOrder : UserControlBase
-    {
-        public bool IsReconciliationOrderCreate;
-
-        public void Open(Bill item) { throw ScreensNotYet.Refuse("UCCollectionOrder"); }
-    }
-
-    public class UCPaymentOrder : UserControlBase
-    {
-        public bool IsReconciliationOrderCreate = false;
-
-        public void Open(Bill item) { throw ScreensNotYet.Refuse("UCPaymentOrder"); }
     }
 
     public class UCCargoDamageRegisterEdit : UserControlBase

@@ -513,7 +513,7 @@ namespace AlviNo.A1Client.MainProgram
         /// <summary>
         /// 插入（自动）
         /// </summary>
-        private void AppBroadcast_InsertBill(object sender, Message.BroadcastEventArgs e)
+        private void AppBroadcast_InsertBill(object sender, Forms.Message.BroadcastEventArgs e)
         {
             //忽略本控件发出的广播
             if (e.Code == Code) return;
@@ -531,7 +531,7 @@ namespace AlviNo.A1Client.MainProgram
         /// <summary>
         /// 更新（手动）
         /// </summary>
-        private void AppBroadcast_UpdateBill(object sender, Message.BroadcastEventArgs e)
+        private void AppBroadcast_UpdateBill(object sender, Forms.Message.BroadcastEventArgs e)
         {
             //忽略本控件发出的广播
             if (e.Code == Code) return;

@@ -187,7 +187,7 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         /// <param name="model"></param>
         /// <param name="isCearFourFee">是否清除四项费用</param>
-        private static void ClearTaskSetting(Task model , bool isCearFourFee)
+        private void ClearTaskSetting(Task model , bool isCearFourFee)
         {
             // Driver fee, every behalf flag and the next branch are always reset. The four fees
             // below are reset only when isCearFourFee is true.

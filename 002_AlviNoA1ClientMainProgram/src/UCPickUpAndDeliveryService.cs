@@ -45,6 +45,12 @@ namespace AlviNo.A1Client.MainProgram
         private List<Task> list_hasSelectDeliverTask = new List<Task>();
         private List<Task> list_hasSelectBranchToBranchTask = new List<Task>();
         private List<Task> list_hasSelectCollectTask = new List<Task>();
+        /// <summary>
+        /// 传入的派车单，与界面上编辑的副本 bindingTrip；isBehalfItems 为司机代收付项目设置。
+        /// </summary>
+        private Trip trip;
+        private Trip bindingTrip;
+        private TripBehalfItems isBehalfItems;
         public UCPickUpAndDeliveryService()
         {
             InitializeComponent();

@@ -57,6 +57,28 @@ namespace A1Server
             {
                 employee.LoginPassword = DESCryptoHelper.Encrypt(InitialPassword);
             }
+            // Finance bills and reconciliation orders come without company and branch (the client
+            // lists them by these): they get the logged-in employee's; a new bill is numbered and
+            // starts in status Edit.
+            if (model is Bill || model is ReconciliationOrder)
+            {
+                Bill bill = model as Bill;
+                if (bill != null && string.IsNullOrEmpty(bill.ID))
+                {
+                    bill.BillNum = bill.BillNum ?? DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                    bill.Status = bill.Status ?? "Edit";
+                }
+                EmployeeOnline online = Get<EmployeeOnline>("ID", Header("THOnlineID"));
+                Employee by = online == null ? null : Get<Employee>("ID", online.EmployeeID);
+                foreach (string name in new[] { "CompanyID", "BranchID" })
+                {
+                    PropertyInfo p = model.GetType().GetProperty(name);
+                    if (by != null && string.IsNullOrEmpty((string)p.GetValue(model, null)))
+                    {
+                        p.SetValue(model, name == "CompanyID" ? by.CompanyID : by.BranchID, null);
+                    }
+                }
+            }
         }
 
         private static Exception Refuse(string message, string number)

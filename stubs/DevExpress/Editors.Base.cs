@@ -48,7 +48,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Base of the stand-in controls: look-and-feel, tool tips.</summary>
     public partial class BaseControl : Control
     {
-        public BaseControl() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true); }
+        public BaseControl() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         ToolTipController toolTipController; string toolTip; SuperToolTip superTip;
         public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; UpdateToolTip(); } }
@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; UpdateToolTip(); } }
-        public bool AllowHtmlTextInToolTip { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public IStyleController StyleController { get; set; }
         protected virtual void UpdateToolTip()
         {

@@ -308,6 +308,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (fSourceChanged) DataSourceChanged?.Invoke(this, EventArgs.Empty);
             fSource = list;
             fProps = list == null ? null : ListBindingHelper.GetListItemProperties(list);
+            int oldCount = fRows.Count;
+            bool newSource = fSourceChanged;
             fRows = BuildRows();
             fSelected.RemoveWhere(h => h >= fRows.Count);
             int idx = focusedItem == null || fSource == null ? -1 : fSource.IndexOf(focusedItem);
@@ -316,7 +318,8 @@ namespace DevExpress.XtraGrid.Views.Base
             OnRowsChanged(true);
             if (handle != fFocusedRowHandle) SetFocusedRow(handle, true);
             else OnFocusedRowMoved();
-            OnRowCountChanged();
+            // Raised when the rows change in number or come from another list, not for a view without data.
+            if (newSource || fRows.Count != oldCount) OnRowCountChanged();
         }
         protected virtual string GridControlDataMember { get { return GridControl == null ? null : GridControl.DataMember; } }
         protected virtual void OnRowCountChanged() { RowCountChanged?.Invoke(this, EventArgs.Empty); }

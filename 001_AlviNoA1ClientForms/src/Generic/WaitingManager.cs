@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace AlviNo.A1Client.Forms.Generic
@@ -114,6 +115,10 @@ namespace AlviNo.A1Client.Forms.Generic
                 // inside ShowDialog, so the call is marshalled onto the thread that owns the form.
                 if (fForm.InvokeRequired)
                 {
+                    // A fast worker can get here before ShowDialog has created the window; the
+                    // close waits for it, since Invoke needs the window and a lost close would
+                    // leave the dialog open for good.
+                    while (!fForm.IsHandleCreated) Thread.Sleep(10);
                     fForm.Invoke(new Action(() => { fForm.Close(); }));
                 }
                 else

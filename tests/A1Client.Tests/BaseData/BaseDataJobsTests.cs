@@ -66,6 +66,24 @@ namespace A1Client.Tests.BaseData
         }
 
         [Fact]
+        public void Disabled_vehicle_shows_as_disabled()
+        {
+            LogIn("platform", "a1platform");
+            var vehicle = AppService.Invoke<BaseServiceClient, Vehicle>(AppService.BaseService, p => p.VehicleAdd(new Vehicle
+            {
+                Name = "浙A" + new Random().Next(10000, 99999), Category = "自有", CompanyID = "C1", IsEnabled = true
+            }));
+            var list = Open(new UCPlatformOfVehicleList());
+            var rows = Field<List<Vehicle>>(list, "fEditList");
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gv_List").FocusedRowHandle = rows.FindIndex(v => v.ID == vehicle.ID);
+
+            Invoke(list, "Call", "禁用");
+            list.CloseDispose();
+
+            Assert.False(rows.Find(v => v.ID == vehicle.ID).IsEnabled);
+        }
+
+        [Fact]
         public void Changed_login_name_is_the_one_login_accepts()
         {
             LogIn("platform", "a1platform");

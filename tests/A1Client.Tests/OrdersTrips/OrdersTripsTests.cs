@@ -86,7 +86,7 @@ namespace A1Client.Tests.OrdersTrips
             var messages = LogIn("company", "a1company");
             var edit = OpenPreOrder("货");
 
-            Assert.False((bool)Invoke(edit, "Save"), "dbg " + (Field<DevExpress.XtraEditors.BaseEdit>(edit, "glu_GetCargoBranchID").EditValue?.GetType()) + "|" + AppOnline.Current.OnlineEmployee.Value.Grade + "|" + Field<PreOrder>(edit, "bindingPreOrder").GetCargoSource);
+            Assert.False((bool)Invoke(edit, "Save"));
             Assert.Contains("请选择接货网点！", messages.Shown);
             Assert.Null(Field<PreOrder>(edit, "bindingPreOrder").ID);
         }

@@ -1,0 +1,38 @@
+using AlviNo.A1Client.Forms.Controls;
+using AlviNo.A1Client.MainProgram.Report;
+using AlviNo.A1Common.Model;
+
+namespace AlviNo.A1Client.MainProgram
+{
+    /// <summary>
+    /// 签单客户对账单编辑：往来单位只列签单客户，保存为 ContractCustomerReconciliationOrder 类型（与其列表查询的类型相同）。
+    /// </summary>
+    public class UCContractCustomerReconciliationOrder : UCReconciliationOrderEdit
+    {
+        public UCContractCustomerReconciliationOrder()
+        {
+            lk_BusinessPartner.DataSourceCategory = BusinessPartnerDataSourceCategory.Customer;
+            lk_BusinessPartner.IsContainsBranch = false;
+            lk_BusinessPartner.IsContainsCompany = false;
+            lk_BusinessPartner.IsContainsExternalBranch = false;
+            lk_BusinessPartner.IsContainsLCLCustomer = false;
+            lk_BusinessPartner.IsContainsMover = false;
+            lk_BusinessPartner.IsContainsOther = false;
+            lk_BusinessPartner.IsContainsPlatform = false;
+            lk_BusinessPartner.IsContainsRebateReceiver = false;
+            lk_BusinessPartner.IsContainsSelf = false;
+            lk_BusinessPartner.IsContainsTeam = false;
+            lk_BusinessPartner.IsContainsVehicle = false;
+        }
+
+        protected override string ReconciliationOrderType
+        {
+            get { return BillType.ContractCustomerReconciliationOrder.ToString(); }
+        }
+
+        protected override void Print(ReconciliationOrder item)
+        {
+            PrintManager.PrintContractCustomerReconciliationOrder(item);
+        }
+    }
+}

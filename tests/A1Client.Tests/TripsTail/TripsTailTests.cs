@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.Forms.Generic;
+using AlviNo.A1Client.Forms.Schema;
+using AlviNo.A1Client.MainProgram;
+using AlviNo.A1Client.MainProgram.Generic;
+using AlviNo.A1Client.ServiceProxy.MainService;
+using AlviNo.A1Common.Model;
+using AlviNo.Security.Cryptography;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace A1Client.Tests.TripsTail
+{
+    /// <summary>
+    /// Out-going trips, trip receiving, pick-up and delivery: jobs through the screens' own code
+    /// against the stand-in server (stubs/A1Server on 127.0.0.1:8731), then the rules they compute.
+    /// </summary>
+    [Collection("Screens")]
+    public class TripsTailTests
+    {
+        sealed class Messages : MessageBase
+        {
+            public readonly List<string> Shown = new List<string>();
+            public override void Prompt(string content) { Shown.Add(content); }
+            public override void Info(string content) { Shown.Add(content); }
+            public override void Warn(string content) { Shown.Add(content); }
+            public override void Error(string content) { Shown.Add(content); }
+            public override void Error(Exception content) { Shown.Add(content.Message); }
+            public override bool QuestionOKCancel(string content) { return true; }
+            public override bool QuestionYesNo(string content) { return true; }
+            public override MessageYesNoCancel QuestionYesNoCancel(string content) { return MessageYesNoCancel.Yes; }
+        }
+
+        static Messages LogIn()
+        {
+            var messages = new Messages();
+            MessageBase.Initialize(messages);
+            if (AppOnline.Current == null) AppOnline.Initialize();
+            WaitingManager.Initialize(new FormWaiting());
+            var login = new ClientLogin { Name = "branch", Password = DESCryptoHelper.Encrypt("a1branch"), HostName = "test", HostUserName = "test" };
+            var result = AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
+            AppOnline.Login(result);
+            AppOnline.Cache(result.Cache);
+            return messages;
+        }
+
+        /// <summary>The screen in its dialog, shown as the program shows it, so its editors bind.</summary>
+        static T Open<T>(T screen) where T : UserControlBase
+        {
+            FormDialog.Create(screen).Show();
+            System.Windows.Forms.Application.DoEvents();
+            return screen;
+        }
+
+        static T Field<T>(object screen, string name)
+        {
+            return (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+        }
+
+        static object Invoke(object screen, string name, params object[] args)
+        {
+            return screen.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
+        }
+
+        /// <summary>An external branch and a vehicle of branch B1 on the server, then a fresh login that lists them.</summary>
+        static Messages LogInWithOutGoingPartners(out string externalBranchID, out string vehicleID)
+        {
+            LogIn();
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            externalBranchID = AppService.Invoke<BaseServiceClient, Branch>(AppService.BaseService, p => p.BranchAdd(new Branch
+            {
+                Category = "外部网点", CompanyID = "C1", BranchID = "B1", Name = "外发" + tag, IsEnabled = true
+            })).ID;
+            vehicleID = AppService.Invoke<BaseServiceClient, Vehicle>(AppService.BaseService, p => p.VehicleAdd(new Vehicle
+            {
+                Grade = "网点", CompanyID = "C1", BranchID = "B1", Name = "浙A" + tag, IsEnabled = true
+            })).ID;
+            return LogIn();
+        }
+
+        static UCTripOutGoing NewOutGoing(string externalBranchID, string vehicleID, string driver)
+        {
+            var screen = Open(new UCTripOutGoing());
+            Field<BaseEdit>(screen, "ck_IsSendOutGoing").EditValue = true;
+            Field<BaseEdit>(screen, "lk_OutGoingExternalBranchID").EditValue = externalBranchID;
+            Field<BaseEdit>(screen, "lk_VehicleID").EditValue = vehicleID;
+            Field<BaseEdit>(screen, "txt_Driver1Name").EditValue = driver;
+            Field<BaseEdit>(screen, "txt_Driver1Mobile").EditValue = "13800000000";
+            return screen;
+        }
+
+        [Fact]
+        public void Out_going_trip_saved_shows_again_when_opened()
+        {
+            string externalBranchID, vehicleID;
+            LogInWithOutGoingPartners(out externalBranchID, out vehicleID);
+            string driver = "司机" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var screen = NewOutGoing(externalBranchID, vehicleID, driver);
+            Assert.True((bool)Invoke(screen, "Save"));
+
+            string id = Field<Trip>(screen, "fEditItem").ID;
+            var again = new UCTripOutGoing();
+            again.Open(id);
+            Open(again);
+            Assert.Equal(id, Field<BaseEdit>(again, "txt_ID").EditValue);
+            Assert.Equal(driver, Field<BaseEdit>(again, "txt_Driver1Name").EditValue);
+            Assert.Equal(externalBranchID, Field<BaseEdit>(again, "lk_OutGoingExternalBranchID").EditValue);
+        }
+
+        [Fact]
+        public void Out_going_trip_without_external_branch_is_not_saved()
+        {
+            string externalBranchID, vehicleID;
+            var messages = LogInWithOutGoingPartners(out externalBranchID, out vehicleID);
+            var screen = NewOutGoing(null, vehicleID, "司机");
+            Assert.False((bool)Invoke(screen, "Save"));
+            Assert.Null(Field<Trip>(screen, "fEditItem"));
+            Assert.Contains(messages.Shown, m => m.Contains("外发公司不能为空"));
+        }
+    }
+}
