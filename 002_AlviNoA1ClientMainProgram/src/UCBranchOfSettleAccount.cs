@@ -16,7 +16,6 @@ using AlviNo.A1Client.MainProgram.Properties;
 using AlviNo.Data;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
-
 using AlviNo.A1Client.MainProgram.Schema;
 
 namespace AlviNo.A1Client.MainProgram {

@@ -9,7 +9,6 @@ using AlviNo.A1Common.Model;
 using AlviNo.Data;
 using AlviNo.Schema;
 using DevExpress.XtraEditors.DXErrorProvider;
-
 using AlviNo.A1Client.MainProgram.Schema;
 
 namespace AlviNo.A1Client.MainProgram

@@ -10,7 +10,6 @@ using AlviNo.Data;
 using AlviNo.A1Client.Forms.Schema;
 using DevExpress.XtraGrid.Columns;
 using AlviNo.A1Common.Model;
-
 using AlviNo.A1Client.MainProgram.Schema;
 
 namespace AlviNo.A1Client.MainProgram

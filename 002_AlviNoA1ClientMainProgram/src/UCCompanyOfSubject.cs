@@ -10,7 +10,6 @@ using AlviNo.Data;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Client.Forms.Message;
 using AlviNo.Schema;
-
 using AlviNo.A1Client.MainProgram.Schema;
 
 namespace AlviNo.A1Client.MainProgram

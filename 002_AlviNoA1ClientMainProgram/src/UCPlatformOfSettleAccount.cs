@@ -13,7 +13,6 @@ using AlviNo.A1Common;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 using System.Text.RegularExpressions;
-
 using AlviNo.A1Client.MainProgram.Schema;
 
 namespace AlviNo.A1Client.MainProgram

@@ -10,7 +10,6 @@ using AlviNo.A1Common.Model;
 using AlviNo.Data;
 using System.Collections.Generic;
 using AlviNo.Schema;
-
 using AlviNo.A1Client.MainProgram.Schema;
 
 namespace AlviNo.A1Client.MainProgram {

@@ -80,9 +80,10 @@ namespace A1Server
                 Role role = model as Role;
                 if (role != null)
                 {
+                    ILookup<string, Function> children = functions.ToLookup(p => p.ParentID ?? "");
                     foreach (string id in Words(e.GetAttribute("Functions")))
                     {
-                        foreach (Function f in Under(functions, id))
+                        foreach (Function f in Under(functions, children, id))
                         {
                             Store.Save(new RoleFunction { RoleID = role.ID, FunctionID = f.ID });
                         }
@@ -102,17 +103,17 @@ namespace A1Server
         }
 
         /// <summary>
-        /// A function (menu or screen) and every function under it.
+        /// A function (menu or screen) and every function under it (children: the functions by ParentID).
         /// </summary>
-        private static IEnumerable<Function> Under(List<Function> functions, string id)
+        private static IEnumerable<Function> Under(List<Function> functions, ILookup<string, Function> children, string id)
         {
             foreach (Function f in functions.Where(p => p.ID == id))
             {
                 yield return f;
             }
-            foreach (Function child in functions.Where(p => p.ParentID == id).ToList())
+            foreach (Function child in children[id])
             {
-                foreach (Function f in Under(functions, child.ID))
+                foreach (Function f in Under(new List<Function> { child }, children, child.ID))
                 {
                     yield return f;
                 }

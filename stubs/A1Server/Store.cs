@@ -131,6 +131,12 @@ namespace A1Server
                     }
                     sql.AppendFormat("[{0}])", DataColumn);
                     Execute(sql.ToString(), null);
+                    // Save and Remove find a model's row by its ID, or by all its columns when it has none.
+                    string key = table.HasColumn("ID") ? "[ID]" : string.Join(", ", table.Columns.Select(c => "[" + c + "]").ToArray());
+                    if (key != "")
+                    {
+                        Execute(string.Format("create index if not exists IX_{0} on {0} ({1})", table.Name, key), null);
+                    }
                 }
                 return table;
             }

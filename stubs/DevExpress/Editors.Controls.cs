@@ -68,7 +68,8 @@ namespace DevExpress.XtraEditors
     /// <summary>A push button; Appearance sets colours and font, ImageLocation places its image.</summary>
     public partial class SimpleButton : Button
     {
-        public SimpleButton() { Appearance.Changed += (s, e) => ApplyAppearance(); UseVisualStyleBackColor = true; }
+        // image left of the caption, as DevExpress lays it out by default (Mono's overlay layout also drops a CJK caption from a short button)
+        public SimpleButton() { Appearance.Changed += (s, e) => ApplyAppearance(); UseVisualStyleBackColor = true; ImageLocation = ImageLocation.Default; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();

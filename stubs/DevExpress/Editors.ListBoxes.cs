@@ -51,8 +51,22 @@ namespace DevExpress.XtraEditors
         public object DataSource { get { return dataSource; } set { dataSource = value; Rebuild(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; Rebuild(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; Rebuild(); } }
-        public bool MultiColumn { get { return inner.MultiColumn; } set { inner.MultiColumn = value; } }
-        public int ColumnWidth { get { return inner.ColumnWidth; } set { inner.ColumnWidth = value; } }
+        public bool MultiColumn { get { return inner.MultiColumn; } set { inner.MultiColumn = value; FitColumns(); } }
+        /// <summary>Width of a column in MultiColumn mode; 0 (the default) sizes columns to the widest item.</summary>
+        public int ColumnWidth { get { return columnWidth; } set { columnWidth = value; FitColumns(); } }
+        int columnWidth;
+        void FitColumns()
+        {
+            if (!inner.MultiColumn) return;
+            int w = columnWidth;
+            if (w <= 0)
+            {
+                for (int i = 0; i < ItemCount; i++) w = Math.Max(w, TextRenderer.MeasureText(GetItemText(i), inner.Font).Width);
+                w += inner is CheckedListBox ? 18 : 6;
+            }
+            inner.ColumnWidth = w;
+        }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitColumns(); }
         public int ItemHeight { get { return inner.ItemHeight; } set { inner.ItemHeight = value; } }
         public bool HighlightedItemStyle { get; set; }
         public SelectionMode SelectionMode { get { return inner.SelectionMode; } set { inner.SelectionMode = value; } }
@@ -100,6 +114,7 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < RowCount(); i++) AddInner(i);
                 inner.EndUpdate();
                 if (sel < inner.Items.Count) inner.SelectedIndex = sel;
+                FitColumns();
             }
             finally { syncing = false; }
         }

@@ -158,7 +158,22 @@ namespace A1Client.Tests.Finance
         }
 
         [Fact]
-        public void Fund_transfer_sent_is_listed_and_opened_by_its_receiver()
+        public void Receivable_order_without_details_is_refused()
+        {
+            var messages = LogInWithJournalType();
+            var edit = Open(new UCReceivableOrder());
+            Set(edit, "lk_ReceiverBusinessPartner", "BP3");
+            Set(edit, "lk_JournalAccountType", "AOQTSR");
+            Set(edit, "txt_TotalAmount", 300m);
+            Set(edit, "lk_Operator", "E3");
+
+            Assert.False((bool)Invoke(edit, "Save"));
+            Assert.Contains("请填写单据明细！", messages.Shown);
+            Assert.Null(Field<Bill>(edit, "fEditItem").ID);
+        }
+
+        [Fact]
+        public void Fund_transfer_sent_is_found_by_its_number_and_opened_by_its_receiver()
         {
             var messages = LogInWithJournalType();
             var edit = Open(new UCFundTransferOrder());
@@ -172,7 +187,7 @@ namespace A1Client.Tests.Finance
             Bill saved = Field<Bill>(edit, "fEditItem");
 
             var list = Open(new UCFundTransferOrderList());
-            Set(list, "lk_BusinessPartner", "BP3");
+            Set(list, "txt_BillNum", saved.BillNum);
             Invoke(list, "Search");
             Assert.Contains(Field<List<Bill>>(list, "fEditList"), b => b.ID == saved.ID);
 
