@@ -8,21 +8,6 @@ using AlviNo.A1Common.Model;
 
 namespace AlviNo.A1Client.MainProgram
 {
-    public class UCOrder : UserControlBase
-    {
-        public void Open(string OrderID) { throw ScreensNotYet.Refuse("UCOrder"); }
-    }
-
-    public class UCTripSender : UserControlBase
-    {
-        public void Open(string tripID) { throw ScreensNotYet.Refuse("UCTripSender"); }
-    }
-
-    public class UCCargoDamageRegisterEdit : UserControlBase
-    {
-        public UCCargoDamageRegisterEdit(string strOrderID) { throw ScreensNotYet.Refuse("UCCargoDamageRegisterEdit"); }
-    }
-
     internal static class ScreensNotYet
     {
         internal static NotSupportedException Refuse(string screen)

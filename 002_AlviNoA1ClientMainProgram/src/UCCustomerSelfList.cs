@@ -294,9 +294,9 @@ namespace AlviNo.A1Client.MainProgram
                 List<OrderCargo> OrderCargoList = null;
                 Run("加载中...", () =>
                 {
-                    // The cargo list comes back through the ref parameter in the same service call
+                    // The cargo list comes back through the out parameter in the same service call
                     // that returns the task. Both are checked for null before use.
-                    order.Task = AppService.Invoke<TransportServiceClient, Task>(AppService.TransportService, p => p.GetTaskAndOrderCargoList(ref OrderCargoList, editList.Current[index].ID));
+                    order.Task = AppService.Invoke<TransportServiceClient, Task>(AppService.TransportService, p => p.GetTaskAndOrderCargoList(out OrderCargoList, editList.Current[index].ID));
                 }, "加载成功！", "加载失败！");
                 if (AppProgram.IsFinished)
                 {

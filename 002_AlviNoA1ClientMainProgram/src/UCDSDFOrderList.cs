@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
@@ -45,10 +46,10 @@ namespace AlviNo.A1Client.MainProgram
             gc_Details.DataSource = fEditList;
 
             //监听广播
-            AppBroadcast.InsertBill += new Message.BroadcastEventHandler(AppBroadcast_InsertBill);
+            AppBroadcast.InsertBill += new Forms.Message.BroadcastEventHandler(AppBroadcast_InsertBill);
             // These subscriptions must be removed in CloseDispose. Otherwise the handlers keep
             // running for a closed control.
-            AppBroadcast.UpdateBill += new Message.BroadcastEventHandler(AppBroadcast_UpdateBill);
+            AppBroadcast.UpdateBill += new Forms.Message.BroadcastEventHandler(AppBroadcast_UpdateBill);
         }
         public override void ShownInitialize()
         {
@@ -90,7 +91,7 @@ namespace AlviNo.A1Client.MainProgram
             #endregion
 
             #region 查看 & 修改 -----------------------------------
-            else if (CaseWhen(caption, "查看", "修改"))
+            else if (CaseWhen(caption, "查看") || CaseWhen(caption, "修改"))
             {
                 // View and Modify open the same editor with the focused bill. That editor decides
                 // what can be changed.
@@ -499,10 +500,10 @@ namespace AlviNo.A1Client.MainProgram
         public override void CloseDispose()
         {
             //取消监听
-            AppBroadcast.InsertBill -= new Message.BroadcastEventHandler(AppBroadcast_InsertBill);
+            AppBroadcast.InsertBill -= new Forms.Message.BroadcastEventHandler(AppBroadcast_InsertBill);
             // Removing a new delegate works because delegates compare equal by target and method,
             // so this matches the handler added in LoadInitialize.
-            AppBroadcast.UpdateBill -= new Message.BroadcastEventHandler(AppBroadcast_UpdateBill);
+            AppBroadcast.UpdateBill -= new Forms.Message.BroadcastEventHandler(AppBroadcast_UpdateBill);
         }
         #endregion
 

@@ -539,7 +539,7 @@ namespace AlviNo.A1Client.MainProgram
             wb.Append(DFTrip.ID, bindingTrip.ID);
             Run("加载中...", delegate
             {
-                bindingTrip = AppService.PickUpAndDeliveryService.Invoke(p => p.PickUpAndDeliveryGetBy(wb.Value, true));
+                bindingTrip = AppService.Invoke(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryGetBy(wb.Value, true));
             });
             // The trip is rebound only when the service call finished.
             if (AppProgram.IsFinished)
@@ -569,7 +569,7 @@ namespace AlviNo.A1Client.MainProgram
                 Run("确认中...", delegate
                 {
                     // The server's returned trip replaces the bound one.
-                    bindingTrip = AppService.PickUpAndDeliveryService.Invoke(p => p.PickUpAndDeliveryEnd(bindingTrip));
+                    bindingTrip = AppService.Invoke(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryEnd(bindingTrip));
                 });
                 if (AppProgram.IsFinished)
                 {

@@ -44,9 +44,8 @@ namespace AlviNo.A1Client.MainProgram
         }
 
         /// <summary>
-        /// 把 root 下的编辑框绑定到 model 的同名属性：显示属性的值，编辑后写回属性。控件名取第一个“_”之后的部分
-        /// （txt_Driver1Name → Driver1Name），不分大小写；找不到时再去掉模型类名前缀
-        /// （txt_tripID → ID，glu_TripTeamID → TeamID）。界面自己用 DataBindings 绑定的控件保持不变；
+        /// 把 root 下的编辑框绑定到 model 的属性：属性名取编辑框的 Tag（设计器中设置，如 txt_amount.Tag = "ClaimsAmount"），
+        /// 编辑框显示属性的值，编辑后写回属性。Tag 为空、模型没有该属性或界面自己用 DataBindings 绑定的编辑框不绑定；
         /// 再次调用时（如保存后换成服务返回的模型）改绑到新的模型。
         /// </summary>
         public static void InitControlBinding(Control root, object model)
@@ -57,7 +56,7 @@ namespace AlviNo.A1Client.MainProgram
                 BaseEdit edit = c as BaseEdit;
                 if (edit != null)
                 {
-                    PropertyInfo p = edit.DataBindings.Count == 0 ? FindProperty(model.GetType(), edit.Name) : null;
+                    PropertyInfo p = edit.DataBindings.Count == 0 ? FindProperty(model.GetType(), edit.Tag as string) : null;
                     if (p != null) Link(edit, model, p);
                 }
                 else if (!(c is GridControl))
@@ -90,15 +89,10 @@ namespace AlviNo.A1Client.MainProgram
             }
         }
 
-        private static PropertyInfo FindProperty(Type type, string controlName)
+        private static PropertyInfo FindProperty(Type type, string name)
         {
-            int i = controlName == null ? -1 : controlName.IndexOf('_');
-            if (i < 0 || i == controlName.Length - 1) return null;
-            string name = controlName.Substring(i + 1);
-            const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
-            PropertyInfo p = type.GetProperty(name, flags);
-            if (p == null && name.Length > type.Name.Length && name.StartsWith(type.Name, StringComparison.OrdinalIgnoreCase))
-                p = type.GetProperty(name.Substring(type.Name.Length), flags);
+            if (string.IsNullOrEmpty(name)) return null;
+            PropertyInfo p = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
             return p != null && p.CanRead && p.GetIndexParameters().Length == 0 ? p : null;
         }
 

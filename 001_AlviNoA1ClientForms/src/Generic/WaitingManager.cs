@@ -113,11 +113,11 @@ namespace AlviNo.A1Client.Forms.Generic
             {
                 // Close is usually called from a worker thread while the UI thread is blocked
                 // inside ShowDialog, so the call is marshalled onto the thread that owns the form.
-                if (fForm.InvokeRequired)
+                if (fForm.InvokeRequired || !fForm.IsHandleCreated)
                 {
-                    // A fast worker can get here before ShowDialog has created the window; the
-                    // close waits for it, since Invoke needs the window and a lost close would
-                    // leave the dialog open for good.
+                    // A fast worker can get here before ShowDialog has created the window (and
+                    // InvokeRequired is false until then); the close waits for it, since Invoke
+                    // needs the window, and closing the form before it is shown would dispose it.
                     while (!fForm.IsHandleCreated) Thread.Sleep(10);
                     fForm.Invoke(new Action(() => { fForm.Close(); }));
                 }

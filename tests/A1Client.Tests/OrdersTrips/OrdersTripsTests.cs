@@ -92,6 +92,43 @@ namespace A1Client.Tests.OrdersTrips
         }
 
         [Fact]
+        public void Cargo_damage_registered_for_an_order_is_found_by_its_order_id()
+        {
+            LogIn("branch", "a1branch");
+            var order = AppService.Invoke<TransportServiceClient, Order>(AppService.TransportService,
+                p => p.OrderAdd(new Order { BeginBranchID = "B1", BeginCompanyID = "C1" }));
+            // The order stays at this branch: its task, stored as given.
+            AppService.Invoke<PickUpAndDeliveryServiceClient, List<Task>>(AppService.PickUpAndDeliveryService,
+                p => p.PickUpAndDeliveryModifyCollectTaskFourFee(new List<Task> { new Task { OrderID = order.ID, BranchID = "B1", Status = "在库" } }));
+            var edit = new UCCargoDamageRegisterEdit(order.ID);
+            FormDialog.Create(edit).Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<DevExpress.XtraEditors.BaseEdit>(edit, "me_Remark").EditValue = "外箱破损";
+            Field<DevExpress.XtraEditors.BaseEdit>(edit, "txt_amount").EditValue = 100m;
+            Field<CargoDamage>(edit, "bindingCargoDamage").List_CargoDamageApportion =
+                new List<CargoDamageApportion> { new CargoDamageApportion { ResponsibilityName = "司机", Amount = 100m } };
+
+            Assert.True((bool)Invoke(edit, "Save"));
+
+            var found = AppService.Invoke<CargoDamageServiceClient, List<CargoDamage>>(AppService.CargoDamageService,
+                p => p.CargoDamageFindBy(DBWhereSingle.Create(DFCargoDamage.OrderID, order.ID)));
+            Assert.Contains(found, d => d.ClaimsAmount == 100m && d.RegisterRemark == "外箱破损");
+        }
+
+        [Fact]
+        public void Order_number_shorter_than_twelve_is_refused()
+        {
+            var messages = LogIn("branch", "a1branch");
+            var order = new UCOrder();
+            FormDialog.Create(order).Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<DevExpress.XtraEditors.BaseEdit>(order, "txt_ID").EditValue = "A1234567890";
+
+            Assert.False((bool)Invoke(order, "Save"));
+            Assert.Contains(messages.Shown, s => s.Contains("【运单号】不足12位！"));
+        }
+
+        [Fact]
         public void Carried_fee_is_the_larger_of_weight_and_volume_charge()
         {
             var task = new Task { Order = new Order { CargoWeight = 2.5m, CargoVolume = 3m } };

@@ -120,5 +120,60 @@ namespace A1Client.Tests.TripsTail
             Assert.Null(Field<Trip>(screen, "fEditItem"));
             Assert.Contains(messages.Shown, m => m.Contains("外发公司不能为空"));
         }
+
+        static Trip NewTrip(string category)
+        {
+            return new Trip
+            {
+                Category = category, Status = "新单", BusinessDate = DateTime.Today, BeginBranchID = "B1",
+                ListPickUpTask = new List<Task>(), ListDeliverTask = new List<Task>(),
+                ListBranchToBranchTask = new List<Task>(), ListCollectTask = new List<Task>()
+            };
+        }
+
+        [Fact]
+        public void Delivery_trip_saved_is_held_by_the_server()
+        {
+            string externalBranchID, vehicleID;
+            LogInWithOutGoingPartners(out externalBranchID, out vehicleID);
+            string driver = "司机" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var screen = Open(new UCPickUpAndDeliveryService(NewTrip("送货")));
+            Field<BaseEdit>(screen, "glu_VehicleID").EditValue = vehicleID;
+            Field<BaseEdit>(screen, "txt_Driver1Name").EditValue = driver;
+            Assert.True((bool)Invoke(screen, "Save"));
+
+            string id = Field<Trip>(screen, "bindingTrip").ID;
+            var held = AppService.Invoke<PickUpAndDeliveryServiceClient, Trip>(AppService.PickUpAndDeliveryService,
+                p => p.PickUpAndDeliveryGetBy(global::AlviNo.Data.DBWhereSingle.Create(global::AlviNo.A1Common.Data.DFTrip.ID, id), true));
+            Assert.Equal(vehicleID, held.VehicleID);
+            Assert.Equal(driver, held.Driver1Name);
+        }
+
+        [Fact]
+        public void Trip_without_vehicle_is_not_saved()
+        {
+            var messages = LogIn();
+            var screen = Open(new UCPickUpAndDeliveryService(NewTrip("送货")));
+            Assert.False((bool)Invoke(screen, "Save"));
+            Assert.Contains("请选择车辆!", messages.Shown);
+        }
+
+        [Fact]
+        public void Ending_a_trip_needs_a_driver_and_task_fees_that_add_up_to_the_total()
+        {
+            var messages = LogIn();
+            var trip = NewTrip("送货");
+            trip.Status = "在途";
+            var screen = Open(new UCPickUpAndDeliveryEnd(trip));
+            Invoke(screen, "Call", "确认");
+            Assert.Contains("请填写司机!", messages.Shown);
+
+            trip.ListDeliverTask.Add(new Task { DriverFee = 30m });
+            trip.ListDeliverTask.Add(new Task { DriverFee = 20m });
+            trip.TotalDriverFee = 50m;
+            Assert.True((bool)Invoke(screen, "CheckTripDriverFee", trip));
+            trip.TotalDriverFee = 50.01m;
+            Assert.False((bool)Invoke(screen, "CheckTripDriverFee", trip));
+        }
     }
 }
