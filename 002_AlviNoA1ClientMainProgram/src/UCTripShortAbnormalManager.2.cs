@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Common.Model;
+using AlviNo.Utility;
 using DevExpress.XtraGrid.Views.Base;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;

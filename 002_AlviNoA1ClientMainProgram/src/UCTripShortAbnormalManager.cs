@@ -747,9 +747,9 @@ namespace AlviNo.A1Client.MainProgram
                         sumtemp = sumtemp + currentfee;
                     }
 
-                    // Matches the task by TaskNo, so TaskNo must be unique within the list. First
+                    // Matches the task by ID, so the ID must be unique within the list. First
                     // throws if no task matches.
-                    Task task = list_task.First(x => x.TaskNo == list_branchTobranchCalc[i].TaskNo);
+                    Task task = list_task.First(x => x.ID == list_branchTobranchCalc[i].ID);
                     task.DriverFee = currentfee;
                 }
             }          

@@ -41,7 +41,9 @@ namespace A1Client.Tests.OrdersTrips
             if (AppOnline.Current == null) AppOnline.Initialize();
             WaitingManager.Initialize(new FormWaiting());
             var login = new ClientLogin { Name = name, Password = DESCryptoHelper.Encrypt(password), HostName = "test", HostUserName = "test" };
-            AppOnline.Login(AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login)));
+            var result = AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
+            AppOnline.Login(result);
+            AppOnline.Cache(result.Cache);
             return messages;
         }
 
@@ -91,28 +93,92 @@ namespace A1Client.Tests.OrdersTrips
             Assert.Null(Field<PreOrder>(edit, "bindingPreOrder").ID);
         }
 
-        [Fact]
-        public void Cargo_damage_registered_for_an_order_is_found_by_its_order_id()
+        /// <summary>An order held at this branch, opened in the cargo damage register with a claim of 100.</summary>
+        static UCCargoDamageRegisterEdit RegisterDamage(out Order order, decimal apportioned)
         {
-            LogIn("branch", "a1branch");
-            var order = AppService.Invoke<TransportServiceClient, Order>(AppService.TransportService,
+            order = AppService.Invoke<TransportServiceClient, Order>(AppService.TransportService,
                 p => p.OrderAdd(new Order { BeginBranchID = "B1", BeginCompanyID = "C1" }));
+            string orderID = order.ID;
             // The order stays at this branch: its task, stored as given.
             AppService.Invoke<PickUpAndDeliveryServiceClient, List<Task>>(AppService.PickUpAndDeliveryService,
-                p => p.PickUpAndDeliveryModifyCollectTaskFourFee(new List<Task> { new Task { OrderID = order.ID, BranchID = "B1", Status = "在库" } }));
+                p => p.PickUpAndDeliveryModifyCollectTaskFourFee(new List<Task> { new Task { OrderID = orderID, BranchID = "B1", Status = "在库" } }));
             var edit = new UCCargoDamageRegisterEdit(order.ID);
             FormDialog.Create(edit).Show();
             System.Windows.Forms.Application.DoEvents();
             Field<DevExpress.XtraEditors.BaseEdit>(edit, "me_Remark").EditValue = "外箱破损";
             Field<DevExpress.XtraEditors.BaseEdit>(edit, "txt_amount").EditValue = 100m;
             Field<CargoDamage>(edit, "bindingCargoDamage").List_CargoDamageApportion =
-                new List<CargoDamageApportion> { new CargoDamageApportion { ResponsibilityName = "司机", Amount = 100m } };
+                new List<CargoDamageApportion> { new CargoDamageApportion { ResponsibilityName = "司机", Amount = apportioned } };
+            return edit;
+        }
+
+        [Fact]
+        public void Cargo_damage_registered_for_an_order_is_found_by_its_order_id()
+        {
+            LogIn("branch", "a1branch");
+            Order order;
+            var edit = RegisterDamage(out order, 100m);
 
             Assert.True((bool)Invoke(edit, "Save"));
 
             var found = AppService.Invoke<CargoDamageServiceClient, List<CargoDamage>>(AppService.CargoDamageService,
                 p => p.CargoDamageFindBy(DBWhereSingle.Create(DFCargoDamage.OrderID, order.ID)));
             Assert.Contains(found, d => d.ClaimsAmount == 100m && d.RegisterRemark == "外箱破损");
+        }
+
+        [Fact]
+        public void Cargo_damage_whose_shares_do_not_add_up_to_the_claim_is_refused()
+        {
+            var messages = LogIn("branch", "a1branch");
+            Order order;
+            var edit = RegisterDamage(out order, 60m);
+
+            Assert.False((bool)Invoke(edit, "Save"));
+            Assert.Contains(messages.Shown, s => s.Contains("不相等"));
+        }
+
+        [Fact]
+        public void Trip_sent_from_trip_sender_carries_its_tasks()
+        {
+            LogIn("branch", "a1branch");
+            var vehicle = AppService.Invoke<BaseServiceClient, Vehicle>(AppService.BaseService, p => p.VehicleAdd(new Vehicle
+            {
+                Name = "浙B" + new Random().Next(10000, 99999), Category = "自有", CompanyID = "C1", BranchID = "B1", IsEnabled = true
+            }));
+            LogIn("branch", "a1branch");
+            string orderID = "A" + DateTime.Now.Ticks.ToString().Substring(7);
+            var screen = new UCTripSender();
+            FormDialog.Create(screen).Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<DevExpress.XtraEditors.BaseEdit>(screen, "date_BusinessDate").EditValue = AppOnline.Current.BusinessDate;
+            Field<DevExpress.XtraEditors.BaseEdit>(screen, "lk_VehicleID").EditValue = vehicle.ID;
+            Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_Driver1Name").EditValue = "张师傅";
+            Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_Driver1Mobile").EditValue = "13800000000";
+            Field<List<Task>>(screen, "fEditList").Add(new Task { OrderID = orderID, IsDirectDelivery = true, Order = new Order { ID = orderID } });
+
+            Assert.True((bool)Invoke(screen, "Save"));
+
+            string tripID = Field<Trip>(screen, "fEditItem").ID;
+            Assert.Contains(Field<List<Task>>(screen, "fEditList"), x => x.OrderID == orderID);
+            var found = AppService.Invoke<TransportServiceClient, List<Trip>>(AppService.TransportService,
+                p => p.TripSenderFindBy(DBWhereSingle.Create(DFTrip.ID, tripID)));
+            Assert.Contains(found, x => x.VehicleID == vehicle.ID && x.Driver1Name == "张师傅");
+        }
+
+        [Fact]
+        public void Short_trip_on_the_road_is_found_by_the_abnormal_manager()
+        {
+            LogIn("branch", "a1branch");
+            var trip = AppService.Invoke<PickUpAndDeliveryServiceClient, Trip>(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryInsert(
+                new Trip { Category = "送货", Status = "在途", BeginBranchID = "B1", Driver1Name = "李师傅" }));
+            var screen = new UCTripShortAbnormalManager();
+            FormDialog.Create(screen).Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_tripID").EditValue = trip.ID;
+
+            var found = (List<Trip>)Invoke(screen, "GetData");
+
+            Assert.Contains(found, x => x.ID == trip.ID && x.Driver1Name == "李师傅");
         }
 
         [Fact]
