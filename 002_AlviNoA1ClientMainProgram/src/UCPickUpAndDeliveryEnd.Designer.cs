@@ -100,14 +100,19 @@ namespace AlviNo.A1Client.MainProgram
             // 趟次表头
             //
             this.glu_VehicleID.Name = "glu_VehicleID";
+            this.glu_VehicleID.Tag = "VehicleID";
             this.glu_VehicleID.Properties.ReadOnly = true;
             this.glu_EndBranchID.Name = "glu_EndBranchID";
+            this.glu_EndBranchID.Tag = "EndBranchID";
             this.glu_EndBranchID.Properties.ReadOnly = true;
             this.txt_Driver1Name.Name = "txt_Driver1Name";
+            this.txt_Driver1Name.Tag = "Driver1Name";
             this.txt_Driver1Name.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Editor_MouseUp);
             this.txt_Driver1Mobile.Name = "txt_Driver1Mobile";
+            this.txt_Driver1Mobile.Tag = "Driver1Mobile";
             this.txt_Driver1Mobile.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Editor_MouseUp);
             this.txt_TotalDriverFee.Name = "txt_TotalDriverFee";
+            this.txt_TotalDriverFee.Tag = "TotalDriverFee";
             this.txt_TotalDriverFee.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Editor_MouseUp);
             this.txt_TotalDriverFee.EditValueChanged += new System.EventHandler(this.txt_TotalDriverFee_EditValueChanged);
             this.rg_taskType.Name = "rg_taskType";

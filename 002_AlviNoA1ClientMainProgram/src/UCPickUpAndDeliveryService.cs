@@ -51,9 +51,9 @@ namespace AlviNo.A1Client.MainProgram
         private Trip trip;
         private Trip bindingTrip;
         private TripBehalfItems isBehalfItems;
-        public UCPickUpAndDeliveryService()
+        public UCPickUpAndDeliveryService() : this(new A1Common.Model.Trip { Category = "接货" })
         {
-            InitializeComponent();
+            // Opened from the menu: a new trip, of the task type ShownInitialize starts with.
         }
         public UCPickUpAndDeliveryService(A1Common.Model.Trip trip)
         {

@@ -202,15 +202,19 @@ namespace A1Server
             {
                 roles.Add(id.Trim());
             }
-            HashSet<string> functions = new HashSet<string>();
+            // The roles' RoleFunction rows select the functions in SQL, so only those are read back.
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
             foreach (string role in roles)
             {
-                foreach (RoleFunction rf in All<RoleFunction>(" where RoleID = @r", new Dictionary<string, object> { { "@r", role } }))
-                {
-                    functions.Add(rf.FunctionID);
-                }
+                parameters.Add("@r" + parameters.Count, role);
             }
-            return All<Function>(" where IsEnabled = 'T'", null).Where(f => functions.Contains(f.ID)).OrderBy(f => f.Sequence).ToList();
+            if (parameters.Count == 0)
+            {
+                return new List<Function>();
+            }
+            string sql = string.Format(" where IsEnabled = 'T' and ID in (select FunctionID from {0} where RoleID in ({1}))",
+                Store.TableFor(typeof(RoleFunction)).Name, string.Join(", ", parameters.Keys.ToArray()));
+            return All<Function>(sql, parameters).OrderBy(f => f.Sequence).ToList();
         }
 
         /// <summary>
