@@ -19,8 +19,17 @@ namespace A1Client.Tests.TripsTail
     /// against the stand-in server (stubs/A1Server on 127.0.0.1:8731), then the rules they compute.
     /// </summary>
     [Collection("Screens")]
-    public class TripsTailTests
+    public class TripsTailTests : IDisposable
     {
+        /// <summary>Each test's dialogs are closed after it, so none is left listening when the next one logs in.</summary>
+        public void Dispose()
+        {
+            foreach (var form in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms)))
+            {
+                form.Dispose();
+            }
+        }
+
         sealed class Messages : MessageBase
         {
             public readonly List<string> Shown = new List<string>();
@@ -174,6 +183,24 @@ namespace A1Client.Tests.TripsTail
             Assert.True((bool)Invoke(screen, "CheckTripDriverFee", trip));
             trip.TotalDriverFee = 50.01m;
             Assert.False((bool)Invoke(screen, "CheckTripDriverFee", trip));
+        }
+
+        [Fact]
+        public void Company_change_list_shows_only_finished_out_going_trips()
+        {
+            LogIn();
+            Func<string, string> add = status => AppService.Invoke<TransportServiceClient, Trip>(AppService.TransportService, p => p.TripOutGoingAdd(new Trip
+            {
+                Category = "外发", Status = status, BeginCompanyID = "C1", BeginBranchID = "B1", BusinessDate = DateTime.Today
+            })).ID;
+            string finished = add("结束"), open = add("新单");
+            var list = Open(new UCCompanyOfChangeTripOutGoingList());
+            foreach (string id in new[] { finished, open })
+            {
+                Field<BaseEdit>(list, "txt_TripID").EditValue = id;
+                Invoke(list, "Search");
+                Assert.Equal(id == finished, Field<List<Trip>>(list, "fEditList").Exists(t => t.ID == id));
+            }
         }
     }
 }
