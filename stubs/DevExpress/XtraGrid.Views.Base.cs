@@ -190,7 +190,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetRowHandle(int dataSourceIndex) { int i = fRows.IndexOf(dataSourceIndex); return i < 0 ? InvalidRowHandle : i; }
 
         /// <summary>The item behind a row: the list's object, or a DataRowView for a DataTable.</summary>
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? fSource[fRows[rowHandle]] : null; }
+        // a row built before its list shrank in place (Clear/AddRange, then RefreshData) has no item any more
+        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) && fRows[rowHandle] < fSource.Count ? fSource[fRows[rowHandle]] : null; }
         public object GetFocusedRow() { return GetRow(fFocusedRowHandle); }
         public DataRow GetDataRow(int rowHandle) { var v = GetRow(rowHandle) as DataRowView; return v == null ? GetRow(rowHandle) as DataRow : v.Row; }
 

@@ -115,10 +115,11 @@ namespace AlviNo.A1Client.Forms.Generic
                 // inside ShowDialog, so the call is marshalled onto the thread that owns the form.
                 if (fForm.InvokeRequired || !fForm.IsHandleCreated)
                 {
-                    // A fast worker can get here before ShowDialog has created the window (and
-                    // InvokeRequired is false until then); the close waits for it, since Invoke
-                    // needs the window, and closing the form before it is shown would dispose it.
-                    while (!fForm.IsHandleCreated) Thread.Sleep(10);
+                    // A fast worker can get here before ShowDialog has shown the window (its handle
+                    // may not exist yet, or may be left from the last time it was shown); the close
+                    // waits until the dialog is up, since a close that comes first is lost and
+                    // ShowDialog would then never return.
+                    while (!fForm.IsHandleCreated || !fForm.Visible) Thread.Sleep(10);
                     fForm.Invoke(new Action(() => { fForm.Close(); }));
                 }
                 else

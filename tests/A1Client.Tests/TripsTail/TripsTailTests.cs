@@ -195,7 +195,7 @@ namespace A1Client.Tests.TripsTail
             })).ID;
             string finished = add("结束"), open = add("新单");
             var list = Open(new UCCompanyOfChangeTripOutGoingList());
-            foreach (string id in new[] { finished, open })
+            foreach (string id in new[] { open, finished })
             {
                 Field<BaseEdit>(list, "txt_TripID").EditValue = id;
                 Invoke(list, "Search");
