@@ -48,10 +48,10 @@ namespace AlviNo.A1Client.MainProgram
         private List<Task> list_hasSelectBranchToBranchTask = new List<Task>();
         private List<Task> list_hasSelectCollectTask = new List<Task>();
         /// <summary>
-        /// 传入的派车单，与界面上编辑的副本 bindingTrip（从菜单新建时为新的派车单）；isBehalfItems 为司机代收付项目设置。
+        /// 传入的派车单，与界面上编辑的副本 bindingTrip（从菜单打开时为新的接货派车单）；isBehalfItems 为司机代收付项目设置。
         /// </summary>
-        private Trip trip = new Trip();
-        private Trip bindingTrip = new Trip();
+        private Trip trip = new Trip { Category = "接货" };
+        private Trip bindingTrip = new Trip { Category = "接货" };
         private TripBehalfItems isBehalfItems;
 
         #region 构造函数

@@ -81,7 +81,11 @@ namespace AlviNo.A1Client.MainProgram
             link.Pushing = true;
             try
             {
-                edit.EditValue = property.GetValue(model, null);
+                // 模型没有值而编辑框本来就是空的，保持不动（不引发值改变事件）。
+                object value = property.GetValue(model, null);
+                object current = edit.EditValue;
+                if (value != null || !(current == null || current == DBNull.Value || "".Equals(current)))
+                    edit.EditValue = value;
             }
             finally
             {

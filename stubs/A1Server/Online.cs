@@ -57,6 +57,29 @@ namespace A1Server
             {
                 employee.LoginPassword = DESCryptoHelper.Encrypt(InitialPassword);
             }
+            // A new customer, branch, company, team or vehicle comes back with its business partner (the
+            // client broadcasts it to the partner look-ups): one is made from the item's own fields.
+            PropertyInfo partnerProperty = model.GetType().GetProperty("BusinessPartner");
+            PropertyInfo partnerID = model.GetType().GetProperty("BusinessPartnerID");
+            if (partnerProperty != null && partnerID != null && partnerProperty.GetValue(model, null) == null
+                && string.IsNullOrEmpty((string)partnerID.GetValue(model, null)))
+            {
+                PropertyInfo id = model.GetType().GetProperty("ID");
+                if (string.IsNullOrEmpty((string)id.GetValue(model, null))) id.SetValue(model, Store.NewID(), null);
+                BusinessPartner partner = new BusinessPartner { ID = Store.NewID(), LinkID = (string)id.GetValue(model, null) };
+                foreach (PropertyInfo p in typeof(BusinessPartner).GetProperties())
+                {
+                    PropertyInfo source = model.GetType().GetProperty(p.Name);
+                    if (p.Name != "ID" && p.Name != "LinkID" && source != null && source.PropertyType == p.PropertyType && p.CanWrite)
+                        p.SetValue(partner, source.GetValue(model, null), null);
+                }
+                string[] categories = { "Customer", "客户", "Vehicle", "车辆", "Team", "车队", "Branch", "内部网点", "Company", "内部公司" };
+                int index = Array.IndexOf(categories, model.GetType().Name);
+                if (index >= 0) partner.Category = categories[index + 1];
+                Store.Save(partner);
+                partnerID.SetValue(model, partner.ID, null);
+                partnerProperty.SetValue(model, partner, null);
+            }
             // Finance bills and reconciliation orders come without company and branch (the client
             // lists them by these): they get the logged-in employee's; a new bill is numbered and
             // starts in status Edit.

@@ -51,7 +51,7 @@ namespace DevExpress.XtraEditors.Repository
             return AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
         }
         public object GetValueByState(CheckState state) { return state == CheckState.Checked ? ValueChecked : state == CheckState.Unchecked ? ValueUnchecked : ValueGrayed; }
-        public override string GetDisplayText(FormatInfo format, object editValue) { var st = GetStateByValue(editValue); return st == CheckState.Checked ? "\u221A" : st == CheckState.Unchecked ? "" : "-"; }
+        public override string GetDisplayText(FormatInfo format, object editValue) { var st = GetStateByValue(editValue); return st == CheckState.Checked ? DisplayValueChecked ?? "\u221A" : st == CheckState.Unchecked ? DisplayValueUnchecked ?? "" : DisplayValueGrayed ?? "-"; }
     }
 
     public partial class RepositoryItemRadioGroup : RepositoryItem
