@@ -246,13 +246,13 @@ namespace AlviNo.A1Client.MainProgram
                     // second request.
                     IsOpenMode = true;
                     Text = string.Format("{0} - {1}", FunctionName, !IsOpenMode ? "新增" : fEditItem.OrderID);
-                    // A new record is announced as new, while a confirmed one is announced as
-                    // related, so listeners can refresh it.
+                    // A new record is announced as new (Insert, the default), while a confirmed one
+                    // is announced as Update, so the list replaces its row.
                     OnNotify(new NotifyEventArgs(Code, fEditItem));
                 }
                 else
                 {
-                    OnNotify(new NotifyEventArgs(Code, fEditItem, NotifyType.Related));
+                    OnNotify(new NotifyEventArgs(Code, fEditItem, NotifyType.Update));
                 }
                 // The form is refilled from the returned record so it shows what the service
                 // stored.

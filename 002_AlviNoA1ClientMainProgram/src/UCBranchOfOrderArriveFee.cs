@@ -277,7 +277,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     // Notify listeners before refilling so other views refresh to the cancelled
                     // record this call returned.
-                    OnNotify(new NotifyEventArgs(Code, fEditItem, NotifyType.Refresh));
+                    OnNotify(new NotifyEventArgs(Code, fEditItem, NotifyType.Update));
                     // Take the order from the returned record so Fill shows the server's copy of
                     // the order rather than the one held before the cancel.
                     fEditItemOrder = fEditItem.Order;

@@ -182,7 +182,9 @@ namespace AlviNo.A1Client.MainProgram
             {
                 return;
             }
-            if (e.NotifyType == NotifyType.Add)
+            // The dialog announces a new request as Insert and a confirmed or cancelled one as
+            // Update (NotifyType's own names), so these are the names waited for here.
+            if (e.NotifyType == NotifyType.Insert)
             {
                 OrderFeeModify item = e.Value as OrderFeeModify;
                 if (item == null)
@@ -196,7 +198,7 @@ namespace AlviNo.A1Client.MainProgram
                 AppSort.ByAddDateTimeDesc(fEditList);
                 UpdateDataSource();
             }
-            else if (e.NotifyType == NotifyType.Edit)
+            else if (e.NotifyType == NotifyType.Update)
             {
                 OrderFeeModify item = e.Value as OrderFeeModify;
                 if (item == null)

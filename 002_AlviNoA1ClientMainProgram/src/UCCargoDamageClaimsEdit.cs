@@ -403,7 +403,8 @@ namespace AlviNo.A1Client.MainProgram
                 return;
             }
 
-            if (e.NotifyType == NotifyType.New)
+            // UCCargoDamageApportion announces a new share as Insert (its default notice).
+            if (e.NotifyType == NotifyType.Insert)
             {
                 CargoDamageApportion model = e.Value as CargoDamageApportion;
                 bindingCargoDamage.List_CargoDamageApportion.Add(model);

@@ -573,9 +573,9 @@ namespace AlviNo.A1Client.MainProgram
             // ignored here.
             if (e.Code == Code) return;
 
-            // ReceiveNotify carries a new row from the add dialog. Any other type is an edit of an
-            // existing row.
-            if (e.NotifyType == NotifyType.ReceiveNotify)
+            // Insert (UCCargoDamageApportion's default notice) carries a new row from the add
+            // dialog. Any other type is an edit of an existing row.
+            if (e.NotifyType == NotifyType.Insert)
             {
                 var model = e.Value as CargoDamageApportion;
                 bindingCargoDamage.List_CargoDamageApportion.Add(model);

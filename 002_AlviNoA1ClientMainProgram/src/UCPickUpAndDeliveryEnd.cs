@@ -242,7 +242,9 @@ namespace AlviNo.A1Client.MainProgram
             {
                 return;
             }
-            if (e.NotifyType == NotifyType.FunctionChanged)
+            // UCOrder announces the converted task with the two-argument NotifyEventArgs, i.e. as
+            // Insert.
+            if (e.NotifyType == NotifyType.Insert)
             {
                 var model = e.Value as Task;
                 //重新确认预订单转承运单时，需要将预订前中原承运单对象去掉
