@@ -96,7 +96,8 @@ namespace AlviNo.A1Client.MainProgram
         private static PropertyInfo FindProperty(Type type, string name)
         {
             if (string.IsNullOrEmpty(name)) return null;
-            PropertyInfo p = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+            // 设计器的 Tag 与模型属性名大小写不一定相同（UCPreOrderEdit 的 "LinkMan" 对 PreOrder.Linkman），不分大小写查找。
+            PropertyInfo p = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
             return p != null && p.CanRead && p.GetIndexParameters().Length == 0 ? p : null;
         }
 
