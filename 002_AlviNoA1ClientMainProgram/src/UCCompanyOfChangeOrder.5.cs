@@ -126,7 +126,9 @@ namespace AlviNo.A1Client.MainProgram
             }
 
             //代收货款
-            if (txt_CODAmount.EditValueToDecimal() != 0)
+            // The fee editors are plain TextEdits, which hold null (not 0) when empty, as Fill
+            // leaves a zero fee; the checks below pass 0 as the default, as UCOrder does.
+            if (txt_CODAmount.EditValueToDecimal(0) != 0)
             {
                 // Return mode is only asked for when a cash-on-delivery amount is entered; bank
                 // name, account and holder are only needed for the transfer mode.
@@ -146,13 +148,13 @@ namespace AlviNo.A1Client.MainProgram
             }
 
             //代垫费
-            if (txt_ReimburseFee.EditValueToDecimal() != 0)
+            if (txt_ReimburseFee.EditValueToDecimal(0) != 0)
             {
                 xValidation.Validate(lk_ReimburseExternalBranchID.EditValue, lk_ReimburseExternalBranchID, ValidationDescription.Create("合作公司"));
             }
 
             //网点业务费
-            if (txt_BranchBusinessFee.EditValueToDecimal() != 0)
+            if (txt_BranchBusinessFee.EditValueToDecimal(0) != 0)
             {
                 xValidation.Validate(lk_BusinessBranchID.EditValue, lk_BusinessBranchID, ValidationDescription.Create("业务网点"));
             }
@@ -232,7 +234,7 @@ namespace AlviNo.A1Client.MainProgram
             }
 
             //代扣验证
-            if (txt_CODAmount.EditValueToDecimal() == 0 && xDeductionFee != 0)
+            if (txt_CODAmount.EditValueToDecimal(0) == 0 && xDeductionFee != 0)
             {
                 xValidation.Append(new ValidationItem(txt_CODAmount, "【代收货款】未填写，不允许有【代扣】！"));
             }

@@ -289,7 +289,9 @@ namespace AlviNo.A1Client.MainProgram
 			Order itemOrder = (fEditItem == null) ? new Order() : fEditItem.DeepClone();
 			itemOrder.FromSelfOrder = fEditInitOrder;
 			itemOrder.ID = txt_ID.EditValueToString();
-			itemOrder.BusinessDate = new DateTime?(date_BusinessDate.DateTime);
+			// 托运日期 is a date: the editor starts at DateTime.Now, so its time of day is dropped, as
+			// the change-order and trip screens store it.
+			itemOrder.BusinessDate = new DateTime?(date_BusinessDate.DateTime.Date);
 			itemOrder.SenderName = txt_SenderName.EditValueToString();
 			// The phone numbers are converted with NumericConvert.ToDBC before they are stored.
 			// The remembering hashes below are computed from these converted values.
