@@ -85,6 +85,17 @@ namespace AlviNo.A1Client.MainProgram
             txt_TotalAmount.EditValue = Total(item.BillDetails);
         }
 
+        // The look-up reads back its chosen customer only once it has built its list and bound it.
+        public override void LoadInitialize()
+        {
+            lk_ReceiverBusinessPartner.LoadInitialize();
+        }
+
+        public override void ShownInitialize()
+        {
+            lk_ReceiverBusinessPartner.ShownInitialize();
+        }
+
         protected override void Call(string caption)
         {
             try
