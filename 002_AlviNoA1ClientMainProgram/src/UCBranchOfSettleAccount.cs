@@ -306,7 +306,7 @@ namespace AlviNo.A1Client.MainProgram {
             this.rg_SettleAccountType.Location = new Point(78, 88);
             this.rg_SettleAccountType.Name = "rg_SettleAccountType";
             this.rg_SettleAccountType.Properties.Items.AddRange(new RadioGroupItem[] {
-                new RadioGroupItem(" 现金账户", "现金账户", false),
+                new RadioGroupItem("现金账户", "现金账户", false),
                 new RadioGroupItem("银行账户", "银行账户")});
             this.rg_SettleAccountType.Size = new Size(347, 25);
             this.rg_SettleAccountType.StyleController = this.layoutControl1;

@@ -94,7 +94,7 @@ namespace AlviNo.A1Client.MainProgram
             this.rg_SettleAccountType.Location = new System.Drawing.Point(78, 88);
             this.rg_SettleAccountType.Name = "rg_SettleAccountType";
             this.rg_SettleAccountType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(" 现金账户", "现金账户", false),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("现金账户", "现金账户", false),
             new DevExpress.XtraEditors.Controls.RadioGroupItem("银行账户", "银行账户")});
             this.rg_SettleAccountType.Size = new System.Drawing.Size(347, 25);
             this.rg_SettleAccountType.StyleController = this.layoutControl1;

@@ -138,8 +138,7 @@ namespace AlviNo.A1Client.MainProgram
             this.editItem.Temporary.BankName = te_BankName.Text.Trim();
             this.editItem.Temporary.BankAccount = te_BankAccount.Text.Trim();
             this.editItem.Temporary.BankBranch = te_AccountOpeningBranch.Text.Trim();
-            // EditValue is the item value, "现金账户" or "银行账户", not the caption; the cash caption
-            // carries a leading space that must not be stored.
+            // EditValue is the item value, "现金账户" or "银行账户", as the list's guards test it.
             this.editItem.Temporary.AccountType = rg_SettleAccountType.EditValue.ToString();
             this.editItem.Temporary.Remark = me_Remark.Text.Trim();
             this.editItem.Temporary.Category = AppOnline.Current.OnlineCompany.Value.Category;
