@@ -183,6 +183,12 @@ namespace AlviNo.A1Client.MainProgram
             // A new zone is built when none is loaded; otherwise a deep clone is edited, so
             // fEditItem stays unchanged if the server call fails.
             var itemZone = fEditItem == null ? new Zone() : fEditItem.DeepClone();
+            // A new zone belongs to the employee's company and branch, as UCBranchOfZoneList lists zones by branch.
+            if (!IsOpenMode)
+            {
+                itemZone.CompanyID = AppOnline.Current.OnlineEmployee.Value.CompanyID;
+                itemZone.BranchID = AppOnline.Current.OnlineEmployee.Value.BranchID;
+            }
             itemZone.Name = txt_Name.EditValueToString();
             itemZone.HelpCode = txt_HelpCode.EditValueToString();
             itemZone.ZoneRegionList = new List<ZoneRegion>();
