@@ -438,10 +438,11 @@ namespace AlviNo.A1Client.MainProgram
                 switch (text)
                 {
                     case "调整中":
+                        // 到货四费确认 takes only 调整中 tasks, so it is enabled here.
                         functionButton.Enabled = true;
                         this.btn_menuModify.Enabled = true;
-                        this.btn_menuConfirm.Enabled = false;
-                        functionButton2.Enabled = false;
+                        this.btn_menuConfirm.Enabled = true;
+                        functionButton2.Enabled = true;
                         break;
                     case "正常":
                         functionButton.Enabled = true;
