@@ -12,8 +12,9 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class UCLoadGoodsForPickUpTask : LoadGoodsDialog
     {
+        // 接货任务带的是预订单，没有运单：列取预订单自己的联系人与接货地址（ReceiverStreet，同接货列表）。
         public UCLoadGoodsForPickUpTask(Trip trip)
-            : base(trip, "PreOrder.SenderName:发货人", "PreOrder.SenderStreet:接货地址", "PreOrder.CargoName:货物", "Status:状态")
+            : base(trip, "PreOrder.Linkman:发货人", "PreOrder.ReceiverStreet:接货地址", "PreOrder.CargoName:货物", "Status:状态")
         {
         }
 

@@ -141,7 +141,7 @@ namespace AlviNo.A1Client.MainProgram
             this.col_DeliverDriverFee.FieldName = "DriverFee";
             this.col_DeliverDriverFee.Name = "col_DeliverDriverFee";
             this.InitTaskGrid(this.gc_selectPickUpTask, this.gv_selectPickUpTask, this.ce_isSuccessPickUpTask, false, this.col_pickupDriverFee,
-                "PreOrder.SenderName:发货人", "PreOrder.SenderStreet:接货地址", "PreOrder.CargoName:货物", "Status:状态");
+                "PreOrder.Linkman:发货人", "PreOrder.ReceiverStreet:接货地址", "PreOrder.CargoName:货物", "Status:状态"); // a pick-up task's PreOrder has no SenderName/SenderStreet
             this.InitTaskGrid(this.gc_selectDeliverTask, this.gv_selectDeliverTask, this.ce_isSuccessDeliverTask, true, this.col_DeliverDriverFee,
                 "OrderID:单号", "Order.ReceiverName:收货人", "Order.ReceiverStreet:送货地址", "Order.CargoName:货物", "Order.CargoPiece:件数", "NextWarehouseName:库位", "Status:状态");
             this.InitTaskGrid(this.gc_selectBranchToBranchTask, this.gv_selectBranchToBranchTask, this.ce_isSuccessBranchToBranchTask, true, null,

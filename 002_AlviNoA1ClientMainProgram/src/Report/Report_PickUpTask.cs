@@ -7,7 +7,8 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class Report_PickUpTask : SimpleTripTaskReport
     {
-        public Report_PickUpTask() : base("短途-接货运输协议")
+        // 接货任务带的是预订单（PreOrder），没有运单：发货人、货物、件数取预订单自己的字段。
+        public Report_PickUpTask() : base("短途-接货运输协议", "PreOrder.LinkmanInfo", "PreOrder.CargoName", "PreOrder.CargoPiece")
         {
         }
 

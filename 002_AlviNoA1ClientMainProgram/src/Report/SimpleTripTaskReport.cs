@@ -9,14 +9,15 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class SimpleTripTaskReport : SimpleReport
     {
-        protected SimpleTripTaskReport(string title) : base(title)
+        /// <param name="sender">发货人、货物、件数的字段：默认取任务的运单，接货任务取其预订单的。</param>
+        protected SimpleTripTaskReport(string title, string sender = "Order.GridSender_Name_Phone", string cargo = "Order.GridCargoName", string piece = "Order.GridCargoPiece") : base(title)
         {
             Column("序号", "Num");
             Column("运单号", "OrderID");
-            Column("发货人", "Order.GridSender_Name_Phone");
+            Column("发货人", sender);
             Column("收货人", "Order.GridReceiver_Name_Phone");
-            Column("货物", "Order.GridCargoName");
-            Column("件数", "Order.GridCargoPiece");
+            Column("货物", cargo);
+            Column("件数", piece);
             Column("代收货款", "Order.NullableCODAmount", "{0:#,##0.00}");
             Column("到付", "Order.NullableArriveFee", "{0:#,##0.00}");
             Column("司机费", "NullableDriverFee", "{0:#,##0.00}");
