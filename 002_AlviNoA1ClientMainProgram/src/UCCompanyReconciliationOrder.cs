@@ -29,12 +29,6 @@ namespace AlviNo.A1Client.MainProgram
             get { return BillType.公司对账单.ToString(); }
         }
 
-        /// <summary>UCCompanyReconciliationOrderList 只对 新单 放开修改、确认、作废。</summary>
-        protected override string NewStatus
-        {
-            get { return BillStatus.新单.ToString(); }
-        }
-
         protected override void Print(ReconciliationOrder item)
         {
             PrintManager.PrintCompanyReconciliationOrder(item);

@@ -297,12 +297,14 @@ namespace AlviNo.A1Client.MainProgram
                 if (AppOnline.Current.OnlineEmployee.Value.Grade == "网点" || item.BranchID == null)
                 {
                     // Edit, confirm and void apply only to new statements. Unconfirm applies only
-                    // to confirmed ones, and restore only to voided ones.
-                    Buttons.SetButton("修改", true, hasItem && item.Status == BillStatus.新单.ToString());
-                    Buttons.SetButton("确认", !hasItem || item.Status == BillStatus.新单.ToString(), hasItem && item.Status == BillStatus.新单.ToString());
-                    Buttons.SetButton("取消确认", false, hasItem && item.Status == BillStatus.已确认.ToString());
-                    Buttons.SetButton("作废", !hasItem || item.Status == BillStatus.新单.ToString(), hasItem && item.Status == BillStatus.新单.ToString());
-                    Buttons.SetButton("反作废", hasItem && item.Status == BillStatus.已作废.ToString(), hasItem && item.Status == BillStatus.已作废.ToString());
+                    // to confirmed ones, and restore only to voided ones. The statuses are the
+                    // words the status filter and ReconciliationOrder.StatusCN read (Edit 新单据,
+                    // Confirm 已确认, Cancel 已作废), as the other statement lists test them.
+                    Buttons.SetButton("修改", true, hasItem && item.Status == BillStatus.Edit.ToString());
+                    Buttons.SetButton("确认", !hasItem || item.Status == BillStatus.Edit.ToString(), hasItem && item.Status == BillStatus.Edit.ToString());
+                    Buttons.SetButton("取消确认", false, hasItem && item.Status == BillStatus.Confirm.ToString());
+                    Buttons.SetButton("作废", !hasItem || item.Status == BillStatus.Edit.ToString(), hasItem && item.Status == BillStatus.Edit.ToString());
+                    Buttons.SetButton("反作废", hasItem && item.Status == BillStatus.Cancel.ToString(), hasItem && item.Status == BillStatus.Cancel.ToString());
                 }
                 else
                 {//公司对账单不能修改，确定，作废，反作废按钮。

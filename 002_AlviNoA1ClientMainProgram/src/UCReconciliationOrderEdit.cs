@@ -18,7 +18,7 @@ namespace AlviNo.A1Client.MainProgram
 {
     /// <summary>
     /// 对账单编辑（网点、公司、签单客户、司机、外部网点对账单共用）：选往来单位，“取流水”取本方与其之间
-    /// 尚未对账的流水作明细，保存时按明细算出合计金额。各对账单只在 ReconciliationOrderType、新单状态与往来单位范围上不同。
+    /// 尚未对账的流水作明细，保存时按明细算出合计金额。各对账单只在 ReconciliationOrderType 与往来单位范围上不同。
     /// 明细金额（ZFAmount）取流水金额，本方为贷方的正数取负，与列表界面取明细时的算法相同；
     /// 合计金额 = 明细金额之和 − 返利 − 货损。
     /// </summary>
@@ -38,12 +38,6 @@ namespace AlviNo.A1Client.MainProgram
 
         /// <summary>保存时写入 ReconciliationOrderType 的单据类型，与列表查询所用相同。</summary>
         protected abstract string ReconciliationOrderType { get; }
-
-        /// <summary>新单的状态，与其列表判断可否修改、确认所读的相同（公司对账单为 新单，其余为 Edit）。</summary>
-        protected virtual string NewStatus
-        {
-            get { return BillStatus.Edit.ToString(); }
-        }
 
         protected UCReconciliationOrderEdit()
         {
@@ -211,7 +205,7 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         internal bool Save()
         {
-            if (fEditItem.Status != null && fEditItem.Status != NewStatus)
+            if (fEditItem.Status != null && fEditItem.Status != BillStatus.Edit.ToString())
             {
                 MessageBase.Current.Warn("只有编辑状态的对账单可以保存！");
                 return false;
@@ -239,7 +233,7 @@ namespace AlviNo.A1Client.MainProgram
             bool isNew = !IsOpenMode;
             if (isNew)
             {
-                item.Status = NewStatus;
+                item.Status = BillStatus.Edit.ToString();
                 item.CompanyID = AppOnline.Current.OnlineEmployee.Value.CompanyID;
                 item.BranchID = AppOnline.Current.OnlineEmployee.Value.BranchID;
                 item.Operator = AppOnline.Current.OnlineEmployee.Value.ID;

@@ -50,7 +50,7 @@ namespace AlviNo.A1Common.Model
         Init,
 
         /// <summary>
-        /// 新单（公司对账单）
+        /// 新单
         /// </summary>
         新单,
 
@@ -70,7 +70,7 @@ namespace AlviNo.A1Common.Model
         Paymented,
 
         /// <summary>
-        /// 已确认（公司对账单）
+        /// 已确认
         /// </summary>
         已确认,
 
@@ -100,7 +100,7 @@ namespace AlviNo.A1Common.Model
         UnAudit,
 
         /// <summary>
-        /// 已作废（公司对账单、其他收款单）
+        /// 已作废（其他收款单）
         /// </summary>
         已作废,
 
