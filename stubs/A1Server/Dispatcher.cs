@@ -28,9 +28,16 @@ namespace A1Server
             {
                 Type contractType = Array.Find(Program.Contracts, t => t.Name == contract);
                 MethodInfo method = contractType.GetMethod(operation);
-                object result = contract == "IOnlineService"
-                    ? Online.Invoke(operation, args)
-                    : Answer(contractType, method, args);
+                object result;
+                if (contract == "IOnlineService")
+                {
+                    result = Online.Invoke(operation, args);
+                }
+                else if (!Transport.TryInvoke(operation, args, out result))
+                {
+                    result = Answer(contractType, method, args);
+                }
+                result = Transport.Answered(result);
                 if (result == null && returnType.IsValueType && returnType != typeof(void))
                 {
                     result = Activator.CreateInstance(returnType);

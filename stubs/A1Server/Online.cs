@@ -150,7 +150,7 @@ namespace A1Server
             return Store.Find(typeof(T), whereSql, parameters).Cast<T>().ToList();
         }
 
-        private static Employee CurrentEmployee()
+        public static Employee CurrentEmployee()
         {
             Employee employee = Get<Employee>("ID", Header("THEmployeeID"));
             if (employee == null)
