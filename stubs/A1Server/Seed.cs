@@ -1,11 +1,16 @@
 // Stand-in for the A1 server, which is not part of this project: loads seed.xml into an empty database.
 //   <X Prop="value" .../>     a model X of AlviNo.A1Common.Model with those properties; a child element
 //                             names a model property of X, or the model of one of its lists
-//   <Menu ID Name Sequence>   a menu Function; its <Screen Type Name [Dialog] [Menu="false"]/> children are
-//                             Functions of AlviNo.A1Client.MainProgram.exe, each with one permission
+//   <Menu ID Name Sequence>   a menu Function; its <Screen Type Name [ID] [Dialog] [Menu="false"]/> children
+//                             are Functions of AlviNo.A1Client.MainProgram.exe, each with one permission
 //                             Function per name in <Permissions> (ID = screen ID + name, as the screens'
 //                             buttons check it)
-//   <Role Functions="...">    a Role with RoleFunction rows for the listed functions and all under them
+//   <Role Grade Functions="M1 ...">  a Role with RoleFunction rows for the listed menus and all under them.
+//                             Each grade holds its own copy of a menu, made for the first role of that grade
+//                             that names it: every Function of the copy carries the grade (the role screens
+//                             list functions by grade) and an ID starting with the grade's digit (平台 1,
+//                             公司 2, 网点 3; "3M1", "3M101"), or the one of a screen's IDs (ID="F201015
+//                             F301044") with that digit, as the client looks those up (001 Schema/AppFunction.cs).
 //   Employee LoginPassword is written in clear in the file and stored DES-encrypted, as the client sends it.
 using System;
 using System.Collections;
@@ -24,6 +29,11 @@ namespace A1Server
         public const string ProgramAssembly = "AlviNo.A1Client.MainProgram.exe";
         public const string ScreenNamespace = "AlviNo.A1Client.MainProgram.";
 
+        /// <summary>
+        /// The grades in the order of their digit in function IDs.
+        /// </summary>
+        private static readonly string[] Grades = { "平台", "公司", "网点" };
+
         public static void Load(string path)
         {
             XmlDocument doc = new XmlDocument();
@@ -31,6 +41,7 @@ namespace A1Server
             doc.Load(path);
             XmlElement root = doc.DocumentElement;
             string[] permissions = Words(root.SelectSingleNode("Permissions") == null ? "" : root.SelectSingleNode("Permissions").InnerText);
+            Dictionary<string, XmlElement> menus = new Dictionary<string, XmlElement>();
             List<Function> functions = new List<Function>();
             foreach (XmlElement e in root.ChildNodes.OfType<XmlElement>())
             {
@@ -40,29 +51,7 @@ namespace A1Server
                 }
                 if (e.Name == "Menu")
                 {
-                    Function menu = (Function)Read(e, typeof(Function), "Screen");
-                    menu.IsMenu = true;
-                    menu.IsEnabled = true;
-                    functions.Add(menu);
-                    int sequence = 0;
-                    foreach (XmlElement s in e.SelectNodes("Screen"))
-                    {
-                        Function screen = (Function)Read(s, typeof(Function), null, "Type", "Dialog", "Menu");
-                        sequence++;
-                        screen.ID = screen.ID ?? string.Format("{0}{1:00}", menu.ID, sequence);
-                        screen.ParentID = menu.ID;
-                        screen.Sequence = sequence;
-                        screen.IsMenu = s.GetAttribute("Menu") != "false";
-                        screen.IsEnabled = true;
-                        screen.IsTabPageMode = s.GetAttribute("Dialog") != "true";
-                        screen.AssemblyName = ProgramAssembly;
-                        screen.TypeName = ScreenNamespace + s.GetAttribute("Type");
-                        functions.Add(screen);
-                        foreach (string permission in permissions)
-                        {
-                            functions.Add(new Function { ID = screen.ID + permission, ParentID = screen.ID, Name = permission, IsEnabled = true });
-                        }
-                    }
+                    menus[e.GetAttribute("ID")] = e;
                     continue;
                 }
                 Type type = Store.ModelType(e.Name);
@@ -80,10 +69,15 @@ namespace A1Server
                 Role role = model as Role;
                 if (role != null)
                 {
-                    ILookup<string, Function> children = functions.ToLookup(p => p.ParentID ?? "");
+                    string digit = (Array.IndexOf(Grades, role.Grade) + 1).ToString();
                     foreach (string id in Words(e.GetAttribute("Functions")))
                     {
-                        foreach (Function f in Under(functions, children, id))
+                        if (!functions.Exists(p => p.ID == digit + id))
+                        {
+                            functions.AddRange(Menu(menus[id], role.Grade, digit, permissions));
+                        }
+                        ILookup<string, Function> children = functions.ToLookup(p => p.ParentID ?? "");
+                        foreach (Function f in Under(functions, children, digit + id))
                         {
                             Store.Save(new RoleFunction { RoleID = role.ID, FunctionID = f.ID });
                         }
@@ -95,6 +89,42 @@ namespace A1Server
                 Store.Save(f);
             }
             Console.WriteLine("A1Server: seed loaded from {0} ({1} functions)", path, functions.Count);
+        }
+
+        /// <summary>
+        /// A grade's copy of a menu: the menu, its screens and their permissions.
+        /// </summary>
+        private static List<Function> Menu(XmlElement e, string grade, string digit, string[] permissions)
+        {
+            List<Function> functions = new List<Function>();
+            Function menu = (Function)Read(e, typeof(Function), "Screen");
+            menu.ID = digit + menu.ID;
+            menu.Grade = grade;
+            menu.IsMenu = true;
+            menu.IsEnabled = true;
+            functions.Add(menu);
+            int sequence = 0;
+            foreach (XmlElement s in e.SelectNodes("Screen"))
+            {
+                Function screen = (Function)Read(s, typeof(Function), null, "ID", "Type", "Dialog", "Menu");
+                sequence++;
+                screen.ID = Words(s.GetAttribute("ID")).FirstOrDefault(p => p.Substring(1, 1) == digit)
+                    ?? string.Format("{0}{1:00}", menu.ID, sequence);
+                screen.Grade = grade;
+                screen.ParentID = menu.ID;
+                screen.Sequence = sequence;
+                screen.IsMenu = s.GetAttribute("Menu") != "false";
+                screen.IsEnabled = true;
+                screen.IsTabPageMode = s.GetAttribute("Dialog") != "true";
+                screen.AssemblyName = ProgramAssembly;
+                screen.TypeName = ScreenNamespace + s.GetAttribute("Type");
+                functions.Add(screen);
+                foreach (string permission in permissions)
+                {
+                    functions.Add(new Function { ID = screen.ID + permission, Grade = grade, ParentID = screen.ID, Name = permission, IsEnabled = true });
+                }
+            }
+            return functions;
         }
 
         private static string[] Words(string text)
