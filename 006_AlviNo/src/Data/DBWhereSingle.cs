@@ -55,9 +55,18 @@ namespace AlviNo.Data
 			}
 		}
 
+		/// <summary>
+		/// The value of the parameter GetSql names; a partial match gets its wildcards here (DBOperator:
+		/// Like %v%, LikeLeft v%, LikeRight %v).
+		/// </summary>
 		public override void AddParametersTo(System.Collections.Generic.IDictionary<string, object> parameters)
 		{
-			parameters.Add("@" + Field.ParameterName, Value);
+			object value = Value;
+			if (Operator == DBOperator.Like || Operator == DBOperator.LikeLeft || Operator == DBOperator.LikeRight)
+			{
+				value = (Operator == DBOperator.LikeLeft ? "" : "%") + Value + (Operator == DBOperator.LikeRight ? "" : "%");
+			}
+			parameters.Add("@" + Field.ParameterName, value);
 			base.AddParametersTo(parameters);
 		}
 
