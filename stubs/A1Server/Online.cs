@@ -57,51 +57,49 @@ namespace A1Server
             {
                 employee.LoginPassword = DESCryptoHelper.Encrypt(InitialPassword);
             }
-            // A new customer, branch, company, team or vehicle comes back with its business partner (the
-            // client broadcasts it to the partner look-ups): one is made from the item's own fields.
+            // A customer, branch, company, team or vehicle comes back with its business partner (the
+            // client broadcasts it to the partner look-ups): a new one gets one made from its own
+            // fields, a stored one its stored partner with the fields it gives brought up to date.
             PropertyInfo partnerProperty = model.GetType().GetProperty("BusinessPartner");
             PropertyInfo partnerID = model.GetType().GetProperty("BusinessPartnerID");
-            if (partnerProperty != null && partnerID != null && partnerProperty.GetValue(model, null) == null
-                && string.IsNullOrEmpty((string)partnerID.GetValue(model, null)))
+            if (partnerProperty != null && partnerID != null && partnerProperty.GetValue(model, null) == null)
             {
                 PropertyInfo id = model.GetType().GetProperty("ID");
                 if (string.IsNullOrEmpty((string)id.GetValue(model, null))) id.SetValue(model, Store.NewID(), null);
-                BusinessPartner partner = new BusinessPartner { ID = Store.NewID(), LinkID = (string)id.GetValue(model, null) };
+                BusinessPartner partner = Get<BusinessPartner>("ID", partnerID.GetValue(model, null));
+                bool isNew = partner == null;
+                partner = partner ?? new BusinessPartner { ID = Store.NewID(), LinkID = (string)id.GetValue(model, null) };
                 foreach (PropertyInfo p in typeof(BusinessPartner).GetProperties())
                 {
                     PropertyInfo source = model.GetType().GetProperty(p.Name);
-                    if (p.Name != "ID" && p.Name != "LinkID" && source != null && source.PropertyType == p.PropertyType && p.CanWrite)
-                        p.SetValue(partner, source.GetValue(model, null), null);
+                    object value = source == null ? null : source.GetValue(model, null);
+                    if (p.Name != "ID" && p.Name != "LinkID" && (isNew || (p.Name != "Category" && value != null)) && source != null && source.PropertyType == p.PropertyType && p.CanWrite)
+                        p.SetValue(partner, value, null);
                 }
-                string[] categories = { "Customer", "客户", "Vehicle", "车辆", "Team", "车队", "Branch", "内部网点", "Company", "内部公司" };
+                // A branch's partner has the branch's own category (内部网点 or 外部网点).
+                string[] categories = { "Customer", "客户", "Vehicle", "车辆", "Team", "车队", "Company", "内部公司" };
                 int index = Array.IndexOf(categories, model.GetType().Name);
-                if (index >= 0) partner.Category = categories[index + 1];
+                if (isNew && index >= 0) partner.Category = categories[index + 1];
                 Store.Save(partner);
                 partnerID.SetValue(model, partner.ID, null);
                 partnerProperty.SetValue(model, partner, null);
             }
-            // Finance bills and reconciliation orders come without company and branch (the client
-            // lists them by these): they get the logged-in employee's; a new bill is numbered and
-            // starts in status Edit.
-            if (model is Bill || model is ReconciliationOrder)
+            // A new bill is numbered and starts in status Edit.
+            Bill bill = model as Bill;
+            if (bill != null && string.IsNullOrEmpty(bill.ID))
             {
-                Bill bill = model as Bill;
-                if (bill != null && string.IsNullOrEmpty(bill.ID))
-                {
-                    bill.BillNum = bill.BillNum ?? DateTime.Now.ToString("yyyyMMddHHmmssfff");
-                    bill.Status = bill.Status ?? "Edit";
-                }
-                EmployeeOnline online = Get<EmployeeOnline>("ID", Header("THOnlineID"));
-                Employee by = online == null ? null : Get<Employee>("ID", online.EmployeeID);
-                foreach (string name in new[] { "CompanyID", "BranchID" })
-                {
-                    PropertyInfo p = model.GetType().GetProperty(name);
-                    if (by != null && string.IsNullOrEmpty((string)p.GetValue(model, null)))
-                    {
-                        p.SetValue(model, name == "CompanyID" ? by.CompanyID : by.BranchID, null);
-                    }
-                }
+                bill.BillNum = bill.BillNum ?? DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                bill.Status = bill.Status ?? "Edit";
             }
+        }
+
+        /// <summary>
+        /// The employee logged in on the session of the call (its THOnlineID header), or null.
+        /// </summary>
+        public static Employee Session()
+        {
+            EmployeeOnline online = Get<EmployeeOnline>("ID", Header("THOnlineID"));
+            return online == null ? null : Get<Employee>("ID", online.EmployeeID);
         }
 
         private static Exception Refuse(string message, string number)
