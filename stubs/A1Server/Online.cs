@@ -62,7 +62,7 @@ namespace A1Server
             // fields, a stored one its stored partner with the fields it gives brought up to date.
             PropertyInfo partnerProperty = model.GetType().GetProperty("BusinessPartner");
             PropertyInfo partnerID = model.GetType().GetProperty("BusinessPartnerID");
-            if (partnerProperty != null && partnerID != null && partnerProperty.GetValue(model, null) == null)
+            if (partnerProperty != null && partnerID != null)
             {
                 PropertyInfo id = model.GetType().GetProperty("ID");
                 if (string.IsNullOrEmpty((string)id.GetValue(model, null))) id.SetValue(model, Store.NewID(), null);
