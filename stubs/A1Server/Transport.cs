@@ -1,7 +1,7 @@
 // Stand-in for the A1 server, which is not part of this project: the business steps of orders, tasks,
 // trips, pick-up and delivery, signing, settlements, order-fee adjustments and the business-by-date
-// report. The dispatcher hands each operation named in Rules to its rule; every other operation takes
-// the generic path, and the tasks and adjustments any answer holds carry their order.
+// report, one named rule per operation that needs one (Dispatcher.Rules); the answer rules then apply
+// to what they return.
 //   An order lives in one task (leg) per branch it passes: Task.CreateFrom(order) at its begin branch,
 //   Task.CreateFrom(task) at each branch a trip brings it to. A trip is stored without its lists; its
 //   routes are Route rows and its tasks the Task rows that carry its ID, put back into the lists the
@@ -21,108 +21,77 @@ namespace A1Server
 {
     public static class Transport
     {
-        private static readonly Dictionary<string, Func<object[], object>> Rules = new Dictionary<string, Func<object[], object>>
-        {
-            { "OrderAdd", a => OrderAdd((Order)a[0]) },
-            { "TaskGetBy", a => LastTask((string)a[0]) },
-            { "GetTaskAndOrderCargoList", a => CargoAndTask(a) },
-            { "TripDirectDeliveryGet", a => WithOrder(One<Task>((string)a[0])) },
-            { "TripSenderAdd", a => SaveTrip((Trip)a[0], "长途", "CT") },
-            { "TripSenderModify", a => SaveTrip((Trip)a[0], "长途", "CT") },
-            { "TripSenderChange", a => SaveTrip((Trip)a[0], "长途", "CT") },
-            { "TripSenderDepart", a => Depart((Trip)a[0]) },
-            { "TripSenderGet", a => Answer(One<Trip>((string)a[0]), null) },
-            { "TripReceiverGet", a => Answer(One<Trip>((string)a[0]), Me().BranchID) },
-            { "TripReceiverArrive", a => Arrive((Trip)a[0]) },
-            { "TripOutGoingAdd", a => SaveTrip((Trip)a[0], "外发", "WF") },
-            { "TripOutGoingModify", a => SaveTrip((Trip)a[0], "外发", "WF") },
-            { "TripOutGoingChange", a => SaveTrip((Trip)a[0], "外发", "WF") },
-            { "TripOutGoingGetBy", a => Answer(Store.Find(typeof(Trip), (DBWhereBase)a[0]).Cast<Trip>().FirstOrDefault(), null) },
-            { "TripOutGoingConfirm", a => OutGoingConfirm((Trip)a[0]) },
-            { "TripOutGoingSignConfirmTask", a => Sign((Task)a[0]) },
-            { "TripDirectDeliverySign", a => Sign((Task)a[0]) },
-            { "CustomerSelf", a => CustomerSelf((Order)a[0]) },
-            { "CustomerUnConfirm", a => CustomerUnConfirm((Order)a[0]) },
-            { "PickUpAndDeliveryInsert", a => SaveShortTrip((Trip)a[0], true, false) },
-            { "PickUpAndDeliveryUpdate", a => SaveShortTrip((Trip)a[0], true, false) },
-            { "PickUpAndDeliveryInTransitSave", a => SaveShortTrip((Trip)a[0], true, false) },
-            { "PickUpAndDeliverySendCar", a => SaveShortTrip((Trip)a[0], true, true) },
-            { "TripShortAbnormalBaseInfo", a => SaveShortTrip((Trip)a[0], false, false) },
-            { "DeliveryModifyDriverFee", a => SaveShortTrip((Trip)a[0], false, false) },
-            { "ReplenishmentPickUpTask", a => LoadShortTasks((Trip)a[0]) },
-            { "ReplenishmentDeliverTask", a => LoadShortTasks((Trip)a[0]) },
-            { "ReplenishmentBranchToBranchTask", a => LoadShortTasks((Trip)a[0]) },
-            { "UpdateTheTaskOfDistinabtionBranch", a => LoadShortTasks((Trip)a[0]) },
-            { "DischargeDeliverTask", a => Discharge((Trip)a[0]) },
-            { "DischargeBranchToBranchTask", a => Discharge((Trip)a[0]) },
-            { "DischargeCollectTask", a => Discharge((Trip)a[0]) },
-            { "UninstallPickUpTask", a => Uninstall((Trip)a[0]) },
-            { "PickUpAndDeliveryEnd", a => EndShortTrip((Trip)a[0]) },
-            { "PickUpAndDeliveryGetBy", a => ShortTripBy((DBWhereBase)a[0], (bool)a[1]) },
-            { "PickUpAndDeliveryOrderDeliveryTask", a => Tasks(" where BranchID = @p0 and Status = @p1 and Category = @p2", a[0], "在库", "正式运单") },
-            { "OrderFeeModifyAdd", a => FeeModifyAdd((OrderFeeModify)a[0]) },
-            { "OrderFeeModifyConfirm", a => FeeModifyEnd((OrderFeeModify)a[0], "已确认") },
-            { "OrderFeeModifyCancel", a => FeeModifyEnd((OrderFeeModify)a[0], "已取消") },
-            { "DoBusinessByDateTimeReport", a => BusinessByDate((List<Branch>)a[0], (DateTime)a[1], (DateTime)a[2]) },
-        };
-
-        /// <summary>
-        /// The order's fee status each settlement operation moves to 已收银 ("Cancel" + the operation
-        /// moves it back to 未收银).
-        /// </summary>
-        private static readonly Dictionary<string, string> Settlements = new Dictionary<string, string>
-        {
-            { "PayCashSettlement", "PayCashStatus" }, { "PayCashBatchSettlement", "PayCashStatus" },
-            { "CollectFeeSettlement", "ArriveStatus" }, { "CollectFeeBatchSettlement", "ArriveStatus" },
-            { "ContractCustomerSettlement", "ContractStatus" }, { "DeductionFeeSettlement", "DeductionStatus" },
-        };
+        #region Rules, by operation name (Dispatcher.Rules)
+        public static object OrderAdd(object[] args, Func<object> generic) { return AddOrder((Order)args[0], generic); }
+        public static object TaskGetBy(object[] args, Func<object> generic) { return LastTask((string)args[0]); }
+        public static object GetTaskAndOrderCargoList(object[] args, Func<object> generic) { return CargoAndTask(args); }
+        public static object TripDirectDeliveryGet(object[] args, Func<object> generic) { return One<Task>((string)args[0]); }
+        public static object TripSenderAdd(object[] args, Func<object> generic) { return SaveTrip((Trip)args[0], "长途", "CT"); }
+        public static object TripSenderModify(object[] args, Func<object> generic) { return SaveTrip((Trip)args[0], "长途", "CT"); }
+        public static object TripSenderChange(object[] args, Func<object> generic) { return SaveTrip((Trip)args[0], "长途", "CT"); }
+        public static object TripSenderDepart(object[] args, Func<object> generic) { return Depart((Trip)args[0]); }
+        public static object TripSenderGet(object[] args, Func<object> generic) { return Answer(One<Trip>((string)args[0]), null); }
+        public static object TripReceiverGet(object[] args, Func<object> generic) { return Answer(One<Trip>((string)args[0]), Me().BranchID); }
+        public static object TripReceiverArrive(object[] args, Func<object> generic) { return Arrive((Trip)args[0]); }
+        public static object TripOutGoingAdd(object[] args, Func<object> generic) { return SaveTrip((Trip)args[0], "外发", "WF"); }
+        public static object TripOutGoingModify(object[] args, Func<object> generic) { return SaveTrip((Trip)args[0], "外发", "WF"); }
+        public static object TripOutGoingChange(object[] args, Func<object> generic) { return SaveTrip((Trip)args[0], "外发", "WF"); }
+        public static object TripOutGoingGetBy(object[] args, Func<object> generic) { return Answer((Trip)generic(), null); }
+        public static object TripOutGoingConfirm(object[] args, Func<object> generic) { return OutGoingConfirm((Trip)args[0]); }
+        public static object TripOutGoingSignConfirmTask(object[] args, Func<object> generic) { return Sign((Task)args[0]); }
+        public static object TripDirectDeliverySign(object[] args, Func<object> generic) { return Sign((Task)args[0]); }
+        public static object CustomerSelf(object[] args, Func<object> generic) { return SelfPickUp((Order)args[0]); }
+        public static object CustomerUnConfirm(object[] args, Func<object> generic) { return UndoSelfPickUp((Order)args[0]); }
+        public static object PickUpAndDeliveryInsert(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], true, false); }
+        public static object PickUpAndDeliveryUpdate(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], true, false); }
+        public static object PickUpAndDeliveryInTransitSave(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], true, false); }
+        public static object PickUpAndDeliverySendCar(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], true, true); }
+        public static object TripShortAbnormalBaseInfo(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], false, false); }
+        public static object DeliveryModifyDriverFee(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], false, false); }
+        public static object ReplenishmentPickUpTask(object[] args, Func<object> generic) { return LoadShortTasks((Trip)args[0]); }
+        public static object ReplenishmentDeliverTask(object[] args, Func<object> generic) { return LoadShortTasks((Trip)args[0]); }
+        public static object ReplenishmentBranchToBranchTask(object[] args, Func<object> generic) { return LoadShortTasks((Trip)args[0]); }
+        public static object UpdateTheTaskOfDistinabtionBranch(object[] args, Func<object> generic) { return LoadShortTasks((Trip)args[0]); }
+        public static object DischargeDeliverTask(object[] args, Func<object> generic) { return Discharge((Trip)args[0]); }
+        public static object DischargeBranchToBranchTask(object[] args, Func<object> generic) { return Discharge((Trip)args[0]); }
+        public static object DischargeCollectTask(object[] args, Func<object> generic) { return Discharge((Trip)args[0]); }
+        public static object UninstallPickUpTask(object[] args, Func<object> generic) { return Uninstall((Trip)args[0]); }
+        public static object PickUpAndDeliveryEnd(object[] args, Func<object> generic) { return EndShortTrip((Trip)args[0]); }
+        public static object PickUpAndDeliveryGetBy(object[] args, Func<object> generic) { return (bool)args[1] ? Answer((Trip)generic(), null) : generic(); }
+        public static object PickUpAndDeliveryOrderDeliveryTask(object[] args, Func<object> generic) { return Rows<Task>(" where BranchID = @p0 and Status = @p1 and Category = @p2", args[0], "在库", "正式运单"); }
+        public static object PayCashSettlement(object[] args, Func<object> generic) { return Settle(args[0], "PayCashStatus", false); }
+        public static object PayCashBatchSettlement(object[] args, Func<object> generic) { return Settle(args[0], "PayCashStatus", false); }
+        public static object CancelPayCashBatchSettlement(object[] args, Func<object> generic) { return Settle(args[0], "PayCashStatus", true); }
+        public static object CollectFeeSettlement(object[] args, Func<object> generic) { return Settle(args[0], "ArriveStatus", false); }
+        public static object CollectFeeBatchSettlement(object[] args, Func<object> generic) { return Settle(args[0], "ArriveStatus", false); }
+        public static object CancelCollectFeeSettlement(object[] args, Func<object> generic) { return Settle(args[0], "ArriveStatus", true); }
+        public static object ContractCustomerSettlement(object[] args, Func<object> generic) { return Settle(args[0], "ContractStatus", false); }
+        public static object CancelContractCustomerSettlement(object[] args, Func<object> generic) { return Settle(args[0], "ContractStatus", true); }
+        public static object DeductionFeeSettlement(object[] args, Func<object> generic) { return Settle(args[0], "DeductionStatus", false); }
+        public static object CancelDeductionFeeSettlement(object[] args, Func<object> generic) { return Settle(args[0], "DeductionStatus", true); }
+        public static object OrderFeeModifyAdd(object[] args, Func<object> generic) { return FeeModifyAdd((OrderFeeModify)args[0]); }
+        public static object OrderFeeModifyConfirm(object[] args, Func<object> generic) { return FeeModifyEnd((OrderFeeModify)args[0], "已确认"); }
+        public static object OrderFeeModifyCancel(object[] args, Func<object> generic) { return FeeModifyEnd((OrderFeeModify)args[0], "已取消"); }
+        public static object OrderFeeModifyGetBy(object[] args, Func<object> generic) { return WithOpposite(generic()); }
+        public static object OrderFeeModifyFindBy(object[] args, Func<object> generic) { return WithOpposite(generic()); }
+        public static object DoBusinessByDateTimeReport(object[] args, Func<object> generic) { return BusinessByDate((List<Branch>)args[0], (DateTime)args[1], (DateTime)args[2]); }
+        #endregion
 
         /// <summary>
         /// The trip category of the tasks in each list of a pick-up/delivery trip.
         /// </summary>
         private static readonly string[] ShortCategories = { "接货", "送货", "转货", "集货" };
 
-        public static bool TryInvoke(string operation, object[] args, out object result)
-        {
-            Func<object[], object> rule;
-            string status;
-            bool cancel = operation.StartsWith("Cancel") && Settlements.ContainsKey(operation.Substring("Cancel".Length));
-            if (Settlements.TryGetValue(cancel ? operation.Substring("Cancel".Length) : operation, out status))
-            {
-                result = Settle(args[0], status, cancel);
-                return true;
-            }
-            result = null;
-            if (!Rules.TryGetValue(operation, out rule))
-            {
-                return false;
-            }
-            result = rule(args);
-            return true;
-        }
-
         /// <summary>
-        /// Every answer: its tasks carry their order, its fee adjustments their order, the other
-        /// branch's side and the confirming employee's names.
+        /// Each fee adjustment answered carries the other branch's side of it.
         /// </summary>
-        public static object Answered(object result)
+        private static object WithOpposite(object result)
         {
-            IEnumerable items = result as IList ?? new[] { result };
-            foreach (object item in items)
+            foreach (OrderFeeModify modify in result as IList ?? new[] { result })
             {
-                Task task = item as Task;
-                if (task != null && task.Order == null)
-                {
-                    WithOrder(task);
-                }
-                OrderFeeModify modify = item as OrderFeeModify;
                 if (modify != null)
                 {
-                    modify.Order = One<Order>(modify.OrderID);
                     modify.Opposite = Rows<OrderFeeModify>(" where DealNumber = @p0 and ID <> @p1", modify.DealNumber, modify.ID).FirstOrDefault();
-                    Employee by = One<Employee>(modify.ConfirmEmployeeID);
-                    modify.ConfirmEmployeeName = by == null ? null : by.Name;
-                    modify.ConfirmEmployeeRealName = by == null ? null : by.RealName;
                 }
             }
             return result;
@@ -131,7 +100,12 @@ namespace A1Server
         #region Store and session
         private static Employee Me()
         {
-            return Online.CurrentEmployee();
+            Employee employee = Online.Session();
+            if (employee == null)
+            {
+                throw Refuse("未登录或登录已失效，请重新登录！");
+            }
+            return employee;
         }
 
         private static Exception Refuse(string message)
@@ -155,22 +129,6 @@ namespace A1Server
                 parameters["@p" + i] = values[i];
             }
             return Store.Find(typeof(T), whereSql, parameters).Cast<T>().ToList();
-        }
-
-        private static List<Task> Tasks(string whereSql, params object[] values)
-        {
-            List<Task> tasks = Rows<Task>(whereSql, values);
-            tasks.ForEach(t => WithOrder(t));
-            return tasks;
-        }
-
-        private static Task WithOrder(Task task)
-        {
-            if (task != null)
-            {
-                task.Order = One<Order>(task.OrderID);
-            }
-            return task;
         }
 
         /// <summary>
@@ -206,9 +164,13 @@ namespace A1Server
             Store.Save(row);
         }
 
+        /// <summary>
+        /// A new number with the prefix the client reads (CT sender, WF outgoing, DT pick-up/delivery
+        /// trips), as the generic rules number a new model.
+        /// </summary>
         private static string NewNumber(string prefix)
         {
-            return prefix + DateTime.Now.ToString("yyMMddHHmmssfff");
+            return prefix + Store.NewID().Substring(prefix.Length);
         }
 
         /// <summary>
@@ -241,7 +203,7 @@ namespace A1Server
         #endregion
 
         #region Orders
-        private static Order OrderAdd(Order order)
+        private static Order AddOrder(Order order, Func<object> generic)
         {
             if (One<Order>(order.ID) != null)
             {
@@ -268,8 +230,7 @@ namespace A1Server
             Task preTask = order.PreTask;
             order.PreTask = null;
             order.FromSelfOrder = null;
-            order.IsChecked = false;
-            Store.Save(order);
+            generic();
             order.PreTask = preTask;
             Task task = Task.CreateFrom(order);
             task.AddEmployeeID = e.ID;
@@ -315,7 +276,7 @@ namespace A1Server
         /// </summary>
         private static Task LastTask(string orderID)
         {
-            return WithOrder(Rows<Task>(" where OrderID = @p0 and Category = @p1", orderID, "正式运单").OrderBy(t => t.Sequence).LastOrDefault());
+            return Rows<Task>(" where OrderID = @p0 and Category = @p1", orderID, "正式运单").OrderBy(t => t.Sequence).LastOrDefault();
         }
 
         private static Task CargoAndTask(object[] args)
@@ -386,14 +347,14 @@ namespace A1Server
             return task;
         }
 
-        private static Task CustomerSelf(Order order)
+        private static Task SelfPickUp(Order order)
         {
             Task task = LastTask(order.ID);
             task.Order = SignOrder(task, order);
             return task;
         }
 
-        private static Order CustomerUnConfirm(Order given)
+        private static Order UndoSelfPickUp(Order given)
         {
             Order order = One<Order>(given.ID);
             foreach (string name in new[] { "SignPerson", "SignPersonIDNumber", "SignPersonTel", "SignPersonMobile", "SignPersonRelation", "SignRemark", "SignCompanyID", "SignBranchID", "SignOperatorID", "SignOperateDateTime" })
@@ -512,7 +473,7 @@ namespace A1Server
                 return null;
             }
             trip.RouteList = Rows<Route>(" where TripID = @p0", trip.ID).OrderBy(r => r.Sequence).ToList();
-            List<Task> tasks = Tasks(" where TripID = @p0", trip.ID).Where(t => nextBranchID == null || t.NextBranchID == nextBranchID).ToList();
+            List<Task> tasks = Rows<Task>(" where TripID = @p0", trip.ID).Where(t => nextBranchID == null || t.NextBranchID == nextBranchID).ToList();
             trip.ClearShotTripTask();
             trip.AddTaskList = new List<Task>();
             trip.CancelTaskList = new List<Task>();
@@ -729,7 +690,7 @@ namespace A1Server
             foreach (KeyValuePair<string, Task> item in ShortTasks(trip).ToList())
             {
                 Load(stored, item.Value, item.Key, stored.Status == "新单" ? "配载" : "在途");
-                WithOrder(item.Value);
+                item.Value.Order = null;
             }
             return trip;
         }
@@ -844,7 +805,7 @@ namespace A1Server
         /// An adjustment asked for by one branch: its side (confirmed) and the other branch's side (to
         /// confirm), both 调整中, and the order's fees under adjustment.
         /// </summary>
-        private static OrderFeeModify FeeModifyAdd(OrderFeeModify modify)
+        private static object FeeModifyAdd(OrderFeeModify modify)
         {
             Employee e = Me();
             Order order = One<Order>(modify.OrderID);
@@ -875,7 +836,7 @@ namespace A1Server
             KeepModify(opposite);
             order.FeeConfirmStatus = "调整中";
             Store.Save(order);
-            return (OrderFeeModify)Answered(One<OrderFeeModify>(modify.ID));
+            return WithOpposite(One<OrderFeeModify>(modify.ID));
         }
 
         private static void KeepModify(OrderFeeModify modify)
@@ -892,7 +853,7 @@ namespace A1Server
         /// the adjustment is 已确认 and the order takes the new fees. Cancel: both sides 已取消. Either
         /// way an ended adjustment leaves the order's fees 正常.
         /// </summary>
-        private static OrderFeeModify FeeModifyEnd(OrderFeeModify given, string end)
+        private static object FeeModifyEnd(OrderFeeModify given, string end)
         {
             Employee e = Me();
             List<OrderFeeModify> sides = Rows<OrderFeeModify>(" where DealNumber = @p0", One<OrderFeeModify>(given.ID).DealNumber);
@@ -941,7 +902,7 @@ namespace A1Server
                 Store.Save(order);
             }
             sides.ForEach(KeepModify);
-            return (OrderFeeModify)Answered(One<OrderFeeModify>(given.ID));
+            return WithOpposite(One<OrderFeeModify>(given.ID));
         }
         #endregion
 
@@ -972,9 +933,13 @@ namespace A1Server
                 .Where(t => ids.Contains(t.BeginBranchID)).OrderBy(t => t.BeginDateTime))
             {
                 Dictionary<string, decimal> sum = ReportAmounts.ToDictionary(c => c, c => 0m);
-                foreach (Task task in Tasks(" where TripID = @p0", trip.ID).Where(t => t.Order != null))
+                foreach (Task task in Rows<Task>(" where TripID = @p0", trip.ID))
                 {
-                    Order order = task.Order;
+                    Order order = One<Order>(task.OrderID);
+                    if (order == null)
+                    {
+                        continue;
+                    }
                     if (order.BeginBranchID == trip.BeginBranchID && task.PrevTaskID == null)
                     {
                         sum["现金"] += order.PayCashFee;
