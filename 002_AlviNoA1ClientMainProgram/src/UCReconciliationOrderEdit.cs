@@ -235,7 +235,9 @@ namespace AlviNo.A1Client.MainProgram
             {
                 item.Status = BillStatus.Edit.ToString();
                 item.CompanyID = AppOnline.Current.OnlineEmployee.Value.CompanyID;
-                item.BranchID = AppOnline.Current.OnlineEmployee.Value.BranchID;
+                // Only a branch's statement carries its branch: the lists act on a company user's
+                // statements by their empty BranchID, as the settle-account screens stamp it.
+                item.BranchID = AppOnline.Current.OnlineEmployee.Value.Grade == "网点" ? AppOnline.Current.OnlineEmployee.Value.BranchID : null;
                 item.Operator = AppOnline.Current.OnlineEmployee.Value.ID;
                 item.InputOperator = AppOnline.Current.OnlineEmployee.Value.ID;
                 item.InputTime = DateTime.Now;

@@ -114,10 +114,21 @@ namespace A1Client.Tests.OrdersTrips
 
         // ---- jobs ----
 
-        /// <summary>An order at this branch (B1) begun at B2, 100 to pay on arrival, opened in the adjustment dialog of the list.</summary>
-        static UCBranchOfOrderArriveFee AdjustArriveFee(UCBranchOfOrderArriveFeeList list, out Order order)
+        /// <summary>An order begun at B2 (login branch2) whose goods are at this branch (B1), 100 to pay on arrival; then the B1 login.</summary>
+        static Order ArrivedOrder()
         {
-            order = AddOrder(new Order { BeginBranchID = "B2", BeginCompanyID = "C1", LastBranchID = "B1", Status = "在库", FeeConfirmStatus = "正常", FreightFee = 100m, TotalFee = 100m, ArriveFee = 100m });
+            LogIn("branch2");
+            var order = AddOrder(new Order { FreightFee = 100m, TotalFee = 100m, ArriveFee = 100m });
+            // The goods have come on to B1 (the trip steps are the trips' job): stored as changed.
+            order.LastBranchID = "B1";
+            order = AppService.Invoke<TransportServiceClient, Order>(AppService.TransportService, p => p.OrderChange(order));
+            LogIn();
+            return order;
+        }
+
+        /// <summary>The order's arrive fee adjusted to 80 in the list's dialog (发起), its notices joined to the list.</summary>
+        static UCBranchOfOrderArriveFee AdjustArriveFee(UCBranchOfOrderArriveFeeList list, Order order)
+        {
             var dialog = new UCBranchOfOrderArriveFee();
             Join(dialog, list);
             Open(dialog);
@@ -131,10 +142,9 @@ namespace A1Client.Tests.OrdersTrips
         [Fact]
         public void Arrive_fee_adjustment_appears_in_its_list_at_once()
         {
-            LogIn();
+            var order = ArrivedOrder();
             var list = Open(new UCBranchOfOrderArriveFeeList());
-            Order order;
-            AdjustArriveFee(list, out order);
+            AdjustArriveFee(list, order);
 
             Assert.Contains(Field<List<OrderFeeModify>>(list, "fEditList"), x => x.OrderID == order.ID && x.NewArriveFee == 80m);
         }
@@ -142,10 +152,9 @@ namespace A1Client.Tests.OrdersTrips
         [Fact]
         public void Confirmed_or_cancelled_adjustment_replaces_its_row()
         {
-            LogIn();
+            var order = ArrivedOrder();
             var list = Open(new UCBranchOfOrderArriveFeeList());
-            Order order;
-            var dialog = AdjustArriveFee(list, out order);
+            var dialog = AdjustArriveFee(list, order);
             Set(dialog, "txt_NewArriveFee", 70m);
             Invoke(dialog, "Confirm");
             Invoke(dialog, "Call", "取消");
