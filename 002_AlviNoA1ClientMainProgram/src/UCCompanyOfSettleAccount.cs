@@ -127,8 +127,7 @@ namespace AlviNo.A1Client.MainProgram
             editItem.Temporary.BankName = te_BankName.Text.Trim();
             editItem.Temporary.BankAccount = te_BankAccount.Text.Trim();
             editItem.Temporary.BankBranch = te_AccountOpeningBranch.Text.Trim();
-            // EditValue is the item value, not its caption; the cash item's caption has a leading
-            // space but its value does not.
+            // EditValue is the item value, "现金账户" or "银行账户", as the list's guards test it.
             editItem.Temporary.AccountType = rg_SettleAccountType.EditValue.ToString();
             editItem.Temporary.Remark = me_Remark.Text.Trim();
 

@@ -57,11 +57,11 @@ namespace A1Client.Tests.OrdersTrips
         {
             LogIn(name);
             if (!AppOnline.Current.RegionList.Items.Any(r => r.ID == "JN330100"))
-            {
                 AppService.Invoke<BaseServiceClient, Region>(AppService.BaseService, p => p.RegionAdd(new Region { ID = "JN330100", Rank = "市", Name = "杭州", FullName = "浙江省 杭州市", IsEnabled = true, DefaultBranchID = "B1" }));
+            if (!AppOnline.Current.WarehouseList.Items.Any(w => w.ID == "JNW1"))
                 AppService.Invoke<BaseServiceClient, Warehouse>(AppService.BaseService, p => p.WarehouseAdd(new Warehouse { ID = "JNW1", CompanyID = "C1", BranchID = "B1", Name = "一号库", IsEnabled = true }));
+            if (!AppOnline.Current.DictionaryList.Items.Any(d => d.GroupName == "记账类型" && d.Value == "AOSJJK"))
                 AppService.Invoke<BaseServiceClient, Dictionary>(AppService.BaseService, p => p.DictionaryAdd(new Dictionary { GroupName = "记账类型", Code = "AOSJJK", Name = "司机借款", Value = "AOSJJK", IsVisible = true }));
-            }
             return LogIn(name);
         }
 
@@ -324,7 +324,7 @@ namespace A1Client.Tests.OrdersTrips
             LogInWithBaseData();
             var vehicles = Enumerable.Range(0, 2).Select(i => PartnerOf(p => p.VehicleAdd(new Vehicle
             {
-                Name = "浙B" + new Random().Next(10000, 99999), Category = "自有", CompanyID = "C1", BranchID = "B1", IsEnabled = true
+                Name = "浙B" + NewID().Substring(7), Category = "自有", CompanyID = "C1", BranchID = "B1", IsEnabled = true
             }).BusinessPartnerID)).ToList();
             LogIn();
             var screen = Open(new UCDriverBorrowOrder());
