@@ -299,7 +299,7 @@ namespace AlviNo.A1Client.MainProgram
             foreach (Object item in txt_LoginName.Properties.Items)
             {
                 NamePassword np = item as NamePassword;
-                if (item == null)
+                if (np == null)
                 {
                     continue;
                 }

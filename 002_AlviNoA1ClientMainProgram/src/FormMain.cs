@@ -329,6 +329,8 @@ namespace AlviNo.A1Client.MainProgram
             fBusinessProcedureUserControl.FunctionID = "";
             fBusinessProcedureUserControl.FunctionName = "业务流程";
             fBusinessProcedureUserControl.Text = "业务流程";
+            // A leaf node opens its function through the menu item built for it (MainMenu_ItemClick).
+            fBusinessProcedureUserControl.Notify += (s, e) => MainManager.Items.OfType<BarItem>().First(p => p.Tag is MenuItemTag && ((MenuItemTag)p.Tag).FunctionID == (string)e.Value).PerformClick();
 
             AddTabPage(tab_BusinessProcedure, fBusinessProcedureUserControl);
         }

@@ -28,7 +28,7 @@ namespace AlviNo.A1Client.MainProgram
             fTrip = trip;
             Size = new System.Drawing.Size(900, 480);
             gv_List = SelectDialog.AddGrid(this, gc_List, new[] { "IsChecked:选择" }.Concat(columns).ToArray());
-            Buttons.Add(new FunctionButton { Caption = "补货", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "补货", Authorization = false, Enabled = true });
         }
 
         /// <summary>可补的任务（已在本趟次的任务除外）。</summary>

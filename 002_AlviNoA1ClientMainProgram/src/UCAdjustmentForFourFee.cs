@@ -81,8 +81,8 @@ namespace AlviNo.A1Client.MainProgram
         {
             // 新建时可提交；打开“调整中”的记录时只能确认。
             bool pending = IsOpenMode;
-            Buttons.SetButtonVisible("提交", !pending);
-            Buttons.SetButtonVisible("确认", pending);
+            Buttons.SetButton("提交", !pending, !pending);
+            Buttons.SetButton("确认", pending, pending);
             txt_LandingFee.Enabled = txt_TransferFee.Enabled = txt_ShortFee.Enabled = txt_DeliveryFee.Enabled = txt_Remark.Enabled = !pending;
             RefreshButtons();
         }

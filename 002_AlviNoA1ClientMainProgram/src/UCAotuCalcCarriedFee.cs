@@ -27,7 +27,7 @@ namespace AlviNo.A1Client.MainProgram
             Controls.Add(new Label { Text = "每立方单价(元)", Dock = DockStyle.Top });
             Controls.Add(txt_PriceForWeight);
             Controls.Add(new Label { Text = "每吨单价(元)", Dock = DockStyle.Top });
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
         }
 
         /// <summary>按单价算出一个任务的承运费。</summary>

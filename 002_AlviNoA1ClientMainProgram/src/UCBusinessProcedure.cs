@@ -3,13 +3,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Common.Model;
 
 namespace AlviNo.A1Client.MainProgram
 {
     /// <summary>
-    /// 业务流程说明页：按顺序列出当前用户可用的业务功能（菜单树）。
+    /// 业务流程说明页：按顺序列出当前用户可用的业务功能（菜单树）；双击末级节点以 Notify（值为功能ID）
+    /// 交给主窗口，由它的菜单打开该功能。
     /// </summary>
     public class UCBusinessProcedure : UserControlBase
     {
@@ -27,6 +29,7 @@ namespace AlviNo.A1Client.MainProgram
             this.tv_Procedure.Dock = DockStyle.Fill;
             this.tv_Procedure.Font = new Font("Tahoma", 10F);
             this.tv_Procedure.Name = "tv_Procedure";
+            this.tv_Procedure.NodeMouseDoubleClick += (s, e) => { if (e.Node.Nodes.Count == 0) OnNotify(new NotifyEventArgs(Code, e.Node.Tag)); };
             this.Controls.Add(this.tv_Procedure);
             this.Name = "UCBusinessProcedure";
             this.Size = new Size(734, 319);
@@ -52,6 +55,7 @@ namespace AlviNo.A1Client.MainProgram
             foreach (Function item in query)
             {
                 TreeNode node = nodes.Add(string.Format("{0}. {1}", step++, item.Name));
+                node.Tag = item.ID;
                 AddNodes(node.Nodes, item.ID);
             }
         }

@@ -36,7 +36,7 @@ namespace AlviNo.A1Client.MainProgram
             panel.Controls.Add(new Label { Text = "凭证号" });
             panel.Controls.Add(txt_VoucherNumber);
             Controls.Add(panel);
-            Buttons.Add(new FunctionButton { Caption = "确认收取", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确认收取", Authorization = false, Enabled = true });
         }
 
         /// <summary>收取成功。</summary>

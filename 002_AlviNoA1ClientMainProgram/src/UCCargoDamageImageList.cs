@@ -31,9 +31,9 @@ namespace AlviNo.A1Client.MainProgram
             Size = new System.Drawing.Size(720, 400);
             gv_List = SelectDialog.AddGrid(this, gc_List, "ImageSort:序号", "ImageName:图片", "UploadPersonName:上传人",
                 "UploadTime:上传时间", "pathBig:链接");
-            Buttons.Add(new FunctionButton { Caption = "上传", Authorization = false });
-            Buttons.Add(new FunctionButton { Caption = "删除", Authorization = false });
-            Buttons.Add(new FunctionButton { Caption = "刷新", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "上传", Authorization = false, Enabled = true });
+            Buttons.Add(new FunctionButton { Caption = "删除", Authorization = false, Enabled = true });
+            Buttons.Add(new FunctionButton { Caption = "刷新", Authorization = false, Enabled = true });
         }
 
         public override void ShownInitialize()

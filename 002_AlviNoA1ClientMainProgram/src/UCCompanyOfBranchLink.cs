@@ -149,6 +149,7 @@ namespace AlviNo.A1Client.MainProgram
             this.AutoScaleMode = AutoScaleMode.Font;
             saveAndCloseButton.Authorization = false;
             saveAndCloseButton.Caption = "保存并关闭";
+            saveAndCloseButton.Enabled = true;
             saveAndCloseButton.Image = global::AlviNo.A1Client.MainProgram.Properties.Resources.保存并关闭;
             saveAndCloseButton.Permission = FunctionPermission.Link;
             saveAndCloseButton.ShortcutKey = (Keys.S | Keys.Control);

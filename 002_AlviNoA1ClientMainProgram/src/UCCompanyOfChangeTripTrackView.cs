@@ -25,7 +25,7 @@ namespace AlviNo.A1Client.MainProgram
             Text = "车次跟踪";
             gv_List = SelectDialog.AddGrid(this, gc_List, "AddDateTime:时间", "Category:类别", "InternalDescription:内容",
                 "BranchName:网点", "VehicleName:车辆", "AddEmployeeName:操作人");
-            Buttons.Add(new FunctionButton { Caption = "刷新", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "刷新", Authorization = false, Enabled = true });
         }
 
         /// <summary>查看 tripID 车次的跟踪记录。</summary>

@@ -39,6 +39,8 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
+            // Opened without a role (from the menu), the category is the logged-in employee's grade.
+            this.Category = this.Category ?? AppOnline.Current.OnlineEmployee.Value.Grade;
             UpdateText();
 
             tl_Function.DataSource = fEditListFunction;

@@ -18,7 +18,7 @@ namespace AlviNo.A1Client.MainProgram
         {
             Size = new System.Drawing.Size(420, 120);
             Controls.Add(lbl_Order);
-            Buttons.Add(new FunctionButton { Caption = "确认自提", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确认自提", Authorization = false, Enabled = true });
         }
 
         /// <summary>为 order 办理自提。</summary>

@@ -32,7 +32,7 @@ namespace AlviNo.A1Client.MainProgram
             AddRow(panel, "收款方", lk_Receiver);
             AddRow(panel, "金额", txt_TotalAmount);
             Controls.Add(panel);
-            Buttons.Add(new FunctionButton { Caption = "保存", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "保存", Authorization = false, Enabled = true });
         }
 
         private static ComboBox NewPartnerBox()

@@ -26,7 +26,7 @@ namespace AlviNo.A1Client.MainProgram
             Controls.Add(txt_DriverFee);
             Controls.Add(new Label { Text = "司机车费（原 " + task.DriverFee.ToString("0.00") + "）", Dock = DockStyle.Top });
             txt_DriverFee.Value = task.DriverFee;
-            Buttons.Add(new FunctionButton { Caption = "保存", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "保存", Authorization = false, Enabled = true });
         }
 
         protected override void Call(string caption)

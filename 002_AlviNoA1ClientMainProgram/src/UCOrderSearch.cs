@@ -28,8 +28,8 @@ namespace AlviNo.A1Client.MainProgram
                 "CargoName:品名", "EndBranchName:到达网点");
             Controls.Add(txt_Key);
             gv_List.DoubleClick += (s, e) => Call("确定");
-            Buttons.Add(new FunctionButton { Caption = "查询", Authorization = false });
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "查询", Authorization = false, Enabled = true });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
         }
 
         /// <summary>所选运单。</summary>

@@ -65,6 +65,8 @@ namespace AlviNo.A1Client.MainProgram
 
 		public override void LoadInitialize()
 		{
+			// Opened without a role (from the menu), the category is the logged-in employee's grade.
+			Category = Category ?? AppOnline.Current.OnlineEmployee.Value.Grade;
 			UpdateText();
 			tl_Function.DataSource = fEditListFunction;
 			if (IsOpenMode)

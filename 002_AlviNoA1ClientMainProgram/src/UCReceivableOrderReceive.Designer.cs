@@ -14,6 +14,7 @@ namespace AlviNo.A1Client.MainProgram {
             AlviNo.A1Client.Forms.Schema.FunctionButton functionButton1 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
             AlviNo.A1Client.Forms.Schema.FunctionButton functionButton2 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
             AlviNo.A1Client.Forms.Schema.FunctionButton functionButton3 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
+            AlviNo.A1Client.Forms.Schema.FunctionButton functionButton4 = new AlviNo.A1Client.Forms.Schema.FunctionButton();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.gc_List = new DevExpress.XtraGrid.GridControl();
             this.gv_List = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -515,6 +516,11 @@ namespace AlviNo.A1Client.MainProgram {
             functionButton2.Caption = "退回";
             functionButton2.Image = Properties.Resources.反确认;
             functionButton2.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.UnAudit;
+            functionButton4.Authorization = false;
+            functionButton4.Caption = "打印";
+            functionButton4.Enabled = true;
+            functionButton4.Image = Properties.Resources.打印;
+            functionButton4.Permission = AlviNo.A1Client.Forms.Schema.FunctionPermission.Print;
             functionButton3.Authorization = false;
             functionButton3.Caption = "刷新";
             functionButton3.Enabled = true;
@@ -522,6 +528,7 @@ namespace AlviNo.A1Client.MainProgram {
             functionButton3.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R;
             this.Buttons.Add(functionButton1);
             this.Buttons.Add(functionButton2);
+            this.Buttons.Add(functionButton4);
             this.Buttons.Add(functionButton3);
             this.Controls.Add(this.layoutControl1);
             this.IsNeedBranch = false;

@@ -60,7 +60,7 @@ namespace AlviNo.A1Client.MainProgram
             txt_LossOrDamage.EditValueChanged += (s, e) => UpdateTotal();
             foreach (string caption in new[] { "取流水", "移除", "保存", "打印" })
             {
-                Buttons.Add(new FunctionButton { Caption = caption, Authorization = false });
+                Buttons.Add(new FunctionButton { Caption = caption, Authorization = false, Enabled = caption != "打印" });
             }
         }
 
@@ -86,6 +86,7 @@ namespace AlviNo.A1Client.MainProgram
             gc_Details.DataSource = fEditDetailsList;
             UpdateTotal();
             IsOpenMode = true;
+            Buttons.SetButtonEnabled("打印", true);
         }
 
         /// <summary>本方往来单位：网点员工为所在网点，其余为所在公司。</summary>
@@ -233,6 +234,8 @@ namespace AlviNo.A1Client.MainProgram
             fEditItem = item;
             IsOpenMode = true;
             IsChanged = false;
+            Buttons.SetButtonEnabled("打印", true);
+            RefreshButtonEnabled();
             if (isNew)
             {
                 AppBroadcast.SendInsertReconciliationOrder(this, new BroadcastEventArgs(Code, item));

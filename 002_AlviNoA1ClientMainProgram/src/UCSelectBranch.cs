@@ -24,7 +24,7 @@ namespace AlviNo.A1Client.MainProgram
             Size = new System.Drawing.Size(520, 400);
             gv_List = SelectDialog.AddGrid(this, gc_List, "Name:网点名称", "Category:类别", "CompanyName:所属公司");
             gv_List.DoubleClick += (s, e) => Call("确定");
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
         }
 
         public override void LoadInitialize()

@@ -26,7 +26,7 @@ namespace AlviNo.A1Client.MainProgram
             Size = new System.Drawing.Size(420, 320);
             gv_List = SelectDialog.AddGrid(this, gc_List, "Name:库位名称");
             gv_List.DoubleClick += (s, e) => Call("确定");
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
             fItems = AppOnline.Current.WarehouseList.Items.Where(p => p.IsEnabled && p.BranchID == branchID).ToList();
             AppSort.ByNameAsc(fItems);
             gc_List.DataSource = fItems;

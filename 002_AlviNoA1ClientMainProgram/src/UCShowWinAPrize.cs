@@ -18,7 +18,7 @@ namespace AlviNo.A1Client.MainProgram
             Text = "恭喜中奖";
             Size = new System.Drawing.Size(420, 260);
             Controls.Add(txt_Content);
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
         }
 
         /// <summary>显示 prize 的奖品、说明与中奖人。</summary>

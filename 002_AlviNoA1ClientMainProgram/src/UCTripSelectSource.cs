@@ -30,7 +30,7 @@ namespace AlviNo.A1Client.MainProgram
             gv_List = SelectDialog.AddGrid(this, gc_List, "IsChecked:选择", "OrderID:运单号", "Order.SenderName:发货方",
                 "Order.ReceiverName:收货方", "Order.ReceiverAddress:收货方地址", "Order.CargoName:品名",
                 "Order.NullableCargoPiece:件数", "Order.NullableCargoWeight:重量(T)", "Order.NullableCargoVolume:体积(m3)");
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
         }
 
         /// <summary>branchID 为装货网点；editList 为本单已配载的任务，editListCancel 为本单已移除的任务。</summary>

@@ -17,7 +17,7 @@ namespace AlviNo.A1Client.MainProgram
         {
             Size = new System.Drawing.Size(360, 400);
             Controls.Add(lst_Items);
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
         }
 
         /// <summary>列出可选项。</summary>

@@ -24,7 +24,7 @@ namespace AlviNo.A1Client.MainProgram
             Size = new System.Drawing.Size(520, 400);
             gv_List = SelectDialog.AddGrid(this, gc_List, "Name:网点名称", "CompanyName:所属公司", "Address:地址");
             gv_List.DoubleClick += (s, e) => Call("添加");
-            Buttons.Add(new FunctionButton { Caption = "添加", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "添加", Authorization = false, Enabled = true });
         }
 
         /// <summary>可选的网点。</summary>

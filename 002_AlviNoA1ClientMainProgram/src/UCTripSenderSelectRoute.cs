@@ -22,7 +22,7 @@ namespace AlviNo.A1Client.MainProgram
             Size = new System.Drawing.Size(480, 320);
             gv_List = SelectDialog.AddGrid(this, gc_List, "Sequence:顺序", "Name:卸货网点", "Address:地址");
             gv_List.DoubleClick += (s, e) => Call("确定");
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
         }
 
         /// <summary>可选的路由。</summary>

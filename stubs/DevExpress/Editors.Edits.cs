@@ -417,12 +417,13 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMRUEdit Properties { get { return (RepositoryItemMRUEdit)base.Properties; } }
         public event AddingMRUItemEventHandler AddingMRUItem;
         protected override void OnValidated(EventArgs e) { base.OnValidated(e); AddItem(EditValue); }
-        /// <summary>Moves (or adds) the value to the top of Items, trimming to MaxItemCount.</summary>
+        /// <summary>Moves the stored item (as one change) or adds the value to the top of Items, trimming to MaxItemCount.</summary>
         public void AddItem(object value)
         {
             var s = Convert.ToString(value);
             if (string.IsNullOrEmpty(s)) return;
             int i = IndexOfValue(s);
+            object item = s;
             if (i < 0)
             {
                 var args = new AddingMRUItemEventArgs(s);
@@ -430,8 +431,9 @@ namespace DevExpress.XtraEditors
                 Properties.RaiseAddingMRUItem(this, args);
                 if (args.Cancel) return;
             }
-            else Properties.Items.RemoveAt(i);
-            Properties.Items.Insert(0, s);
+            else { item = Properties.Items[i]; Properties.Items.BeginUpdate(); Properties.Items.RemoveAt(i); }
+            Properties.Items.Insert(0, item);
+            if (i >= 0) Properties.Items.EndUpdate();
             while (Properties.MaxItemCount > 0 && Properties.Items.Count > Properties.MaxItemCount) Properties.Items.RemoveAt(Properties.Items.Count - 1);
         }
     }

@@ -51,7 +51,7 @@ namespace AlviNo.A1Client.MainProgram
             Controls.Add(head);
             foreach (string caption in new[] { "保存", "打印" })
             {
-                Buttons.Add(new FunctionButton { Caption = caption, Authorization = false });
+                Buttons.Add(new FunctionButton { Caption = caption, Authorization = false, Enabled = caption != "打印" });
             }
         }
 
@@ -72,6 +72,7 @@ namespace AlviNo.A1Client.MainProgram
                 date_BillDate.EditValue = item.BillDate;
                 txt_Summary.EditValue = item.Summary;
                 IsOpenMode = true;
+                Buttons.SetButtonEnabled("打印", true);
             }
             item.BillDetails = item.BillDetails ?? new List<BillDetails>();
             foreach (BillDetails detail in item.BillDetails.Where(x => x.JournalAccount != null))
@@ -146,6 +147,8 @@ namespace AlviNo.A1Client.MainProgram
             fEditItem = item;
             IsOpenMode = true;
             IsChanged = false;
+            Buttons.SetButtonEnabled("打印", true);
+            RefreshButtonEnabled();
             if (isNew)
             {
                 AppBroadcast.SendInsertBill(this, new BroadcastEventArgs(Code, item));
