@@ -115,6 +115,11 @@ namespace AlviNo.A1Client.MainProgram
             this.txt_GridSender_Name_Phone.DataBindings.Add("EditValue", model.Order, "GridSender_Name_Phone");
             this.txt_OperateDate.DataBindings.Add("EditValue", model.Order, "OperateDateTime");
             this.txt_orderID.DataBindings.Add("EditValue", model.Order, "ID");
+            // These editors only show the waybill (read-only): their bindings are never written back, as an
+            // empty value comes back from the binding as DBNull, which no string or date property takes.
+            foreach (Control c in new Control[] { txt_StartBranchName, txt_EndBranchName, txt_totalfee, txt_SettlementType, txt_BeginBranchID, txt_BeginCompanyID, txt_CargoName, txt_CargoPackage,
+                txt_CargoPiece, txt_CargoSizeType, txt_CargoVolume, txt_CargoWeight, txt_GridReceiver_Name_Phone, txt_GridSender_Name_Phone, txt_OperateDate, txt_orderID })
+                c.DataBindings[0].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             UITool.InitControlBinding(this, model);
             SetButtonPermission();
             SetButtomEnable();

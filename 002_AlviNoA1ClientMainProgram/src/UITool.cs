@@ -102,7 +102,7 @@ namespace AlviNo.A1Client.MainProgram
 
         /// <summary>
         /// 提交 root 下所有表格与编辑框中尚未提交的输入：表格关闭编辑器并提交当前行；正在编辑的编辑框
-        /// 执行验证（提交输入的文本），并把值写回绑定的模型；只读的编辑框只作显示（空值绑定为 DBNull），不写回。
+        /// 执行验证（提交输入的文本），并把值写回绑定的模型。
         /// </summary>
         public static void EditorClose(Control root)
         {
@@ -127,7 +127,7 @@ namespace AlviNo.A1Client.MainProgram
                     ModelLink link;
                     if (fLinks.TryGetValue(edit, out link)) link.Write(edit);
                     foreach (Binding b in edit.DataBindings)
-                        if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never && !edit.Properties.ReadOnly) b.WriteValue();
+                        if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never) b.WriteValue();
                     continue;
                 }
                 EditorClose(c);
