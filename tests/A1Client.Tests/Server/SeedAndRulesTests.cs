@@ -131,6 +131,8 @@ namespace A1Client.Tests.Server
             var functions = Base(p => p.FunctionFindBy(DFFunction.Grade.And_Single("网点")));
             Assert.Contains(functions, f => f.ID == "F301010" && f.TypeName == "AlviNo.A1Client.MainProgram.UCOrder");
             Assert.All(functions, f => Assert.True(f.ID.StartsWith("3") || f.ID.StartsWith("F3"), f.ID));
+            // A role screen ticks the role's functions from the role as the server answers it.
+            Assert.Contains(Base(p => p.RoleGetBy(DFRole.ID.And_Single("R3"))).RoleFunctionList, r => r.FunctionID == "F301010");
         }
 
         [Fact]
