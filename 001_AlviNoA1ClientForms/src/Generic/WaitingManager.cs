@@ -119,15 +119,8 @@ namespace AlviNo.A1Client.Forms.Generic
                     // may not exist yet, or may be left from the last time it was shown); the close
                     // waits until the dialog is up, since a close that comes first is lost and
                     // ShowDialog would then never return.
-                    // A close that reaches the dialog before its modal loop has begun is lost too,
-                    // so it is sent again while the dialog still shows and nobody opened it again.
-                    do
-                    {
-                        while (!fForm.IsHandleCreated || !fForm.Visible) Thread.Sleep(10);
-                        fForm.Invoke(new Action(() => { fForm.Close(); }));
-                        Thread.Sleep(50);
-                    }
-                    while (openCount == 0 && fForm.Visible);
+                    while (!fForm.IsHandleCreated || !fForm.Visible) Thread.Sleep(10);
+                    fForm.Invoke(new Action(() => { fForm.Close(); }));
                 }
                 else
                 {
