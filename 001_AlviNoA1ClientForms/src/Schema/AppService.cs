@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.Threading;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.Security.Cryptography;
 
@@ -135,6 +136,11 @@ namespace AlviNo.A1Client.Forms.Schema
         /// </summary>
         public static void Invoke<TContract>(TContract proxy, Action<TContract> action)
         {
+            // Under Mono the HTTP client posts the end of a call to the calling thread's
+            // SynchronizationContext; a UI thread that blocks here for the reply never runs it, and the
+            // call hangs until its timeout. The call runs without that context, as on a worker thread.
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 IClientChannel clientChannel = GetClientChannel<TContract>(proxy);
@@ -186,6 +192,7 @@ namespace AlviNo.A1Client.Forms.Schema
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(context);
                 (proxy as ICommunicationObject).Close();
             }
         }
@@ -196,6 +203,9 @@ namespace AlviNo.A1Client.Forms.Schema
         public static TReturn Invoke<TContract, TReturn>(TContract proxy, Func<TContract, TReturn> func)
         {
             TReturn value = default(TReturn);
+            // As above: the call runs without the calling thread's SynchronizationContext.
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 IClientChannel clientChannel = GetClientChannel<TContract>(proxy);
@@ -247,6 +257,7 @@ namespace AlviNo.A1Client.Forms.Schema
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(context);
                 (proxy as ICommunicationObject).Close();
             }
             return value;
