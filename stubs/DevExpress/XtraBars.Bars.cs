@@ -97,18 +97,31 @@ namespace DevExpress.XtraBars
         internal void RemoveLink(BarItemLink link) { ItemLinks.Remove(link); link.Item.Links.Remove(link); }
         protected abstract void OnLinksChanged();
 
-        /// <summary>Fills a tool strip collection with one entry (and a separator) per link.</summary>
+        /// <summary>Fills a tool strip collection with one entry (and a separator) per link; a link that
+        /// already has its entry there keeps it, so adding a link makes one entry, not all of them anew.</summary>
         internal static void Fill(ToolStripItemCollection target, BarItemLinkCollection links, bool menu, bool mainMenu)
         {
+            var keep = new HashSet<ToolStripItem>();
+            foreach (var link in links)
+            {
+                if (link.ToolStripItem != null && link.ToolStripItem.Owner != null && link.ToolStripItem.Owner.Items == target)
+                {
+                    keep.Add(link.ToolStripItem);
+                    keep.Add(link.Separator);
+                }
+            }
             var old = new List<ToolStripItem>();
             foreach (ToolStripItem i in target) old.Add(i);
             target.Clear();
-            foreach (var i in old) i.Dispose();
+            foreach (var i in old) if (!keep.Contains(i)) i.Dispose();
             foreach (var link in links)
             {
-                link.Separator = new ToolStripSeparator();
-                link.ToolStripItem = link.Item.CreateToolStripItem(menu, mainMenu);
-                link.ToolStripItem.Click += (s, e) => link.Item.PerformClick(link);
+                if (!keep.Contains(link.ToolStripItem))
+                {
+                    link.Separator = new ToolStripSeparator();
+                    link.ToolStripItem = link.Item.CreateToolStripItem(menu, mainMenu);
+                    link.ToolStripItem.Click += (s, e) => link.Item.PerformClick(link);
+                }
                 target.Add(link.Separator);
                 target.Add(link.ToolStripItem);
                 link.Sync();
