@@ -20,6 +20,13 @@ namespace A1Server
         private static readonly string[] Verbs = { "ShiftDelete", "DeleteBy", "ExistsBy", "FindBy", "GetBy", "Delete", "Modify", "Add", "Save", "Enable", "Disable", "Find", "Get", "Query" };
 
         /// <summary>
+        /// The business steps of single operations, by name: a rule gets the arguments and the generic
+        /// answer, which it may take first or leave.
+        /// </summary>
+        private static readonly Dictionary<string, Func<object[], Func<object>, object>> Rules =
+            Finance.Rules.Concat(Online.Rules).ToDictionary(r => r.Key, r => r.Value);
+
+        /// <summary>
         /// Called by every method of the service type that ServiceTypeBuilder makes.
         /// </summary>
         public static object Invoke(string contract, string operation, object[] args, Type returnType)
@@ -28,8 +35,9 @@ namespace A1Server
             {
                 Type contractType = Array.Find(Program.Contracts, t => t.Name == contract);
                 MethodInfo method = contractType.GetMethod(operation);
-                object result = contract == "IOnlineService"
-                    ? Online.Invoke(operation, args)
+                Func<object[], Func<object>, object> rule;
+                object result = contract == "IOnlineService" ? Online.Invoke(operation, args)
+                    : Rules.TryGetValue(operation, out rule) ? rule(args, () => Answer(contractType, method, args))
                     : Answer(contractType, method, args);
                 if (result == null && returnType.IsValueType && returnType != typeof(void))
                 {

@@ -1,5 +1,7 @@
 // Stand-in for the A1 server, which is not part of this project: the online service -- login and
-// re-login against the stored employees, the cache, keep-alive, password change and logout.
+// re-login against the stored employees, the cache, keep-alive with the notices not yet confirmed,
+// password change and logout -- and the administration steps behind employees, roles, companies,
+// notices and settings.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -25,6 +27,20 @@ namespace A1Server
         /// The password an employee added without one gets (the client tells the user "初始化密码：123456").
         /// </summary>
         public const string InitialPassword = "123456";
+
+        /// <summary>
+        /// The named rules of administration operations (Dispatcher): each gets the arguments and the
+        /// generic answer, which it may take first.
+        /// </summary>
+        public static readonly Dictionary<string, Func<object[], Func<object>, object>> Rules = new Dictionary<string, Func<object[], Func<object>, object>>
+        {
+            { "EmployeeAdd", (args, answer) => Roles((Employee)answer()) },
+            { "EmployeeModify", (args, answer) => Roles((Employee)answer()) },
+            { "EmployeeRoleAndRoleFindByEmployeeID", (args, answer) => EmployeeRoles(args) },
+            { "CompanyAdd", (args, answer) => Administrator((Company)answer()) },
+            { "SystemSettingPlanUpdate", (args, answer) => PlanUpdate((SystemSetting)answer()) },
+            { "SettingValueListFind", (args, answer) => Settings((string)args[0], (string)args[1]) },
+        };
 
         public static object Invoke(string operation, object[] args)
         {
@@ -80,28 +96,7 @@ namespace A1Server
                 partnerID.SetValue(model, partner.ID, null);
                 partnerProperty.SetValue(model, partner, null);
             }
-            // Finance bills and reconciliation orders come without company and branch (the client
-            // lists them by these): they get the logged-in employee's; a new bill is numbered and
-            // starts in status Edit.
-            if (model is Bill || model is ReconciliationOrder)
-            {
-                Bill bill = model as Bill;
-                if (bill != null && string.IsNullOrEmpty(bill.ID))
-                {
-                    bill.BillNum = bill.BillNum ?? DateTime.Now.ToString("yyyyMMddHHmmssfff");
-                    bill.Status = bill.Status ?? "Edit";
-                }
-                EmployeeOnline online = Get<EmployeeOnline>("ID", Header("THOnlineID"));
-                Employee by = online == null ? null : Get<Employee>("ID", online.EmployeeID);
-                foreach (string name in new[] { "CompanyID", "BranchID" })
-                {
-                    PropertyInfo p = model.GetType().GetProperty(name);
-                    if (by != null && string.IsNullOrEmpty((string)p.GetValue(model, null)))
-                    {
-                        p.SetValue(model, name == "CompanyID" ? by.CompanyID : by.BranchID, null);
-                    }
-                }
-            }
+            Finance.Prepare(model);
         }
 
         private static Exception Refuse(string message, string number)
@@ -135,7 +130,7 @@ namespace A1Server
             return index < 0 ? null : Decrypt(context.IncomingMessageHeaders.GetHeader<string>(index));
         }
 
-        private static T Get<T>(string column, object value) where T : class
+        public static T Get<T>(string column, object value) where T : class
         {
             if (value == null)
             {
@@ -150,9 +145,17 @@ namespace A1Server
             return Store.Find(typeof(T), whereSql, parameters).Cast<T>().ToList();
         }
 
-        private static Employee CurrentEmployee()
+        /// <summary>
+        /// The logged-in employee who sent the operation, null when none.
+        /// </summary>
+        public static Employee Operator()
         {
-            Employee employee = Get<Employee>("ID", Header("THEmployeeID"));
+            return Get<Employee>("ID", Header("THEmployeeID"));
+        }
+
+        public static Employee CurrentEmployee()
+        {
+            Employee employee = Operator();
             if (employee == null)
             {
                 throw Refuse("未登录或登录已失效，请重新登录！", "23200105002");
@@ -168,9 +171,13 @@ namespace A1Server
             {
                 throw Refuse(WrongPassword, WrongPasswordNumber);
             }
-            if (!employee.IsLogin)
+            if (!employee.IsLogin || !employee.IsAllowLogin)
             {
                 throw Refuse("该账号不允许登录！", "23200105003");
+            }
+            if (!employee.IsEnabled)
+            {
+                throw Refuse("该账号已停用！", "23200105005");
             }
 
             ClientCacheResult cache = Cache(employee);
@@ -209,7 +216,7 @@ namespace A1Server
             result.OnlineID = online.ID;
             result.OnlineFunctionList = Functions(employee);
             result.OnlineSettingValueList = All<SettingValue>("", null);
-            result.SystemNoticeList = new List<SystemNotice>();
+            result.SystemNoticeList = Notices(employee);
             result.EmployeeMessageList = new List<EmployeeMessage>();
             result.Cache = cache;
             return result;
@@ -221,10 +228,7 @@ namespace A1Server
         private static List<Function> Functions(Employee employee)
         {
             HashSet<string> roles = new HashSet<string>(All<EmployeeRole>(" where EmployeeID = @e", new Dictionary<string, object> { { "@e", employee.ID } }).Select(r => r.RoleID));
-            foreach (string id in (employee.RoleIDList ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                roles.Add(id.Trim());
-            }
+            roles.UnionWith(RoleIDs(employee));
             // The roles' RoleFunction rows select the functions in SQL, so only those are read back.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             foreach (string role in roles)
@@ -238,6 +242,90 @@ namespace A1Server
             string sql = string.Format(" where IsEnabled = 'T' and ID in (select FunctionID from {0} where RoleID in ({1}))",
                 Store.TableFor(typeof(RoleFunction)).Name, string.Join(", ", parameters.Keys.ToArray()));
             return All<Function>(sql, parameters).OrderBy(f => f.Sequence).ToList();
+        }
+
+        /// <summary>
+        /// The role IDs an employee's screens checked (RoleIDList, "R1,R2").
+        /// </summary>
+        private static IEnumerable<string> RoleIDs(Employee employee)
+        {
+            return (employee.RoleIDList ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(id => id.Trim());
+        }
+
+        /// <summary>
+        /// An employee's EmployeeRole rows follow its RoleIDList on add and modify.
+        /// </summary>
+        private static Employee Roles(Employee employee)
+        {
+            Store.Delete(typeof(EmployeeRole), " where EmployeeID = @e", new Dictionary<string, object> { { "@e", employee.ID } });
+            foreach (string id in RoleIDs(employee).Distinct())
+            {
+                Store.Save(new EmployeeRole { EmployeeID = employee.ID, RoleID = id });
+            }
+            return employee;
+        }
+
+        /// <summary>
+        /// EmployeeRoleAndRoleFindByEmployeeID(out list_Role, EmployeeID, Category): the employee's
+        /// EmployeeRole rows with their roles, and the roles of its company and grade (Category) to choose from.
+        /// </summary>
+        private static List<EmployeeRole> EmployeeRoles(object[] args)
+        {
+            Employee employee = Get<Employee>("ID", args[1]);
+            args[0] = All<Role>(" where Grade = @g and CompanyID = @c", new Dictionary<string, object> { { "@g", args[2] }, { "@c", employee == null ? null : employee.CompanyID } });
+            List<EmployeeRole> rows = All<EmployeeRole>(" where EmployeeID = @e", new Dictionary<string, object> { { "@e", args[1] } });
+            rows.ForEach(r => r.role = Get<Role>("ID", r.RoleID));
+            return rows;
+        }
+
+        /// <summary>
+        /// A company added by the platform gets its administrator from the login fields the screen sends
+        /// (EmployeeName, EmployeeRealName, EmployeeLoginName), holding the system roles of grade 公司; the
+        /// company comes back with it.
+        /// </summary>
+        private static Company Administrator(Company company)
+        {
+            Employee admin = new Employee
+            {
+                Grade = "公司", CompanyID = company.ID, Name = company.EmployeeName, RealName = company.EmployeeRealName,
+                LoginName = company.EmployeeLoginName, IsLogin = true, IsAllowLogin = true, IsEnabled = true,
+                RoleIDList = string.Join(",", All<Role>(" where Grade = '公司' and IsSystem = 'T'", null).Select(r => r.ID).ToArray()),
+            };
+            Prepare(admin);
+            Store.Save(admin);
+            company.Employee = Roles(admin);
+            return company;
+        }
+
+        /// <summary>
+        /// A plan update stores its notice, which the logins then answer.
+        /// </summary>
+        private static SystemSetting PlanUpdate(SystemSetting setting)
+        {
+            if (setting.SystemNotice != null)
+            {
+                setting.SystemNotice.AddEmployeeID = CurrentEmployee().ID;
+                setting.SystemNotice.AddDateTime = DateTime.Now;
+                Store.Save(setting.SystemNotice);
+            }
+            return setting;
+        }
+
+        /// <summary>
+        /// SettingValueListFind(category, linkid): the settings of one level, its grade (平台, 公司, 网点) and
+        /// for a company or branch the one linkid names; without a category (the setting screens opened
+        /// from the menu name none), the logged-in employee's own level.
+        /// </summary>
+        private static List<SettingValue> Settings(string category, string linkID)
+        {
+            if (category == null)
+            {
+                Employee employee = CurrentEmployee();
+                category = employee.Grade;
+                linkID = category == "网点" ? employee.BranchID : employee.CompanyID;
+            }
+            string link = category == "公司" ? " and CompanyID = @l" : category == "网点" ? " and BranchID = @l" : "";
+            return All<SettingValue>(" where Grade = @g" + link, new Dictionary<string, object> { { "@g", category }, { "@l", linkID } });
         }
 
         /// <summary>
@@ -278,17 +366,39 @@ namespace A1Server
             result.Now = DateTime.Now;
             EmployeeOnline online = Get<EmployeeOnline>("ID", Header("THOnlineID"));
             result.IsOnline = online != null;
+            Employee employee = online == null ? null : Get<Employee>("ID", online.EmployeeID);
             if (online != null)
             {
                 online.LastActiveDateTime = active.LastActiveDateTime;
                 Store.Save(online);
             }
+            if (employee != null && active.IsConfirmSystemNotice)
+            {
+                employee.ConfirmSystemNoticeDateTime = result.Now;
+                Store.Save(employee);
+            }
             SettingValue tick = All<SettingValue>(" where Code = 'Setting_TickEventInterval'", null).FirstOrDefault();
             int interval;
             result.TickEventInterval = tick != null && int.TryParse(tick.Value, out interval) ? interval : 1000;
-            result.SystemNoticeList = new List<SystemNotice>();
+            result.SystemNoticeList = employee == null ? new List<SystemNotice>() : Notices(employee);
             result.EmployeeMessageList = new List<EmployeeMessage>();
             return result;
+        }
+
+        /// <summary>
+        /// The notices an employee has not confirmed yet (FormSystemNotice confirms them all through
+        /// ActiveByClient): enabled, begun, not expired unless they stay visible, and published to the
+        /// whole platform or to the employee's company.
+        /// </summary>
+        private static List<SystemNotice> Notices(Employee employee)
+        {
+            DateTime now = DateTime.Now;
+            DateTime? confirmed = employee.ConfirmSystemNoticeDateTime;
+            return All<SystemNotice>("", null).Where(n => n.IsEnabled
+                && (n.Grade == "平台" || n.Grade == "公司" && n.CompanyID == employee.CompanyID)
+                && (n.BeginDateTime == null || n.BeginDateTime <= now)
+                && (n.EndDateTime == null || now <= n.EndDateTime || !n.IsInvisibleWhenExpire)
+                && (confirmed == null || confirmed < n.BeginDateTime || confirmed < n.AddDateTime)).ToList();
         }
 
         /// <summary>

@@ -478,7 +478,13 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)base.Properties; } }
         /// <summary>Sets the value and checks the matching items.</summary>
         public void SetEditValue(object value) { EditValue = value; }
-        public void RefreshEditValue() { EditValue = JoinChecked(Properties.GetItems().FindAll(i => i.CheckState == CheckState.Checked)); }
+        /// <summary>Rewrites the value from the checked items; rows of a DataSource are checked by the value itself.</summary>
+        public void RefreshEditValue()
+        {
+            var values = Properties.SplitEditValue(EditValue);
+            EditValue = JoinChecked(Properties.GetItems().FindAll(i => Properties.DataSource == null
+                ? i.CheckState == CheckState.Checked : values.Contains(Convert.ToString(i.Value, CultureInfo.InvariantCulture))));
+        }
         public void CheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = CheckState.Checked; EditValue = JoinChecked(Properties.GetItems()); }
         public void UnCheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = CheckState.Unchecked; EditValue = null; }
         string JoinChecked(List<CheckedListBoxItem> items)
