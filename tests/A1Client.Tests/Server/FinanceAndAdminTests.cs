@@ -129,7 +129,7 @@ namespace A1Client.Tests.Server
             Set(edit, "txt_Name", NewName("公司"));
             Set(edit, "txt_Linkman", "Zhang");
             Set(edit, "txt_Tel", "0571-88886666");
-            Set(edit, "lk_RegionID", "R1");
+            Set(edit, "lk_RegionID", "330100");
             Set(edit, "txt_Street", "1 Road");
             Set(edit, "txt_EmployeeName", login);
             Set(edit, "txt_EmployeeRealName", "Admin");
