@@ -2,36 +2,16 @@
 // A status operation (发起确认, 审核/确认/收款/付款, 退回, 作废 and the reverse ones) sets the status the
 // client checks next with its operator and time; an audited bill makes the journal-account rows that
 // 选应收/选应付 and the reconciliation screens' 取流水 find, and an audited collection or payment order
-// verifies the rows of its details.
+// verifies the rows of its details. Each operation is a named rule (Dispatcher.Rules).
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using AlviNo.A1Common.Model;
 
 namespace A1Server
 {
     public static class Finance
     {
-        /// <summary>
-        /// The status each operation sets on a bill or reconciliation order, and the fields that take
-        /// the operator and the time; a reverse operation (Un...) clears them.
-        /// </summary>
-        private static readonly Dictionary<string, string[]> Statuses = new Dictionary<string, string[]>
-        {
-            { "BillSendConfirm", new[] { "UnConfirm", "ConfirmOperator", "ConfirmTime" } },
-            { "BillConfirm", new[] { "Confirm" } },
-            { "BillAudit", new[] { "Audit", "Auditor", "AuditTime" } },
-            { "BillUnAudit", new[] { "Edit", "Auditor", "AuditTime" } },
-            { "BillReturn", new[] { "Back" } },
-            { "BillCancel", new[] { "Cancel" } },
-            { "BillUnCancel", new[] { "Edit" } },
-            { "ReconciliationOrderConfirm", new[] { "Confirm", "ConfirmOperator", "ConfirmTime" } },
-            { "ReconciliationOrderUnConfirm", new[] { "Edit", "ConfirmOperator", "ConfirmTime" } },
-            { "ReconciliationOrderCancel", new[] { "Cancel" } },
-            { "ReconciliationOrderUnCancel", new[] { "Edit" } },
-        };
-
         /// <summary>
         /// The bills whose audit makes one journal row per detail, by BillType: the JournalAccount field
         /// naming the bill, whether the receiver is the creditor (the bill's own side owes it) rather than
@@ -58,65 +38,125 @@ namespace A1Server
         };
 
         /// <summary>
-        /// The named rules of the finance operations (Dispatcher): each gets the arguments and the
-        /// generic answer, which it may take first.
+        /// A new bill gets its input operator and time, and comes from the logged-in employee's branch
+        /// partner (a branch employee) or company partner.
         /// </summary>
-        public static readonly Dictionary<string, Func<object[], Func<object>, object>> Rules = Statuses.Keys
-            .ToDictionary(op => op, op => (Func<object[], Func<object>, object>)((args, answer) => SetStatus(op, args[0])));
-
-        static Finance()
+        public static object BillAdd(object[] args, Func<object> generic)
         {
-            Rules.Add("ReconciliationOrderAdd", (args, answer) => Reconcile((ReconciliationOrder)answer(), true));
-            Rules.Add("ReconciliationOrderModify", (args, answer) => Reconcile((ReconciliationOrder)answer(), true));
+            Bill bill = (Bill)args[0];
+            Employee by = Online.Session();
+            if (by != null)
+            {
+                bill.InputOperatorID = by.ID;
+                bill.SenderBusinessPartnerID = bill.SenderBusinessPartnerID ?? (by.Grade == "网点"
+                    ? Online.Get<Branch>("ID", by.BranchID).BusinessPartnerID : Online.Get<Company>("ID", by.CompanyID).BusinessPartnerID);
+            }
+            bill.InputTime = DateTime.Now;
+            return BillModify(args, generic);
         }
 
         /// <summary>
-        /// Before a bill or reconciliation order is stored: it gets the logged-in employee's company,
-        /// and a branch employee's branch (the client lists them by these; a company's own bills have
-        /// none). A new bill is numbered, starts in status Edit with its input operator and time, and
-        /// comes from the employee's branch or company partner; its ReceiverCategory is its receiver's.
+        /// A bill's ReceiverCategory is its receiver's (the screens have a receiver of 内部网点, 内部公司 or
+        /// 平台 confirm the bill before it is audited).
         /// </summary>
-        public static void Prepare(object model)
+        public static object BillModify(object[] args, Func<object> generic)
         {
-            Bill bill = model as Bill;
-            if (bill == null && !(model is ReconciliationOrder))
-            {
-                return;
-            }
-            Employee by = Online.Operator();
-            if (bill != null)
-            {
-                if (string.IsNullOrEmpty(bill.ID))
-                {
-                    bill.BillNum = bill.BillNum ?? DateTime.Now.ToString("yyyyMMddHHmmssfff");
-                    bill.Status = bill.Status ?? "Edit";
-                    bill.InputOperatorID = by == null ? null : by.ID;
-                    bill.InputTime = DateTime.Now;
-                }
-                if (string.IsNullOrEmpty(bill.SenderBusinessPartnerID) && by != null)
-                {
-                    bill.SenderBusinessPartnerID = by.Grade == "网点"
-                        ? Online.Get<Branch>("ID", by.BranchID).BusinessPartnerID : Online.Get<Company>("ID", by.CompanyID).BusinessPartnerID;
-                }
-                BusinessPartner receiver = Online.Get<BusinessPartner>("ID", bill.ReceiverBusinessPartnerID);
-                bill.ReceiverCategory = receiver == null ? null : receiver.Category;
-            }
-            foreach (string name in new[] { "CompanyID", "BranchID" })
-            {
-                PropertyInfo p = model.GetType().GetProperty(name);
-                if (by != null && string.IsNullOrEmpty((string)p.GetValue(model, null)))
-                {
-                    p.SetValue(model, name == "CompanyID" ? by.CompanyID : by.Grade == "网点" ? by.BranchID : null, null);
-                }
-            }
+            Bill bill = (Bill)args[0];
+            BusinessPartner receiver = Online.Get<BusinessPartner>("ID", bill.ReceiverBusinessPartnerID);
+            bill.ReceiverCategory = receiver == null ? null : receiver.Category;
+            return generic();
+        }
+
+        public static object BillSendConfirm(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "UnConfirm", "ConfirmOperator", "ConfirmTime", true);
+        }
+
+        public static object BillConfirm(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Confirm", null, null, true);
         }
 
         /// <summary>
-        /// A status operation on the stored bill or reconciliation order the client names; an audit
-        /// then makes or verifies journal rows, an unaudit removes the rows the bill made, and a
-        /// reconciliation order cancelled or restored gives back or takes again its rows.
+        /// 审核, and 确认/收款/付款 on the receive, collection and payment screens: the bill's journal rows
+        /// are made, or the rows its details name are verified.
         /// </summary>
-        private static object SetStatus(string operation, object sent)
+        public static object BillAudit(object[] args, Func<object> generic)
+        {
+            Bill bill = (Bill)SetStatus(args[0], "Audit", "Auditor", "AuditTime", true);
+            Audit(bill);
+            return bill;
+        }
+
+        /// <summary>
+        /// 反审核: the journal rows the bill made are removed.
+        /// </summary>
+        public static object BillUnAudit(object[] args, Func<object> generic)
+        {
+            Bill bill = (Bill)SetStatus(args[0], "Edit", "Auditor", "AuditTime", false);
+            Tuple<string, bool, bool> journal;
+            if (Journals.TryGetValue(bill.BillType ?? "", out journal))
+            {
+                Store.Delete(typeof(JournalAccount), string.Format(" where [{0}] = @id", journal.Item1), new Dictionary<string, object> { { "@id", bill.ID } });
+            }
+            return bill;
+        }
+
+        public static object BillReturn(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Back", null, null, true);
+        }
+
+        public static object BillCancel(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Cancel", null, null, true);
+        }
+
+        public static object BillUnCancel(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Edit", null, null, true);
+        }
+
+        public static object ReconciliationOrderConfirm(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Confirm", "ConfirmOperator", "ConfirmTime", true);
+        }
+
+        public static object ReconciliationOrderUnConfirm(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Edit", "ConfirmOperator", "ConfirmTime", false);
+        }
+
+        /// <summary>
+        /// A reconciliation order saved takes the journal rows of its details (their
+        /// ReconciliationOrderID, which 取流水 skips); cancelled it gives them back, restored it takes
+        /// them again.
+        /// </summary>
+        public static object ReconciliationOrderAdd(object[] args, Func<object> generic)
+        {
+            return Reconcile((ReconciliationOrder)generic(), true);
+        }
+
+        public static object ReconciliationOrderModify(object[] args, Func<object> generic)
+        {
+            return Reconcile((ReconciliationOrder)generic(), true);
+        }
+
+        public static object ReconciliationOrderCancel(object[] args, Func<object> generic)
+        {
+            return Reconcile((ReconciliationOrder)SetStatus(args[0], "Cancel", null, null, true), false);
+        }
+
+        public static object ReconciliationOrderUnCancel(object[] args, Func<object> generic)
+        {
+            return Reconcile((ReconciliationOrder)SetStatus(args[0], "Edit", null, null, true), true);
+        }
+
+        /// <summary>
+        /// Sets the status of the stored bill or reconciliation order the client names, and its operator
+        /// and time fields to the logged-in employee and now (set) or to nothing.
+        /// </summary>
+        private static object SetStatus(object sent, string status, string operatorField, string timeField, bool set)
         {
             Type type = sent.GetType();
             string id = (string)type.GetProperty("ID").GetValue(sent, null);
@@ -125,29 +165,13 @@ namespace A1Server
             {
                 throw new InvalidOperationException("单据不存在或已删除！");
             }
-            string[] step = Statuses[operation];
-            type.GetProperty("Status").SetValue(item, step[0], null);
-            if (step.Length > 1)
+            type.GetProperty("Status").SetValue(item, status, null);
+            if (operatorField != null)
             {
-                bool reverse = operation.Contains("Un");
-                type.GetProperty(step[1]).SetValue(item, reverse ? null : Online.CurrentEmployee().ID, null);
-                type.GetProperty(step[2]).SetValue(item, reverse ? null : (DateTime?)DateTime.Now, null);
+                type.GetProperty(operatorField).SetValue(item, set ? Online.CurrentEmployee().ID : null, null);
+                type.GetProperty(timeField).SetValue(item, set ? (DateTime?)DateTime.Now : null, null);
             }
             Store.Save(item);
-            Bill bill = item as Bill;
-            if (operation == "BillAudit")
-            {
-                Audit(bill);
-            }
-            else if (operation == "BillUnAudit" && Journals.ContainsKey(bill.BillType ?? ""))
-            {
-                Store.Delete(typeof(JournalAccount), string.Format(" where [{0}] = @id", Journals[bill.BillType].Item1),
-                    new Dictionary<string, object> { { "@id", bill.ID } });
-            }
-            else if (item is ReconciliationOrder && operation.EndsWith("Cancel"))
-            {
-                Reconcile((ReconciliationOrder)item, operation.EndsWith("UnCancel"));
-            }
             return item;
         }
 

@@ -28,20 +28,6 @@ namespace A1Server
         /// </summary>
         public const string InitialPassword = "123456";
 
-        /// <summary>
-        /// The named rules of administration operations (Dispatcher): each gets the arguments and the
-        /// generic answer, which it may take first.
-        /// </summary>
-        public static readonly Dictionary<string, Func<object[], Func<object>, object>> Rules = new Dictionary<string, Func<object[], Func<object>, object>>
-        {
-            { "EmployeeAdd", (args, answer) => Roles((Employee)answer()) },
-            { "EmployeeModify", (args, answer) => Roles((Employee)answer()) },
-            { "EmployeeRoleAndRoleFindByEmployeeID", (args, answer) => EmployeeRoles(args) },
-            { "CompanyAdd", (args, answer) => Administrator((Company)answer()) },
-            { "SystemSettingPlanUpdate", (args, answer) => PlanUpdate((SystemSetting)answer()) },
-            { "SettingValueListFind", (args, answer) => Settings((string)args[0], (string)args[1]) },
-        };
-
         public static object Invoke(string operation, object[] args)
         {
             switch (operation)
@@ -73,30 +59,49 @@ namespace A1Server
             {
                 employee.LoginPassword = DESCryptoHelper.Encrypt(InitialPassword);
             }
-            // A new customer, branch, company, team or vehicle comes back with its business partner (the
-            // client broadcasts it to the partner look-ups): one is made from the item's own fields.
+            // A customer, branch, company, team or vehicle comes back with its business partner (the
+            // client broadcasts it to the partner look-ups): a new one gets one made from its own
+            // fields, a stored one its stored partner with the fields it gives brought up to date.
             PropertyInfo partnerProperty = model.GetType().GetProperty("BusinessPartner");
             PropertyInfo partnerID = model.GetType().GetProperty("BusinessPartnerID");
-            if (partnerProperty != null && partnerID != null && partnerProperty.GetValue(model, null) == null
-                && string.IsNullOrEmpty((string)partnerID.GetValue(model, null)))
+            if (partnerProperty != null && partnerID != null)
             {
                 PropertyInfo id = model.GetType().GetProperty("ID");
                 if (string.IsNullOrEmpty((string)id.GetValue(model, null))) id.SetValue(model, Store.NewID(), null);
-                BusinessPartner partner = new BusinessPartner { ID = Store.NewID(), LinkID = (string)id.GetValue(model, null) };
+                BusinessPartner partner = Get<BusinessPartner>("ID", partnerID.GetValue(model, null));
+                bool isNew = partner == null;
+                partner = partner ?? new BusinessPartner { ID = Store.NewID(), LinkID = (string)id.GetValue(model, null) };
                 foreach (PropertyInfo p in typeof(BusinessPartner).GetProperties())
                 {
                     PropertyInfo source = model.GetType().GetProperty(p.Name);
-                    if (p.Name != "ID" && p.Name != "LinkID" && source != null && source.PropertyType == p.PropertyType && p.CanWrite)
-                        p.SetValue(partner, source.GetValue(model, null), null);
+                    object value = source == null ? null : source.GetValue(model, null);
+                    if (p.Name != "ID" && p.Name != "LinkID" && (isNew || (p.Name != "Category" && value != null)) && source != null && source.PropertyType == p.PropertyType && p.CanWrite)
+                        p.SetValue(partner, value, null);
                 }
-                string[] categories = { "Customer", "客户", "Vehicle", "车辆", "Team", "车队", "Branch", "内部网点", "Company", "内部公司" };
+                // A branch's partner has the branch's own category (内部网点 or 外部网点).
+                string[] categories = { "Customer", "客户", "Vehicle", "车辆", "Team", "车队", "Company", "内部公司" };
                 int index = Array.IndexOf(categories, model.GetType().Name);
-                if (index >= 0) partner.Category = categories[index + 1];
+                if (isNew && index >= 0) partner.Category = categories[index + 1];
                 Store.Save(partner);
                 partnerID.SetValue(model, partner.ID, null);
                 partnerProperty.SetValue(model, partner, null);
             }
-            Finance.Prepare(model);
+            // A new bill is numbered and starts in status Edit.
+            Bill bill = model as Bill;
+            if (bill != null && string.IsNullOrEmpty(bill.ID))
+            {
+                bill.BillNum = bill.BillNum ?? DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                bill.Status = bill.Status ?? "Edit";
+            }
+        }
+
+        /// <summary>
+        /// The employee logged in on the session of the call (its THOnlineID header), or null.
+        /// </summary>
+        public static Employee Session()
+        {
+            EmployeeOnline online = Get<EmployeeOnline>("ID", Header("THOnlineID"));
+            return online == null ? null : Get<Employee>("ID", online.EmployeeID);
         }
 
         private static Exception Refuse(string message, string number)
@@ -145,17 +150,9 @@ namespace A1Server
             return Store.Find(typeof(T), whereSql, parameters).Cast<T>().ToList();
         }
 
-        /// <summary>
-        /// The logged-in employee who sent the operation, null when none.
-        /// </summary>
-        public static Employee Operator()
-        {
-            return Get<Employee>("ID", Header("THEmployeeID"));
-        }
-
         public static Employee CurrentEmployee()
         {
-            Employee employee = Operator();
+            Employee employee = Get<Employee>("ID", Header("THEmployeeID"));
             if (employee == null)
             {
                 throw Refuse("未登录或登录已失效，请重新登录！", "23200105002");
@@ -255,6 +252,16 @@ namespace A1Server
         /// <summary>
         /// An employee's EmployeeRole rows follow its RoleIDList on add and modify.
         /// </summary>
+        public static object EmployeeAdd(object[] args, Func<object> generic)
+        {
+            return Roles((Employee)generic());
+        }
+
+        public static object EmployeeModify(object[] args, Func<object> generic)
+        {
+            return Roles((Employee)generic());
+        }
+
         private static Employee Roles(Employee employee)
         {
             Store.Delete(typeof(EmployeeRole), " where EmployeeID = @e", new Dictionary<string, object> { { "@e", employee.ID } });
@@ -269,7 +276,7 @@ namespace A1Server
         /// EmployeeRoleAndRoleFindByEmployeeID(out list_Role, EmployeeID, Category): the employee's
         /// EmployeeRole rows with their roles, and the roles of its company and grade (Category) to choose from.
         /// </summary>
-        private static List<EmployeeRole> EmployeeRoles(object[] args)
+        public static object EmployeeRoleAndRoleFindByEmployeeID(object[] args, Func<object> generic)
         {
             Employee employee = Get<Employee>("ID", args[1]);
             args[0] = All<Role>(" where Grade = @g and CompanyID = @c", new Dictionary<string, object> { { "@g", args[2] }, { "@c", employee == null ? null : employee.CompanyID } });
@@ -283,8 +290,9 @@ namespace A1Server
         /// (EmployeeName, EmployeeRealName, EmployeeLoginName), holding the system roles of grade 公司; the
         /// company comes back with it.
         /// </summary>
-        private static Company Administrator(Company company)
+        public static object CompanyAdd(object[] args, Func<object> generic)
         {
+            Company company = (Company)generic();
             Employee admin = new Employee
             {
                 Grade = "公司", CompanyID = company.ID, Name = company.EmployeeName, RealName = company.EmployeeRealName,
@@ -300,8 +308,9 @@ namespace A1Server
         /// <summary>
         /// A plan update stores its notice, which the logins then answer.
         /// </summary>
-        private static SystemSetting PlanUpdate(SystemSetting setting)
+        public static object SystemSettingPlanUpdate(object[] args, Func<object> generic)
         {
+            SystemSetting setting = (SystemSetting)generic();
             if (setting.SystemNotice != null)
             {
                 setting.SystemNotice.AddEmployeeID = CurrentEmployee().ID;
@@ -316,8 +325,9 @@ namespace A1Server
         /// for a company or branch the one linkid names; without a category (the setting screens opened
         /// from the menu name none), the logged-in employee's own level.
         /// </summary>
-        private static List<SettingValue> Settings(string category, string linkID)
+        public static object SettingValueListFind(object[] args, Func<object> generic)
         {
+            string category = (string)args[0], linkID = (string)args[1];
             if (category == null)
             {
                 Employee employee = CurrentEmployee();
