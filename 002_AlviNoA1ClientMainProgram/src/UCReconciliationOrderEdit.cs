@@ -60,7 +60,7 @@ namespace AlviNo.A1Client.MainProgram
             txt_LossOrDamage.EditValueChanged += (s, e) => UpdateTotal();
             foreach (string caption in new[] { "取流水", "移除", "保存", "打印" })
             {
-                Buttons.Add(new FunctionButton { Caption = caption, Authorization = false });
+                Buttons.Add(new FunctionButton { Caption = caption, Authorization = false, Enabled = true });
             }
         }
 

@@ -47,7 +47,7 @@ namespace AlviNo.A1Client.MainProgram
             Size = new System.Drawing.Size(760, 420);
             gv_List = SelectDialog.AddGrid(this, gc_List, "IsChecked:选择", "SeriaNumber:流水号", "BusinessDate:业务日期",
                 "JourTypeName:类型", "OrderID:运单", "Amount:金额", "VerificationAmount:已核销", "Remark:备注");
-            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false });
+            Buttons.Add(new FunctionButton { Caption = "确定", Authorization = false, Enabled = true });
         }
 
         public override void LoadInitialize()
