@@ -64,6 +64,18 @@ namespace AlviNo.A1Client.MainProgram
             }
         }
 
+        /// <summary>往来单位下拉在显示前装载其数据；已有对账单显示其往来单位。</summary>
+        public override void LoadInitialize()
+        {
+            lk_BusinessPartner.LoadInitialize();
+        }
+
+        public override void ShownInitialize()
+        {
+            lk_BusinessPartner.ShownInitialize();
+            lk_BusinessPartner.EditValue = fEditItem.BusinessPartnerID;
+        }
+
         private static void AddField(TableLayoutPanel head, string caption, Control editor)
         {
             head.Controls.Add(new Label { Text = caption, AutoSize = true, Anchor = AnchorStyles.Right });

@@ -10,6 +10,7 @@ using AlviNo.A1Client.MainProgram;
 using AlviNo.A1Client.MainProgram.Generic;
 using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
+using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
 using AlviNo.Generic;
 using AlviNo.Security.Cryptography;
@@ -84,6 +85,140 @@ namespace A1Client.Tests.Server
         {
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
         }
+
+        #region Finance
+
+        /// <summary>
+        /// Logged in as branch B1 with a new customer (a receiver outside the company) in the cache the
+        /// partner look-ups offer: its business partner.
+        /// </summary>
+        static string LogInWithNewCustomer()
+        {
+            LogIn("branch", "a1branch");
+            string partner = AppService.Invoke<BaseServiceClient, Customer>(AppService.BaseService,
+                p => p.CustomerAdd(new Customer { Name = NewName("客户"), Tel = "0571-85550000", IsEnabled = true })).BusinessPartnerID;
+            LogIn("branch", "a1branch");
+            return partner;
+        }
+
+        /// <summary>A receivable (UCReceivableOrder) or payable (UCPayableOrder) bill with two rows, saved on its screen.</summary>
+        static T SavedBill<T>(T edit, string partner, decimal first, decimal second) where T : UserControlBase
+        {
+            Open(edit);
+            Set(edit, "lk_ReceiverBusinessPartner", partner);
+            Set(edit, "lk_JournalAccountType", edit is UCPayableOrder ? "AOQTZC" : "AOQTSR");
+            Set(edit, "txt_TotalAmount", first + second);
+            var rows = Field<System.ComponentModel.BindingList<BillDetails>>(edit, "fEditDetailsList");
+            rows.Add(new BillDetails { Subject = "运费", Amount = first });
+            rows.Add(new BillDetails { Subject = "装卸费", Amount = second });
+            Field<DevExpress.XtraGrid.GridControl>(edit, "gc_Details").RefreshDataSource();
+            Assert.True((bool)Invoke(edit, "Save"), string.Join(" | ", ((Messages)MessageBase.Current).Shown) + AppProgram.Exception);
+            return edit;
+        }
+
+        static List<JournalAccount> Offered(string kind, string partner)
+        {
+            return (List<JournalAccount>)Invoke(new UCSelectJournalAccount { StrBillType = kind, StrBusinessPartner = partner }, "Query");
+        }
+
+        [Fact]
+        public void Receivable_audited_gives_the_rows_a_collection_order_picks_and_verifies()
+        {
+            string partner = LogInWithNewCustomer();
+            var bill = SavedBill(new UCReceivableOrder(), partner, 300m, 200m);
+            Invoke(bill, "Call", "审核");
+            Assert.Equal("Audit", Field<Bill>(bill, "fEditItem").Status);
+            Assert.Equal("branch", Field<DevExpress.XtraEditors.TextEdit>(bill, "txt_Auditor").EditValue);
+
+            var rows = Offered("应收", partner);
+            Assert.Equal(new[] { 300m, 200m }, rows.Select(r => r.Amount));
+            Assert.All(rows, r => Assert.Equal("BP2", r.Creditor));
+            var collection = Open(new UCCollectionOrder());
+            Set(collection, "lk_ReceiverBusinessPartner", partner);
+            Field<List<BillDetails>>(collection, "fEditDetailsList").AddRange(rows.Select(r =>
+                new BillDetails { JournalAccountSeriaNumber = r.SeriaNumber, JournalAccount = r, ThisTimeVerificationAmount = r.Amount }));
+            Set(collection, "txt_ThisTimeVerificationAmount", 500m);
+            Set(collection, "txt_ThisTimeAmount", 500m);
+            Assert.True((bool)Invoke(collection, "Save"));
+            Invoke(collection, "Call", "收款");
+
+            Assert.Equal("Audit", Field<Bill>(collection, "fEditItem").Status);
+            Assert.Empty(Offered("应收", partner));
+        }
+
+        [Fact]
+        public void Payable_audited_gives_the_rows_a_payment_order_picks()
+        {
+            string partner = LogInWithNewCustomer();
+            var bill = SavedBill(new UCPayableOrder(), partner, 120m, 80m);
+            Invoke(bill, "Call", "审核");
+
+            Assert.Equal(new[] { 120m, 80m }, Offered("应付", partner).Select(r => r.Amount));
+            Assert.Empty(Offered("应收", partner));
+        }
+
+        [Fact]
+        public void Bill_sent_to_a_branch_is_confirmed_on_its_receive_screen()
+        {
+            LogIn("branch", "a1branch");
+            var bill = SavedBill(new UCReceivableOrder(), "BP3", 150m, 50m);
+            Invoke(bill, "Call", "发起确认");
+            Bill sent = Field<Bill>(bill, "fEditItem");
+            Assert.Equal("UnConfirm", sent.Status);
+            Assert.Equal("E3", sent.ConfirmOperator);
+
+            LogIn("branch2", "a1branch2");
+            var receive = new UCReceivableOrderReceive();
+            receive.Open(sent.ID, sent.BillNum);
+            Open(receive);
+            Invoke(receive, "Call", "确认");
+
+            Assert.Equal("Audit", Field<Bill>(receive, "fEditItem").Status);
+            Assert.Equal("branch2", Field<DevExpress.XtraEditors.TextEdit>(receive, "txt_AuditorName").EditValue);
+            Assert.Equal(2, AppService.Invoke<FinanceServiceClient, List<JournalAccount>>(AppService.FinanceService,
+                p => p.JournalAccountFindBy(DFJournalAccount.ReceivableOrderID.And_Single(sent.ID))).Count);
+        }
+
+        [Fact]
+        public void Unaudit_removes_the_rows_and_cancel_or_return_set_their_statuses()
+        {
+            string partner = LogInWithNewCustomer();
+            Bill bill = Field<Bill>(SavedBill(new UCReceivableOrder(), partner, 10m, 20m), "fEditItem");
+            Func<Func<FinanceServiceClient, Bill>, Bill> call = f => AppService.Invoke(AppService.FinanceService, f);
+
+            call(p => p.BillAudit(bill));
+            Assert.All(Offered("应收", partner), r => Assert.Equal(bill.ID, r.ReceivableOrderID));
+            Bill unaudited = call(p => p.BillUnAudit(bill));
+            Assert.Equal("Edit", unaudited.Status);
+            Assert.Null(unaudited.Auditor);
+            Assert.Empty(Offered("应收", partner));
+            Assert.Equal("Cancel", call(p => p.BillCancel(bill)).Status);
+            Assert.Equal("Edit", call(p => p.BillUnCancel(bill)).Status);
+            Assert.Equal("Back", call(p => p.BillReturn(bill)).Status);
+        }
+
+        [Fact]
+        public void Reconciliation_takes_its_rows_and_gives_them_back_when_cancelled()
+        {
+            var messages = LogIn("branch", "a1branch");
+            Bill bill = Field<Bill>(SavedBill(new UCReceivableOrder(), "BP3", 70m, 30m), "fEditItem");
+            AppService.Invoke(AppService.FinanceService, p => p.BillAudit(bill));
+            Func<UCBranchReconciliationOrder, int> offered = screen => ((List<JournalAccount>)Invoke(screen, "QueryJournalAccounts", "BP3", DateTime.Today))
+                .Count(r => r.ReceivableOrderID == bill.ID);
+            var edit = Open(new UCBranchReconciliationOrder());
+            Assert.Equal(2, offered(edit));
+
+            Field<DevExpress.XtraEditors.BaseEdit>(edit, "lk_BusinessPartner").EditValue = "BP3";
+            Invoke(edit, "Call", "取流水");
+            Assert.True((bool)Invoke(edit, "Save"), string.Join(" | ", messages.Shown));
+            Assert.Equal(0, offered(Open(new UCBranchReconciliationOrder())));
+
+            ReconciliationOrder order = Field<ReconciliationOrder>(edit, "fEditItem");
+            AppService.Invoke(AppService.FinanceService, p => p.ReconciliationOrderCancel(order));
+            Assert.Equal(2, offered(Open(new UCBranchReconciliationOrder())));
+        }
+
+        #endregion
 
         #region Administration
 
