@@ -46,8 +46,15 @@ namespace A1Client.Tests.Server
             return AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
         }
 
+        /// <summary>
+        /// Logs in as the program does. The screens here call the server on the test thread, which owns
+        /// their controls: without a WinForms synchronization context on it, Mono's HTTP channel does not
+        /// post its reply back to this blocked thread (which hung such a call until its timeout).
+        /// </summary>
         static Messages LogIn(string name, string password)
         {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             var messages = new Messages();
             MessageBase.Initialize(messages);
             if (AppOnline.Current == null) AppOnline.Initialize();
@@ -89,16 +96,17 @@ namespace A1Client.Tests.Server
         #region Finance
 
         /// <summary>
-        /// Logged in as branch B1 with a new customer (a receiver outside the company) in the cache the
-        /// partner look-ups offer: its business partner.
+        /// Logged in as branch B1 with a new customer (a receiver outside the company) saved on its
+        /// screen, which hands it to the partner look-ups: its business partner.
         /// </summary>
         static string LogInWithNewCustomer()
         {
             LogIn("branch", "a1branch");
-            string partner = AppService.Invoke<BaseServiceClient, Customer>(AppService.BaseService,
-                p => p.CustomerAdd(new Customer { Name = NewName("客户"), Tel = "0571-85550000", IsEnabled = true })).BusinessPartnerID;
-            LogIn("branch", "a1branch");
-            return partner;
+            var customer = Open(new UCBranchOfCustomer());
+            Set(customer, "txt_Name", NewName("客户"));
+            Set(customer, "txt_Tel", "0571-85550000");
+            Assert.True((bool)Invoke(customer, "Save"));
+            return Field<Customer>(customer, "fEditItem").BusinessPartnerID;
         }
 
         /// <summary>A receivable (UCReceivableOrder) or payable (UCPayableOrder) bill with two rows, saved on its screen.</summary>
