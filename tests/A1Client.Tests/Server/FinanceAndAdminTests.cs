@@ -294,6 +294,8 @@ namespace A1Client.Tests.Server
             var edit = Open(new UCCompanyOfSystemNotice());
             Set(edit, "txt_Name", title);
             Set(edit, "txt_Content", "明天盘点");
+            Set(edit, "date_BeginDateTime", DateTime.Now.AddMinutes(-1));
+            Set(edit, "time_BeginDateTime", DateTime.Now.AddMinutes(-1));
             Set(edit, "date_EndDateTime", DateTime.Today.AddDays(2));
             Assert.True((bool)Invoke(edit, "Save"));
 
