@@ -327,6 +327,7 @@ namespace A1Server
         {
             new[] { "Operator", "Employee", "ID" }, new[] { "Auditor", "Employee", "ID" },
             new[] { "Partner", "BusinessPartner", "ID" }, new[] { "JournalAccountType", "Dictionary", "Value" },
+            new[] { "Debtor", "BusinessPartner", "ID" }, new[] { "Creditor", "BusinessPartner", "ID" }, new[] { "JourType", "Dictionary", "Value" },
         };
 
         private static readonly Dictionary<Type, List<NameField>> fNames = new Dictionary<Type, List<NameField>>();
