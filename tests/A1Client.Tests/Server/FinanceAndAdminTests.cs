@@ -47,14 +47,10 @@ namespace A1Client.Tests.Server
         }
 
         /// <summary>
-        /// Logs in as the program does. The screens here call the server on the test thread, which owns
-        /// their controls: without a WinForms synchronization context on it, Mono's HTTP channel does not
-        /// post its reply back to this blocked thread (which hung such a call until its timeout).
+        /// Logs in as the program does.
         /// </summary>
         static Messages LogIn(string name, string password)
         {
-            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             var messages = new Messages();
             MessageBase.Initialize(messages);
             if (AppOnline.Current == null) AppOnline.Initialize();
