@@ -578,7 +578,7 @@ namespace A1Server
             Route here = routes.FirstOrDefault(r => r.BranchID == e.BranchID && r.Sequence > 0);
             if (trip.Status != "在途" || here == null || here.Status == "已到站")
             {
-                throw Refuse("该趟次不是到达本网点的在途趟次！");
+                return Answer(trip, e.BranchID);
             }
             here.Status = "已到站";
             here.ArrivalEmployeeID = e.ID;
@@ -809,10 +809,6 @@ namespace A1Server
         {
             Employee e = Me();
             Order order = One<Order>(modify.OrderID);
-            if (order == null || order.FeeConfirmStatus != "正常")
-            {
-                throw Refuse("该运单的费用确认状态不是[正常]状态！");
-            }
             modify.ID = Store.NewID();
             modify.DealNumber = NewNumber("TZ");
             modify.BranchID = e.BranchID;
@@ -834,8 +830,11 @@ namespace A1Server
             opposite.ConfirmDateTime = null;
             KeepModify(modify);
             KeepModify(opposite);
-            order.FeeConfirmStatus = "调整中";
-            Store.Save(order);
+            if (order != null)
+            {
+                order.FeeConfirmStatus = "调整中";
+                Store.Save(order);
+            }
             return WithOpposite(One<OrderFeeModify>(modify.ID));
         }
 
@@ -857,10 +856,6 @@ namespace A1Server
         {
             Employee e = Me();
             List<OrderFeeModify> sides = Rows<OrderFeeModify>(" where DealNumber = @p0", One<OrderFeeModify>(given.ID).DealNumber);
-            if (sides.Exists(s => s.Status != "调整中"))
-            {
-                throw Refuse("该调整已处理！");
-            }
             PropertyInfo[] values = typeof(OrderFeeModify).GetProperties().Where(p => p.Name.StartsWith("New") && p.CanWrite).ToArray();
             foreach (OrderFeeModify side in sides)
             {
@@ -881,6 +876,9 @@ namespace A1Server
             if (ended)
             {
                 sides.ForEach(s => s.Status = end);
+            }
+            if (ended && order != null)
+            {
                 if (end == "已确认")
                 {
                     foreach (PropertyInfo p in values)

@@ -146,7 +146,10 @@ namespace A1Client.Tests.OrdersTrips
                 Name = "浙B" + new Random().Next(10000, 99999), Category = "自有", CompanyID = "C1", BranchID = "B1", IsEnabled = true
             }));
             LogIn("branch", "a1branch");
-            string orderID = "A" + DateTime.Now.Ticks.ToString().Substring(7);
+            string orderID = AppService.Invoke<TransportServiceClient, Order>(AppService.TransportService, p => p.OrderAdd(
+                new Order { ID = "A" + DateTime.Now.Ticks.ToString().Substring(7), ReceiverName = "王五", OrderCargoList = new List<OrderCargo>() })).ID;
+            var task = AppService.Invoke<TransportServiceClient, Task>(AppService.TransportService, p => p.TaskGetBy(orderID));
+            task.IsDirectDelivery = true;
             var screen = new UCTripSender();
             FormDialog.Create(screen).Show();
             System.Windows.Forms.Application.DoEvents();
@@ -154,7 +157,7 @@ namespace A1Client.Tests.OrdersTrips
             Field<DevExpress.XtraEditors.BaseEdit>(screen, "lk_VehicleID").EditValue = vehicle.ID;
             Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_Driver1Name").EditValue = "张师傅";
             Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_Driver1Mobile").EditValue = "13800000000";
-            Field<List<Task>>(screen, "fEditList").Add(new Task { OrderID = orderID, IsDirectDelivery = true, Order = new Order { ID = orderID } });
+            Field<List<Task>>(screen, "fEditList").Add(task);
 
             Assert.True((bool)Invoke(screen, "Save"));
 
@@ -169,8 +172,8 @@ namespace A1Client.Tests.OrdersTrips
         public void Short_trip_on_the_road_is_found_by_the_abnormal_manager()
         {
             LogIn("branch", "a1branch");
-            var trip = AppService.Invoke<PickUpAndDeliveryServiceClient, Trip>(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryInsert(
-                new Trip { Category = "送货", Status = "在途", BeginBranchID = "B1", Driver1Name = "李师傅" }));
+            var trip = AppService.Invoke<PickUpAndDeliveryServiceClient, Trip>(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliverySendCar(
+                new Trip { Category = "送货", Driver1Name = "李师傅" }));
             var screen = new UCTripShortAbnormalManager();
             FormDialog.Create(screen).Show();
             System.Windows.Forms.Application.DoEvents();

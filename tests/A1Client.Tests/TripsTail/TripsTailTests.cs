@@ -189,11 +189,21 @@ namespace A1Client.Tests.TripsTail
         public void Company_change_list_shows_only_finished_out_going_trips()
         {
             LogIn();
-            Func<string, string> add = status => AppService.Invoke<TransportServiceClient, Trip>(AppService.TransportService, p => p.TripOutGoingAdd(new Trip
+            // An outgoing trip ends once its task, handed to the external branch, is signed.
+            Func<bool, string> add = finish =>
             {
-                Category = "外发", Status = status, BeginCompanyID = "C1", BeginBranchID = "B1", BusinessDate = DateTime.Today
-            })).ID;
-            string finished = add("结束"), open = add("新单");
+                var order = AppService.Invoke<TransportServiceClient, Order>(AppService.TransportService, p => p.OrderAdd(
+                    new Order { ID = "A" + Guid.NewGuid().ToString("N").Substring(0, 11), ReceiverName = "王五", OrderCargoList = new List<OrderCargo>() }));
+                var task = AppService.Invoke<TransportServiceClient, Task>(AppService.TransportService, p => p.TaskGetBy(order.ID));
+                var trip = AppService.Invoke<TransportServiceClient, Trip>(AppService.TransportService, p => p.TripOutGoingAdd(new Trip { BusinessDate = DateTime.Today, AddTaskList = new List<Task> { task } }));
+                if (finish)
+                {
+                    trip = AppService.Invoke<TransportServiceClient, Trip>(AppService.TransportService, p => p.TripOutGoingConfirm(trip));
+                    AppService.Invoke<TransportServiceClient, Task>(AppService.TransportService, p => p.TripOutGoingSignConfirmTask(trip.TaskList[0]));
+                }
+                return trip.ID;
+            };
+            string finished = add(true), open = add(false);
             var list = Open(new UCCompanyOfChangeTripOutGoingList());
             foreach (string id in new[] { open, finished })
             {
