@@ -391,7 +391,7 @@ namespace A1Server
             Branch next = One<Branch>(task.NextBranchID);
             task.NextCompanyID = next == null ? task.NextCompanyID : next.CompanyID;
             task.Status = now == null || now == "在库" || now == "未配载" || now == "配载" || now == "在途" ? status : now;
-            if (task.Status != "配载" && task.OutDateTime == null)
+            if (task.Status == status && status != "配载" && task.OutDateTime == null)
             {
                 task.OutEmployeeID = Me().ID;
                 task.OutDateTime = DateTime.Now;

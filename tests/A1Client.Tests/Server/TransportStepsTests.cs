@@ -174,7 +174,9 @@ namespace A1Client.Tests.Server
 
             Assert.Equal("结束", Field<Trip>(receiver, "fEditItem").Status);
             Assert.Equal(2, InStock("B2", first, second).Count(t => t.WarehouseID == "W2" && t.Order.LastBranchID == "B2" && t.Order.Status == "在库"));
-            Assert.False((bool)Invoke(receiver, "Arrive"));
+            // Received once: a second arrival takes nothing in again.
+            Invoke(receiver, "Arrive");
+            Assert.Equal(2, InStock("B2", first, second).Count);
         }
 
         [Fact]
