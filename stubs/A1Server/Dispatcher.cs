@@ -284,6 +284,14 @@ namespace A1Server
                             p.SetValue(model, list, null);
                         }
                     }
+                    // A model's Order is the stored order its OrderID names (the screens read the
+                    // order of each task, adjustment and journal row).
+                    PropertyInfo order = model.GetType().GetProperty("Order");
+                    PropertyInfo orderID = model.GetType().GetProperty("OrderID");
+                    if (order != null && order.PropertyType == typeof(Order) && orderID != null && order.GetValue(model, null) == null && orderID.GetValue(model, null) != null)
+                    {
+                        order.SetValue(model, Store.Find(typeof(Order), " where ID = @id", new Dictionary<string, object> { { "@id", orderID.GetValue(model, null) } }).FirstOrDefault(), null);
+                    }
                     foreach (NameField field in Names(model.GetType()))
                     {
                         string id = (string)field.ID.GetValue(model, null);
