@@ -60,8 +60,20 @@ namespace AlviNo.A1Client.MainProgram
             txt_LossOrDamage.EditValueChanged += (s, e) => UpdateTotal();
             foreach (string caption in new[] { "取流水", "移除", "保存", "打印" })
             {
-                Buttons.Add(new FunctionButton { Caption = caption, Authorization = false });
+                Buttons.Add(new FunctionButton { Caption = caption, Authorization = false, Enabled = caption != "打印" });
             }
+        }
+
+        /// <summary>往来单位下拉在显示前装载其数据；已有对账单显示其往来单位。</summary>
+        public override void LoadInitialize()
+        {
+            lk_BusinessPartner.LoadInitialize();
+        }
+
+        public override void ShownInitialize()
+        {
+            lk_BusinessPartner.ShownInitialize();
+            lk_BusinessPartner.EditValue = fEditItem.BusinessPartnerID;
         }
 
         private static void AddField(TableLayoutPanel head, string caption, Control editor)
@@ -86,6 +98,7 @@ namespace AlviNo.A1Client.MainProgram
             gc_Details.DataSource = fEditDetailsList;
             UpdateTotal();
             IsOpenMode = true;
+            Buttons.SetButtonEnabled("打印", true);
         }
 
         // The look-up reads back its chosen partner only once it has built its list and bound it.
@@ -246,6 +259,8 @@ namespace AlviNo.A1Client.MainProgram
             fEditItem = item;
             IsOpenMode = true;
             IsChanged = false;
+            Buttons.SetButtonEnabled("打印", true);
+            RefreshButtonEnabled();
             if (isNew)
             {
                 AppBroadcast.SendInsertReconciliationOrder(this, new BroadcastEventArgs(Code, item));

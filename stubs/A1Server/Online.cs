@@ -1,5 +1,7 @@
 // Stand-in for the A1 server, which is not part of this project: the online service -- login and
-// re-login against the stored employees, the cache, keep-alive, password change and logout.
+// re-login against the stored employees, the cache, keep-alive with the notices not yet confirmed,
+// password change and logout -- and the administration steps behind employees, roles, companies,
+// notices and settings.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -133,7 +135,7 @@ namespace A1Server
             return index < 0 ? null : Decrypt(context.IncomingMessageHeaders.GetHeader<string>(index));
         }
 
-        private static T Get<T>(string column, object value) where T : class
+        public static T Get<T>(string column, object value) where T : class
         {
             if (value == null)
             {
@@ -148,7 +150,7 @@ namespace A1Server
             return Store.Find(typeof(T), whereSql, parameters).Cast<T>().ToList();
         }
 
-        private static Employee CurrentEmployee()
+        public static Employee CurrentEmployee()
         {
             Employee employee = Get<Employee>("ID", Header("THEmployeeID"));
             if (employee == null)
@@ -166,9 +168,13 @@ namespace A1Server
             {
                 throw Refuse(WrongPassword, WrongPasswordNumber);
             }
-            if (!employee.IsLogin)
+            if (!employee.IsLogin || !employee.IsAllowLogin)
             {
                 throw Refuse("该账号不允许登录！", "23200105003");
+            }
+            if (!employee.IsEnabled)
+            {
+                throw Refuse("该账号已停用！", "23200105005");
             }
 
             ClientCacheResult cache = Cache(employee);
@@ -207,7 +213,7 @@ namespace A1Server
             result.OnlineID = online.ID;
             result.OnlineFunctionList = Functions(employee);
             result.OnlineSettingValueList = All<SettingValue>("", null);
-            result.SystemNoticeList = new List<SystemNotice>();
+            result.SystemNoticeList = Notices(employee);
             result.EmployeeMessageList = new List<EmployeeMessage>();
             result.Cache = cache;
             return result;
@@ -219,10 +225,7 @@ namespace A1Server
         private static List<Function> Functions(Employee employee)
         {
             HashSet<string> roles = new HashSet<string>(All<EmployeeRole>(" where EmployeeID = @e", new Dictionary<string, object> { { "@e", employee.ID } }).Select(r => r.RoleID));
-            foreach (string id in (employee.RoleIDList ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                roles.Add(id.Trim());
-            }
+            roles.UnionWith(RoleIDs(employee));
             // The roles' RoleFunction rows select the functions in SQL, so only those are read back.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             foreach (string role in roles)
@@ -236,6 +239,103 @@ namespace A1Server
             string sql = string.Format(" where IsEnabled = 'T' and ID in (select FunctionID from {0} where RoleID in ({1}))",
                 Store.TableFor(typeof(RoleFunction)).Name, string.Join(", ", parameters.Keys.ToArray()));
             return All<Function>(sql, parameters).OrderBy(f => f.Sequence).ToList();
+        }
+
+        /// <summary>
+        /// The role IDs an employee's screens checked (RoleIDList, "R1,R2").
+        /// </summary>
+        private static IEnumerable<string> RoleIDs(Employee employee)
+        {
+            return (employee.RoleIDList ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(id => id.Trim());
+        }
+
+        /// <summary>
+        /// An employee's EmployeeRole rows follow its RoleIDList on add and modify.
+        /// </summary>
+        public static object EmployeeAdd(object[] args, Func<object> generic)
+        {
+            return Roles((Employee)generic());
+        }
+
+        public static object EmployeeModify(object[] args, Func<object> generic)
+        {
+            return Roles((Employee)generic());
+        }
+
+        private static Employee Roles(Employee employee)
+        {
+            Store.Delete(typeof(EmployeeRole), " where EmployeeID = @e", new Dictionary<string, object> { { "@e", employee.ID } });
+            foreach (string id in RoleIDs(employee).Distinct())
+            {
+                Store.Save(new EmployeeRole { EmployeeID = employee.ID, RoleID = id });
+            }
+            return employee;
+        }
+
+        /// <summary>
+        /// EmployeeRoleAndRoleFindByEmployeeID(out list_Role, EmployeeID, Category): the employee's
+        /// EmployeeRole rows with their roles, and the roles of its company and grade (Category) to choose from.
+        /// </summary>
+        public static object EmployeeRoleAndRoleFindByEmployeeID(object[] args, Func<object> generic)
+        {
+            Employee employee = Get<Employee>("ID", args[1]);
+            args[0] = All<Role>(" where Grade = @g and CompanyID = @c", new Dictionary<string, object> { { "@g", args[2] }, { "@c", employee == null ? null : employee.CompanyID } });
+            List<EmployeeRole> rows = All<EmployeeRole>(" where EmployeeID = @e", new Dictionary<string, object> { { "@e", args[1] } });
+            rows.ForEach(r => r.role = Get<Role>("ID", r.RoleID));
+            return rows;
+        }
+
+        /// <summary>
+        /// A company added by the platform gets its administrator from the login fields the screen sends
+        /// (EmployeeName, EmployeeRealName, EmployeeLoginName), holding the system roles of grade 公司; the
+        /// company comes back with it.
+        /// </summary>
+        public static object CompanyAdd(object[] args, Func<object> generic)
+        {
+            Company company = (Company)generic();
+            Employee admin = new Employee
+            {
+                Grade = "公司", CompanyID = company.ID, Name = company.EmployeeName, RealName = company.EmployeeRealName,
+                LoginName = company.EmployeeLoginName, IsLogin = true, IsAllowLogin = true, IsEnabled = true,
+                RoleIDList = string.Join(",", All<Role>(" where Grade = '公司' and IsSystem = 'T'", null).Select(r => r.ID).ToArray()),
+            };
+            Prepare(admin);
+            Store.Save(admin);
+            company.Employee = Roles(admin);
+            return company;
+        }
+
+        /// <summary>
+        /// A plan update stores its notice, which the logins then answer.
+        /// </summary>
+        public static object SystemSettingPlanUpdate(object[] args, Func<object> generic)
+        {
+            SystemSetting setting = (SystemSetting)generic();
+            if (setting.SystemNotice != null)
+            {
+                setting.SystemNotice.AddEmployeeID = CurrentEmployee().ID;
+                setting.SystemNotice.AddDateTime = DateTime.Now;
+                Store.Save(setting.SystemNotice);
+            }
+            return setting;
+        }
+
+        /// <summary>
+        /// SettingValueListFind(category, linkid): the settings of one level, its grade (平台, 公司, 网点) and
+        /// for a company or branch the one linkid names; without a category (the setting screens opened
+        /// from the menu name none), the logged-in employee's own level.
+        /// </summary>
+        public static object SettingValueListFind(object[] args, Func<object> generic)
+        {
+            string category = (string)args[0], linkID = (string)args[1];
+            if (category == null)
+            {
+                Employee employee = CurrentEmployee();
+                category = employee.Grade;
+                linkID = category == "网点" ? employee.BranchID : employee.CompanyID;
+            }
+            string link = category == "公司" ? " and CompanyID = @l" : category == "网点" ? " and BranchID = @l" : "";
+            return All<SettingValue>(" where Grade = @g" + link, new Dictionary<string, object> { { "@g", category }, { "@l", linkID } });
         }
 
         /// <summary>
@@ -276,17 +376,39 @@ namespace A1Server
             result.Now = DateTime.Now;
             EmployeeOnline online = Get<EmployeeOnline>("ID", Header("THOnlineID"));
             result.IsOnline = online != null;
+            Employee employee = online == null ? null : Get<Employee>("ID", online.EmployeeID);
             if (online != null)
             {
                 online.LastActiveDateTime = active.LastActiveDateTime;
                 Store.Save(online);
             }
+            if (employee != null && active.IsConfirmSystemNotice)
+            {
+                employee.ConfirmSystemNoticeDateTime = result.Now;
+                Store.Save(employee);
+            }
             SettingValue tick = All<SettingValue>(" where Code = 'Setting_TickEventInterval'", null).FirstOrDefault();
             int interval;
             result.TickEventInterval = tick != null && int.TryParse(tick.Value, out interval) ? interval : 1000;
-            result.SystemNoticeList = new List<SystemNotice>();
+            result.SystemNoticeList = employee == null ? new List<SystemNotice>() : Notices(employee);
             result.EmployeeMessageList = new List<EmployeeMessage>();
             return result;
+        }
+
+        /// <summary>
+        /// The notices an employee has not confirmed yet (FormSystemNotice confirms them all through
+        /// ActiveByClient): enabled, begun, not expired unless they stay visible, and published to the
+        /// whole platform or to the employee's company.
+        /// </summary>
+        private static List<SystemNotice> Notices(Employee employee)
+        {
+            DateTime now = DateTime.Now;
+            DateTime? confirmed = employee.ConfirmSystemNoticeDateTime;
+            return All<SystemNotice>("", null).Where(n => n.IsEnabled
+                && (n.Grade == "平台" || n.Grade == "公司" && n.CompanyID == employee.CompanyID)
+                && (n.BeginDateTime == null || n.BeginDateTime <= now)
+                && (n.EndDateTime == null || now <= n.EndDateTime || !n.IsInvisibleWhenExpire)
+                && (confirmed == null || confirmed < n.BeginDateTime || confirmed < n.AddDateTime)).ToList();
         }
 
         /// <summary>

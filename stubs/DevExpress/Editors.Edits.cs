@@ -417,12 +417,13 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMRUEdit Properties { get { return (RepositoryItemMRUEdit)base.Properties; } }
         public event AddingMRUItemEventHandler AddingMRUItem;
         protected override void OnValidated(EventArgs e) { base.OnValidated(e); AddItem(EditValue); }
-        /// <summary>Moves (or adds) the value to the top of Items, trimming to MaxItemCount.</summary>
+        /// <summary>Moves the stored item (as one change) or adds the value to the top of Items, trimming to MaxItemCount.</summary>
         public void AddItem(object value)
         {
             var s = Convert.ToString(value);
             if (string.IsNullOrEmpty(s)) return;
             int i = IndexOfValue(s);
+            object item = s;
             if (i < 0)
             {
                 var args = new AddingMRUItemEventArgs(s);
@@ -430,8 +431,9 @@ namespace DevExpress.XtraEditors
                 Properties.RaiseAddingMRUItem(this, args);
                 if (args.Cancel) return;
             }
-            else Properties.Items.RemoveAt(i);
-            Properties.Items.Insert(0, s);
+            else { item = Properties.Items[i]; Properties.Items.BeginUpdate(); Properties.Items.RemoveAt(i); }
+            Properties.Items.Insert(0, item);
+            if (i >= 0) Properties.Items.EndUpdate();
             while (Properties.MaxItemCount > 0 && Properties.Items.Count > Properties.MaxItemCount) Properties.Items.RemoveAt(Properties.Items.Count - 1);
         }
     }
@@ -478,7 +480,13 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)base.Properties; } }
         /// <summary>Sets the value and checks the matching items.</summary>
         public void SetEditValue(object value) { EditValue = value; }
-        public void RefreshEditValue() { EditValue = JoinChecked(Properties.GetItems().FindAll(i => i.CheckState == CheckState.Checked)); }
+        /// <summary>Rewrites the value from the checked items; rows of a DataSource are checked by the value itself.</summary>
+        public void RefreshEditValue()
+        {
+            var values = Properties.SplitEditValue(EditValue);
+            EditValue = JoinChecked(Properties.GetItems().FindAll(i => Properties.DataSource == null
+                ? i.CheckState == CheckState.Checked : values.Contains(Convert.ToString(i.Value, CultureInfo.InvariantCulture))));
+        }
         public void CheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = CheckState.Checked; EditValue = JoinChecked(Properties.GetItems()); }
         public void UnCheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = CheckState.Unchecked; EditValue = null; }
         string JoinChecked(List<CheckedListBoxItem> items)

@@ -1,0 +1,264 @@
+// Stand-in for the A1 server, which is not part of this project: the server's part of finance bills.
+// A status operation (发起确认, 审核/确认/收款/付款, 退回, 作废 and the reverse ones) sets the status the
+// client checks next with its operator and time; an audited bill makes the journal-account rows that
+// 选应收/选应付 and the reconciliation screens' 取流水 find, and an audited collection or payment order
+// verifies the rows of its details. Each operation is a named rule (Dispatcher.Rules).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AlviNo.A1Common.Model;
+
+namespace A1Server
+{
+    public static class Finance
+    {
+        /// <summary>
+        /// The bills whose audit makes one journal row per detail, by BillType: the JournalAccount field
+        /// naming the bill, whether the receiver is the creditor (the bill's own side owes it) rather than
+        /// the debtor, and whether the row is settled at once (money that changed hands on the bill).
+        /// </summary>
+        private static readonly Dictionary<string, Tuple<string, bool, bool>> Journals = new Dictionary<string, Tuple<string, bool, bool>>
+        {
+            { "应收账款", Tuple.Create("ReceivableOrderID", false, false) },
+            { "PayableOrder", Tuple.Create("PayableOrderID", true, false) },
+            { "DriverBorrowOrder", Tuple.Create("DriverBorrowOrderID", false, false) },
+            { "其他收款单", Tuple.Create("OtherCollectionOrderID", false, true) },
+            { "OtherPaymentOrder", Tuple.Create("OtherPaymentOrderID", true, true) },
+            { "资金调拨单", Tuple.Create("FundTransferOrderID", false, true) },
+        };
+
+        /// <summary>
+        /// The bills whose audit verifies the journal rows their details name, by BillType: the
+        /// JournalAccount field naming the bill.
+        /// </summary>
+        private static readonly Dictionary<string, string> Verifications = new Dictionary<string, string>
+        {
+            { "收款", "CollectionOrderID" },
+            { "PaymentOrder", "PaymentOrderID" },
+        };
+
+        /// <summary>
+        /// A new bill gets its input operator and time, and comes from the logged-in employee's branch
+        /// partner (a branch employee) or company partner.
+        /// </summary>
+        public static object BillAdd(object[] args, Func<object> generic)
+        {
+            Bill bill = (Bill)args[0];
+            Employee by = Online.Session();
+            if (by != null)
+            {
+                bill.InputOperatorID = by.ID;
+                bill.SenderBusinessPartnerID = bill.SenderBusinessPartnerID ?? (by.Grade == "网点"
+                    ? Online.Get<Branch>("ID", by.BranchID).BusinessPartnerID : Online.Get<Company>("ID", by.CompanyID).BusinessPartnerID);
+            }
+            bill.InputTime = DateTime.Now;
+            return BillModify(args, generic);
+        }
+
+        /// <summary>
+        /// A bill's ReceiverCategory is its receiver's (the screens have a receiver of 内部网点, 内部公司 or
+        /// 平台 confirm the bill before it is audited).
+        /// </summary>
+        public static object BillModify(object[] args, Func<object> generic)
+        {
+            Bill bill = (Bill)args[0];
+            BusinessPartner receiver = Online.Get<BusinessPartner>("ID", bill.ReceiverBusinessPartnerID);
+            bill.ReceiverCategory = receiver == null ? null : receiver.Category;
+            return generic();
+        }
+
+        public static object BillSendConfirm(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "UnConfirm", "ConfirmOperator", "ConfirmTime", true);
+        }
+
+        public static object BillConfirm(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Confirm", null, null, true);
+        }
+
+        /// <summary>
+        /// 审核, and 确认/收款/付款 on the receive, collection and payment screens: the bill's journal rows
+        /// are made, or the rows its details name are verified.
+        /// </summary>
+        public static object BillAudit(object[] args, Func<object> generic)
+        {
+            Bill bill = (Bill)SetStatus(args[0], "Audit", "Auditor", "AuditTime", true);
+            Audit(bill);
+            return bill;
+        }
+
+        /// <summary>
+        /// 反审核: the journal rows the bill made are removed.
+        /// </summary>
+        public static object BillUnAudit(object[] args, Func<object> generic)
+        {
+            Bill bill = (Bill)SetStatus(args[0], "Edit", "Auditor", "AuditTime", false);
+            Tuple<string, bool, bool> journal;
+            if (Journals.TryGetValue(bill.BillType ?? "", out journal))
+            {
+                Store.Delete(typeof(JournalAccount), string.Format(" where [{0}] = @id", journal.Item1), new Dictionary<string, object> { { "@id", bill.ID } });
+            }
+            return bill;
+        }
+
+        public static object BillReturn(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Back", null, null, true);
+        }
+
+        public static object BillCancel(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Cancel", null, null, true);
+        }
+
+        public static object BillUnCancel(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Edit", null, null, true);
+        }
+
+        public static object ReconciliationOrderConfirm(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Confirm", "ConfirmOperator", "ConfirmTime", true);
+        }
+
+        public static object ReconciliationOrderUnConfirm(object[] args, Func<object> generic)
+        {
+            return SetStatus(args[0], "Edit", "ConfirmOperator", "ConfirmTime", false);
+        }
+
+        /// <summary>
+        /// A reconciliation order saved takes the journal rows of its details (their
+        /// ReconciliationOrderID, which 取流水 skips); cancelled it gives them back, restored it takes
+        /// them again.
+        /// </summary>
+        public static object ReconciliationOrderAdd(object[] args, Func<object> generic)
+        {
+            return Reconcile((ReconciliationOrder)generic(), true);
+        }
+
+        public static object ReconciliationOrderModify(object[] args, Func<object> generic)
+        {
+            return Reconcile((ReconciliationOrder)generic(), true);
+        }
+
+        public static object ReconciliationOrderCancel(object[] args, Func<object> generic)
+        {
+            return Reconcile((ReconciliationOrder)SetStatus(args[0], "Cancel", null, null, true), false);
+        }
+
+        public static object ReconciliationOrderUnCancel(object[] args, Func<object> generic)
+        {
+            return Reconcile((ReconciliationOrder)SetStatus(args[0], "Edit", null, null, true), true);
+        }
+
+        /// <summary>
+        /// Sets the status of the stored bill or reconciliation order the client names, and its operator
+        /// and time fields to the logged-in employee and now (set) or to nothing.
+        /// </summary>
+        private static object SetStatus(object sent, string status, string operatorField, string timeField, bool set)
+        {
+            Type type = sent.GetType();
+            string id = (string)type.GetProperty("ID").GetValue(sent, null);
+            object item = Store.Find(type, " where ID = @id", new Dictionary<string, object> { { "@id", id } }).FirstOrDefault();
+            if (item == null)
+            {
+                throw new InvalidOperationException("单据不存在或已删除！");
+            }
+            type.GetProperty("Status").SetValue(item, status, null);
+            if (operatorField != null)
+            {
+                type.GetProperty(operatorField).SetValue(item, set ? Online.CurrentEmployee().ID : null, null);
+                type.GetProperty(timeField).SetValue(item, set ? (DateTime?)DateTime.Now : null, null);
+            }
+            Store.Save(item);
+            return item;
+        }
+
+        private static void Audit(Bill bill)
+        {
+            List<BillDetails> details = Store.Find(typeof(BillDetails), " where BillID = @id", new Dictionary<string, object> { { "@id", bill.ID } })
+                .Cast<BillDetails>().ToList();
+            Tuple<string, bool, bool> journal;
+            if (Journals.TryGetValue(bill.BillType ?? "", out journal))
+            {
+                string stamp = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                for (int i = 0; i < details.Count; i++)
+                {
+                    JournalAccount row = new JournalAccount();
+                    row.SeriaNumber = stamp + (i + 1).ToString("00");
+                    row.BusinessDate = bill.BillDate;
+                    row.CompanyID = bill.CompanyID;
+                    row.BranchID = bill.BranchID;
+                    row.Debtor = journal.Item2 ? bill.SenderBusinessPartnerID : bill.ReceiverBusinessPartnerID;
+                    row.Creditor = journal.Item2 ? bill.ReceiverBusinessPartnerID : bill.SenderBusinessPartnerID;
+                    row.DebtorType = Category(row.Debtor);
+                    row.CreditorType = Category(row.Creditor);
+                    row.Subject1 = details[i].Subject;
+                    row.JourType = bill.JournalAccountType;
+                    row.Amount = details[i].Amount;
+                    row.VerificationAmount = journal.Item3 ? row.Amount : 0m;
+                    row.Status = journal.Item3 ? "已核销" : "未核销";
+                    row.Operator = bill.Auditor;
+                    row.OperatTime = DateTime.Now;
+                    row.Remark = details[i].Remark;
+                    typeof(JournalAccount).GetProperty(journal.Item1).SetValue(row, bill.ID, null);
+                    Store.Save(row);
+                }
+            }
+            string link;
+            if (Verifications.TryGetValue(bill.BillType ?? "", out link))
+            {
+                foreach (BillDetails detail in details)
+                {
+                    JournalAccount row = Journal(detail.JournalAccountSeriaNumber);
+                    row.VerificationAmount += detail.ThisTimeVerificationAmount;
+                    row.Status = row.VerificationAmount >= row.Amount ? "已核销" : "未核销";
+                    typeof(JournalAccount).GetProperty(link).SetValue(row, bill.ID, null);
+                    Store.Save(row);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The journal rows of a reconciliation order's details are taken by it (their
+        /// ReconciliationOrderID, which 取流水 skips) or given back; on a modify the rows it no longer
+        /// holds are given back first.
+        /// </summary>
+        private static ReconciliationOrder Reconcile(ReconciliationOrder order, bool take)
+        {
+            foreach (JournalAccount row in Store.Find(typeof(JournalAccount), " where ReconciliationOrderID = @id",
+                new Dictionary<string, object> { { "@id", order.ID } }).Cast<JournalAccount>())
+            {
+                row.ReconciliationOrderID = null;
+                Store.Save(row);
+            }
+            List<ReconciliationOrderDetails> details = take ? Store.Find(typeof(ReconciliationOrderDetails), " where ReconciliationOrderID = @id",
+                new Dictionary<string, object> { { "@id", order.ID } }).Cast<ReconciliationOrderDetails>().ToList() : new List<ReconciliationOrderDetails>();
+            foreach (ReconciliationOrderDetails detail in details)
+            {
+                JournalAccount row = Journal(detail.JournalAccountSeriaNumber);
+                row.ReconciliationOrderID = order.ID;
+                Store.Save(row);
+            }
+            return order;
+        }
+
+        private static JournalAccount Journal(string seriaNumber)
+        {
+            JournalAccount row = Store.Find(typeof(JournalAccount), " where SeriaNumber = @n", new Dictionary<string, object> { { "@n", seriaNumber } })
+                .Cast<JournalAccount>().FirstOrDefault();
+            if (row == null)
+            {
+                throw new InvalidOperationException("流水不存在：" + seriaNumber);
+            }
+            return row;
+        }
+
+        private static string Category(string businessPartnerID)
+        {
+            BusinessPartner partner = Online.Get<BusinessPartner>("ID", businessPartnerID);
+            return partner == null ? null : partner.Category;
+        }
+    }
+}
