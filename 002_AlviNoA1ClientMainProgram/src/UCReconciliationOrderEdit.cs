@@ -101,17 +101,6 @@ namespace AlviNo.A1Client.MainProgram
             Buttons.SetButtonEnabled("打印", true);
         }
 
-        // The look-up reads back its chosen partner only once it has built its list and bound it.
-        public override void LoadInitialize()
-        {
-            lk_BusinessPartner.LoadInitialize();
-        }
-
-        public override void ShownInitialize()
-        {
-            lk_BusinessPartner.ShownInitialize();
-        }
-
         /// <summary>本方往来单位：网点员工为所在网点，其余为所在公司。</summary>
         protected static string OwnBusinessPartnerID
         {

@@ -50,11 +50,6 @@ namespace AlviNo.A1Common.Model
         Init,
 
         /// <summary>
-        /// 新单
-        /// </summary>
-        新单,
-
-        /// <summary>
         /// 新单据（其他收款单）
         /// </summary>
         新单据,
@@ -68,11 +63,6 @@ namespace AlviNo.A1Common.Model
         /// 已收款（其他收款单）
         /// </summary>
         Paymented,
-
-        /// <summary>
-        /// 已确认
-        /// </summary>
-        已确认,
 
         /// <summary>
         /// 已确认（应收款单接收）
