@@ -569,6 +569,8 @@ namespace AlviNo.A1Client.MainProgram
 
             //界面初始化
             uc.LoadInitialize();
+            // A screen that closed itself while loading (its item's pick was cancelled) is not shown.
+            if (uc.IsDisposed) return;
 
             //显示当前窗口
             page.Show();

@@ -22,6 +22,11 @@ namespace AlviNo.A1Client.MainProgram
         CargoDamage cargoDamage = null;
         CargoDamage bindingCargoDamage = null;
 
+        public UCCargoDamageClaimsEdit()
+        {
+            InitializeComponent();
+        }
+
         public UCCargoDamageClaimsEdit(CargoDamage cargoDamage)
         {
             InitializeComponent();
@@ -379,6 +384,16 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
+            // Opened from the menu without a damage: one registered by the company is picked first.
+            if (cargoDamage == null)
+            {
+                AlviNo.Data.DBWhereBase where = AlviNo.Data.DBWhereSingle.Create(DFCargoDamage.RegisterCompanyID, AppOnline.Current.OnlineEmployee.Value.CompanyID);
+                CargoDamage item = SelectDialog.Pick<CargoDamage>(this, () => AppService.Invoke(AppService.CargoDamageService, p => p.CargoDamageFindBy(where)),
+                    "OrderID:运单号", "Category:类别", "RegisterDate:登记日期", "RegisterBranchName:登记网点", "ExpectedClaimsAmount:预计理赔金额", "Status:状态");
+                if (item == null) return;
+                cargoDamage = item;
+                bindingCargoDamage = cargoDamage.DeepClone();
+            }
             base.LoadInitialize();
             glu_vehicle.LoadInitialize();
             SetButtonPermission();

@@ -85,6 +85,18 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
+            // Opened from the menu without an order: one is picked through the order search first.
+            if (fEditItem == null)
+            {
+                UCOrderSearch search = new UCOrderSearch { FunctionID = FunctionID, FunctionName = FunctionName };
+                UIManagerBase.Current.ShowDialog(search);
+                if (search.SelectedItem == null)
+                {
+                    Close();
+                    return;
+                }
+                Open(search.SelectedItem);
+            }
             // Layout is suspended while every location and size is reset, so the panel is not
             // relaid for each control; ResumeLayout(false) then skips an immediate layout pass.
             SuspendLayout();

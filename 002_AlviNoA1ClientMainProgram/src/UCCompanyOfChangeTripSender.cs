@@ -9,7 +9,9 @@ using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
 using AlviNo.A1Client.ServiceProxy.MainService;
+using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
+using AlviNo.Data;
 using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.Extensions;
 using AlviNo.Schema;
@@ -69,6 +71,15 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
+            // Opened from the menu without a trip: one of the company's trips is picked first, with its begin branch.
+            if (fEditItem == null)
+            {
+                DBWhereBase where = DBWhereSingle.Create(DFTrip.BeginCompanyID, AppOnline.Current.OnlineEmployee.Value.CompanyID);
+                Trip item = SelectDialog.Pick<Trip>(this, () => AppService.Invoke(AppService.TransportService, p => p.TripSenderFindBy(where)),
+                    "ID:车次号", "BusinessDate:日期", "BeginBranchName:出发网点", "RouteDescription:线路", "VehicleName:车辆", "Status:状态");
+                if (item == null) return;
+                Open(item, item.BeginBranchID);
+            }
             // These description fields and the vehicle, driver, fee and remark fields stay
             // read-only whatever mode the base class applies, and their edits do not raise the
             // changed flag.

@@ -100,6 +100,15 @@ namespace AlviNo.A1Client.MainProgram
         }
         public override void LoadInitialize()
         {
+            // Opened from the menu without a parent subject: one of the company's subjects is picked first, and a new
+            // subject is added under it.
+            if (editItem.Current == null)
+            {
+                Subject parent = SelectDialog.Pick<Subject>(this, () => AppService.Invoke(AppService.BaseService, p => p.SubjectFindBy(DBWhereSingle.Create(DFSubject.CompanyID, AppOnline.Current.OnlineEmployee.Value.CompanyID))),
+                    "FCode:科目代码", "Name:科目名称", "SubjectType:科目类别", "Depth:级次");
+                if (parent == null) return;
+                OpenAdd(new Subject { ParentID = parent.ID, Depth = parent.Depth + 1 }, parent.Name);
+            }
             if (!IsOpenMode)
             {
                 Buttons.SetButtonPermission("保存", FunctionPermission.Add);

@@ -9,6 +9,7 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
+using AlviNo.Data;
 using System.Linq;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.MainProgram.Report;
@@ -124,6 +125,19 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
+            // Opened from the menu without a trip: one of this branch's pick-up/delivery trips in transit is picked first.
+            if (trip == null)
+            {
+                WhereBuilder wb = new WhereBuilder();
+                wb.Append(DFTrip.BeginBranchID, AppOnline.Current.OnlineEmployee.Value.BranchID);
+                wb.Append(DFTrip.Status, "在途");
+                wb.Append(DBWhereList.Create(DFTrip.Category, "送货", "转货", "集货", "接货"));
+                Trip item = SelectDialog.Pick<Trip>(this, () => AppService.Invoke(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryFindBy(wb.Value)),
+                    "ID:车次号", "Category:类别", "BusinessDate:日期", "VehicleName:车辆", "Driver1Name:司机");
+                if (item == null) return;
+                trip = item;
+                bindingTrip = trip.DeepClone();
+            }
             base.LoadInitialize();
             glu_VehicleID.LoadInitialize();
             glu_EndBranchID.LoadInitialize();

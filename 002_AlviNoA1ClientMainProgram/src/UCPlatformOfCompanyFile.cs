@@ -55,6 +55,15 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
+            // Opened from the menu without a company: one of the files is picked first, with its company.
+            if (Company == null)
+            {
+                CompanyFile item = SelectDialog.Pick<CompanyFile>(this, () => AppService.Invoke(AppService.BaseService, p => p.CompanyFileFindBy(DBWhereNull.Create(DFCompanyFile.ID.Name, true))),
+                    "Name:名称", "FileName:文件名", "FileDirectory:目录", "Remark:备注");
+                if (item == null) return;
+                Company = AppOnline.Current.CompanyList.Items.Find(p => p.ID == item.CompanyID);
+                Open(item);
+            }
             // Permissions depend on IsOpenMode, so Open must be called before this runs.
             if (!IsOpenMode)
             {

@@ -9,6 +9,7 @@ using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
+using AlviNo.Data;
 
 namespace AlviNo.A1Client.MainProgram
 {
@@ -51,6 +52,14 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
+            // Opened from the menu without an employee: one is picked first.
+            if (fEditItem == null)
+            {
+                Employee item = SelectDialog.Pick<Employee>(this, () => AppService.Invoke(AppService.BaseService, p => p.EmployeeFindBy(DBWhereSingle.Create(DFEmployee.IsDelete, "F"))),
+                    "LoginName:登录名", "RealName:姓名", "CompanyName:公司", "BranchName:网点");
+                if (item == null) return;
+                Open(item);
+            }
             Text = string.Format("{0} - {1}", FunctionName, "修改登录名");
         }
 

@@ -49,6 +49,14 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
+            // Opened from the menu without a region: one is picked first.
+            if (fEditItem == null)
+            {
+                Region item = SelectDialog.Pick<Region>(this, () => AppService.Invoke(AppService.BaseService, p => p.RegionFindBy(DBWhereNull.Create(DFRegion.ID.Name, true))),
+                    "FullName:地区", "Rank:级别", "CityName:城市名称", "DefaultBranchName:默认网点");
+                if (item == null) return;
+                Open(item);
+            }
             lk_DefaultBranchID.LoadInitialize();
             // The title is built from FunctionName, for example "地区 - 设置".
             this.Text = string.Format("{0} - 设置", FunctionName);

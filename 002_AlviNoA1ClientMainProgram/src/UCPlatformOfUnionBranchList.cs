@@ -5,6 +5,7 @@ using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
+using AlviNo.Data;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms.Utility;
@@ -36,6 +37,14 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
+            // Opened from the menu without a union: one is picked first.
+            if (fEditItem == null)
+            {
+                Union item = SelectDialog.Pick<Union>(this, () => AppService.Invoke(AppService.BaseService, p => p.UnionFindBy(DBWhereNull.Create(DFUnion.ID.Name, true))),
+                    "Name:联盟名称", "Remark:备注");
+                if (item == null) return;
+                Open(item);
+            }
             this.Text = string.Format("{0} - {1} - {2}", FunctionName, "网点列表", fEditItem.Name);
             // The grid is bound to the same list instance for the control's life; later loads
             // clear and refill it instead of replacing it, so the binding stays valid.

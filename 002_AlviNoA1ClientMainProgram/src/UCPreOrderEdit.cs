@@ -19,6 +19,11 @@ namespace AlviNo.A1Client.MainProgram
         ///绑定预定单
         /// </summary>
         private PreOrder bindingPreOrder;
+        /// <summary>从菜单打开时编辑一张新的预定单。</summary>
+        public UCPreOrderEdit() : this(new PreOrder())
+        {
+        }
+
         /// <summary>
         /// 系统预定单编辑
         /// </summary>

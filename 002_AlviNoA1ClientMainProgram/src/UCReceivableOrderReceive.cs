@@ -36,7 +36,19 @@ namespace AlviNo.A1Client.MainProgram {
         }
         #region 初始加载
         public override void LoadInitialize() {
-
+            // Opened from the menu without a bill: one sent to this branch (or company) is picked first.
+            if (fEditID == null)
+            {
+                WhereBuilder wb = new WhereBuilder();
+                wb.Append(DFBill.ReceiverBusinessPartnerID, AppOnline.Current.OnlineEmployee.Value.Grade == "网点"
+                    ? AppOnline.Current.OnlineBranch.Value.BusinessPartnerID : AppOnline.Current.OnlineCompany.Value.BusinessPartnerID);
+                wb.Append(DFBill.BillType, BillType.应收账款.ToString());
+                wb.Append(DBWhereList.Create(DFBill.Status, BillStatus.UnConfirm.ToString(), BillStatus.Audit.ToString()));
+                Bill item = SelectDialog.Pick<Bill>(this, () => AppService.Invoke(AppService.FinanceService, p => p.BillFindBy(wb.Value)),
+                    "BillNum:单据编号", "BillDate:单据日期", "SenderBusinessPartnerName:往来单位", "TotalAmount:金额", "StatusCN:状态");
+                if (item == null) return;
+                Open(item.ID, item.BillNum);
+            }
         }
         public override void ShownInitialize() {
             Bill item=null;

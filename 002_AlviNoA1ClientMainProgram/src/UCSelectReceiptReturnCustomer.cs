@@ -660,6 +660,15 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
+            // Opened from the menu without a contract customer: one of this branch's customers is picked first.
+            if (string.IsNullOrEmpty(this.ContractCustomerID))
+            {
+                AlviNo.Data.DBWhereBase where = AlviNo.Data.DBWhereSingle.Create(DFCustomer.CompanyID, AppOnline.Current.OnlineEmployee.Value.CompanyID, DFCustomer.BranchID, AppOnline.Current.OnlineEmployee.Value.BranchID);
+                Customer item = SelectDialog.Pick<Customer>(this, () => AppService.Invoke(AppService.BaseService, p => p.CustomerFindBy(where)),
+                    "Name:客户名称", "Linkman:联系人", "Tel:电话", "SettlementType:结算方式");
+                if (item == null) return;
+                this.ContractCustomerID = item.ID;
+            }
             this.editList.Current = new List<Order>();
             this.gc_Details.DataSource = this.editList.Current;
             // The caption still holds the "{0}" format at this point, so it is stored before being

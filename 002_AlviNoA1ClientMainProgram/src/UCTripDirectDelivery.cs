@@ -6,6 +6,7 @@ using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Extensions;
 using AlviNo.A1Common.Model;
 using AlviNo.A1Common.Data;
+using AlviNo.Data;
 
 namespace AlviNo.A1Client.MainProgram
 {
@@ -31,6 +32,15 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
+            // Opened from the menu without a task: one of the direct-delivery tasks coming to this branch is picked first.
+            if (fEditItem == null)
+            {
+                DBWhereBase where = DBWhereSingle.Create(DFTask.NextBranchID, AppOnline.Current.OnlineEmployee.Value.BranchID, DFTask.IsDirectDelivery, "T");
+                var item = SelectDialog.Pick<AlviNo.A1Common.Model.Task>(this, () => AppService.Invoke(AppService.TransportService, p => p.TripDirectDeliveryFindBy(where)),
+                    "OrderID:运单号", "TripID:车次号", "BranchName:发货网点", "Status:状态");
+                if (item == null) return;
+                Open(item);
+            }
             // fEditItem must be set through Open before this runs, or the title lookup fails on
             // null.
             this.Text = string.Format("{0} - {1}", FunctionName, fEditItem.OrderID);

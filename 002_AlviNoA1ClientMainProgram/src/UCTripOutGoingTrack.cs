@@ -44,6 +44,15 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
+            // Opened from the menu without a task: one of this branch's out-going tasks is picked first.
+            if (fEditItemTask == null)
+            {
+                DBWhereBase where = DBWhereSingle.Create(DFTask.BranchID, AppOnline.Current.OnlineEmployee.Value.BranchID, DFTask.TripCategory, "外发");
+                Task item = SelectDialog.Pick<Task>(this, () => AppService.Invoke(AppService.TransportService, p => p.TripOutGoingTrackFindTaskBy(where)),
+                    "OrderID:运单号", "OutGoingExternalBranchName:外发公司", "OutGoingNumber:外发单号", "Status:状态");
+                if (item == null) return;
+                InitByTask(item);
+            }
             // Requires InitByTask before loading, because every header field comes from the task.
             txt_OrderID.EditValue = fEditItemTask.OrderID;
             txt_OutGoingExternalBranchName.EditValue = fEditItemTask.OutGoingExternalBranchName;

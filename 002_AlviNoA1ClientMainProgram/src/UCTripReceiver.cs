@@ -18,7 +18,9 @@ namespace AlviNo.A1Client.MainProgram
     using AlviNo.A1Client.Forms.Utility;
     using AlviNo.A1Client.MainProgram.Report;
     using AlviNo.A1Client.ServiceProxy.MainService;
+    using AlviNo.A1Common.Data;
     using AlviNo.A1Common.Model;
+    using AlviNo.Data;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -1037,6 +1039,15 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
+            // Opened from the menu without a trip: one in transit to this branch is picked first.
+            if (fEditItem == null)
+            {
+                DBWhereBase where = DBWhereSingle.Create(DFTrip.NextBranchID, AppOnline.Current.OnlineEmployee.Value.BranchID, DFTrip.Status, "在途");
+                Trip item = SelectDialog.Pick<Trip>(this, () => AppService.Invoke(AppService.TransportService, p => p.TripReceiverFindBy(where)),
+                    "ID:车次号", "BusinessDate:日期", "BeginBranchName:出发网点", "RouteDescription:线路", "VehicleName:车辆", "Driver1Name:司机");
+                if (item == null) return;
+                this.Open(item);
+            }
             base.WithoutChangeReadOnlyProperty.Add(this.txt_ID);
             base.WithoutChangeReadOnlyProperty.Add(this.txt_BusinessDate);
             base.WithoutChangeReadOnlyProperty.Add(this.txt_StatusDescription);

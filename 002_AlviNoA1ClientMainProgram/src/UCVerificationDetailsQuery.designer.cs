@@ -551,6 +551,22 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
+            // Opened from the menu without its partners and dates: one of this branch's (or company's) journal rows is picked
+            // first, and the rows of the same debtor, creditor, type and day are shown.
+            if (string.IsNullOrEmpty(this.StrBusinessPartnerName))
+            {
+                string partnerID = AppOnline.Current.OnlineEmployee.Value.Grade == "网点"
+                    ? AppOnline.Current.OnlineBranch.Value.BusinessPartnerID : AppOnline.Current.OnlineCompany.Value.BusinessPartnerID;
+                DBWhereBase where = DBWhereSingle.Create(DFCashJournalAccount.Debtor, partnerID).Link(DBWhereSingle.CreateOr(DFCashJournalAccount.Creditor, partnerID));
+                CashJournalAccount item = SelectDialog.Pick<CashJournalAccount>(this, () => AppService.Invoke(AppService.FinanceService, p => p.FindCashJournalAccountWithOrderBy(where)),
+                    "SeriaNumber:流水号", "OperatTime:时间", "DebtorName:借方", "CreditorName:贷方", "JourType:类型", "Amount:金额");
+                if (item == null) return;
+                this.StrDebtorBusinessPartnerID = item.Debtor;
+                this.StrCreditorBusinessPartnerID = item.Creditor;
+                this.StrBusinessPartnerName = item.Debtor == partnerID ? item.CreditorName : item.DebtorName;
+                this.StrJourType = item.JourType;
+                this.StartTime = this.EndTime = item.OperatTime.GetValueOrDefault(DateTime.Today).Date;
+            }
             try
             {
                 this.gc_Details.DataSource = this.fEditList;
