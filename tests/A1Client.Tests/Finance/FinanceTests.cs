@@ -85,7 +85,8 @@ namespace A1Client.Tests.Finance
 
         /// <summary>
         /// This area's menu screens (the other screens in these menus are other areas'). The receive
-        /// screens open with a bill (Open(ID, num)), as the fund transfer job below opens one.
+        /// screens open with a bill (Open(ID, num)), as the fund transfer job below opens one; they and
+        /// the subject screen first pick their item when the menu opens them bare (SubScreenStartTests).
         /// </summary>
         static readonly string[] Screens =
         {
@@ -96,7 +97,7 @@ namespace A1Client.Tests.Finance
             "UCFundTransferOrder", "UCFundTransferOrderList", "UCDriverBorrowOrder",
             "UCDriverBorrowOrderList", "UCContractSettlement", "UCDeductionFeeSettlement", "UCBranchReconciliationOrderList",
             "UCCompanyReconciliationOrderList", "UCContractCustomerReconciliationOrderList", "UCDriverReconciliationOrderList",
-            "UCExternalBranchReconciliationOrderList", "UCCashJournalAccount", "UCCompanyOfSubject", "UCBranchOfSettleAccount",
+            "UCExternalBranchReconciliationOrderList", "UCCashJournalAccount", "UCBranchOfSettleAccount",
             "UCBranchOfSettleAccountList", "UCCompanyOfSettleAccount", "UCCompanyOfSettleAccountList",
             "UCPlatformOfSettleAccount", "UCPlatformOfSettleAccountList",
         };
