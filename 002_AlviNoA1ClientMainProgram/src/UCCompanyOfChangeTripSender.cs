@@ -71,10 +71,10 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
-            // Opened from the menu without a trip: one of the company's trips is picked first, with its begin branch.
+            // Opened from the menu without a trip: one of the company's long-haul trips is picked first, with its begin branch.
             if (fEditItem == null)
             {
-                DBWhereBase where = DBWhereSingle.Create(DFTrip.BeginCompanyID, AppOnline.Current.OnlineEmployee.Value.CompanyID);
+                DBWhereBase where = DBWhereSingle.Create(DFTrip.BeginCompanyID, AppOnline.Current.OnlineEmployee.Value.CompanyID, DFTrip.Category, "长途");
                 Trip item = SelectDialog.Pick<Trip>(this, () => AppService.Invoke(AppService.TransportService, p => p.TripSenderFindBy(where)),
                     "ID:车次号", "BusinessDate:日期", "BeginBranchName:出发网点", "RouteDescription:线路", "VehicleName:车辆", "Status:状态");
                 if (item == null) return;

@@ -135,6 +135,8 @@ namespace AlviNo.A1Client.MainProgram
                 Trip item = SelectDialog.Pick<Trip>(this, () => AppService.Invoke(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryFindBy(wb.Value)),
                     "ID:车次号", "Category:类别", "BusinessDate:日期", "VehicleName:车辆", "Driver1Name:司机");
                 if (item == null) return;
+                // The trip is loaded with its tasks, as the trip list's pick is (UCTripShortAbnormalManager).
+                Run("加载中...", () => item = AppService.Invoke(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryGetBy(DBWhereSingle.Create(DFTrip.ID, item.ID), true)));
                 trip = item;
                 bindingTrip = trip.DeepClone();
             }

@@ -643,15 +643,10 @@ namespace A1Server
         }
 
         /// <summary>
-        /// The column a parameter names: its name, or its name without a type prefix (str, P_, dec, int);
-        /// "TripID" names the ID of the Trip table (TripReceiverGet(TripID)).
+        /// The column a parameter names: its name, or its name without a type prefix (str, P_, dec, int).
         /// </summary>
         private static string ColumnOf(Table table, string parameter)
         {
-            if (table.ID != null && string.Equals(parameter, table.Model.Name + "ID", StringComparison.OrdinalIgnoreCase))
-            {
-                return table.ID.Name;
-            }
             foreach (string prefix in new[] { "", "str", "P_", "dec", "int", "b" })
             {
                 if (parameter.StartsWith(prefix) && parameter.Length > prefix.Length)
