@@ -11,7 +11,9 @@ using AlviNo.A1Client.MainProgram;
 using AlviNo.A1Client.MainProgram.Generic;
 using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
+using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
+using AlviNo.Data;
 using AlviNo.Security.Cryptography;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -175,12 +177,14 @@ namespace A1Client.Tests.ScreensOpen
         [Fact]
         public void Trip_receiver_picks_a_trip_in_transit_to_this_branch_and_loads_it()
         {
-            var messages = LogIn("branch", "a1branch");
-            string id = AddTrip(new Trip
+            // A trip that B2 sends off to B1.
+            LogIn("branch2", "a1branch2");
+            var trip = AddTrip(new Trip
             {
-                BeginCompanyID = "C1", BeginBranchID = "B2", NextBranchID = "B1", Status = "在途", BusinessDate = DateTime.Today,
-                RouteList = new List<Route> { new Route { BranchID = "B1", Status = "未到站", Sequence = 1 } }, TaskList = new List<Task>()
-            }).ID;
+                BusinessDate = DateTime.Today, RouteList = new List<Route> { new Route { BranchID = "B1", CompanyID = "C1", Sequence = 1 } }, TaskList = new List<Task>()
+            });
+            string id = AppService.Invoke<TransportServiceClient, Trip>(AppService.TransportService, p => p.TripSenderDepart(trip)).ID;
+            var messages = LogIn("branch", "a1branch");
             using (var main = new FormMain())
             {
                 main.Show();
@@ -265,10 +269,12 @@ namespace A1Client.Tests.ScreensOpen
         public void Pick_up_and_delivery_end_picks_a_trip_in_transit_of_this_branch()
         {
             LogIn("branch", "a1branch");
-            string id = AppService.Invoke<PickUpAndDeliveryServiceClient, Trip>(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryInsert(new Trip
+            var order = AddOrder();
+            // A delivery trip of this branch sent off with one task.
+            string id = AppService.Invoke<PickUpAndDeliveryServiceClient, Trip>(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliverySendCar(new Trip
             {
-                Category = "送货", Status = "在途", BeginBranchID = "B1", BusinessDate = DateTime.Today,
-                ListPickUpTask = new List<Task>(), ListDeliverTask = new List<Task> { new Task { Status = "在途", DriverFee = 5m } },
+                Category = "送货", BusinessDate = DateTime.Today,
+                ListPickUpTask = new List<Task>(), ListDeliverTask = new List<Task> { new Task { OrderID = order.ID, Status = "在库", DriverFee = 5m } },
                 ListBranchToBranchTask = new List<Task>(), ListCollectTask = new List<Task>()
             })).ID;
             using (var main = new FormMain())
@@ -320,10 +326,12 @@ namespace A1Client.Tests.ScreensOpen
         {
             LogIn("branch", "a1branch");
             var order = AddOrder();
+            // Registered and reported (上报) as the register screen sends it.
             var damage = AppService.Invoke<CargoDamageServiceClient, CargoDamage>(AppService.CargoDamageService, p => p.CargoDamageInsert(new CargoDamage
             {
-                OrderID = order.ID, Order = order, RegisterCompanyID = "C1", RegisterBranchID = "B1", Status = "已上报", ExpectedClaimsAmount = 80m
+                OrderID = order.ID, Order = order, Category = "货损", Status = "未确认", ClaimsAmount = 80m
             }));
+            damage = AppService.Invoke<CargoDamageServiceClient, CargoDamage>(AppService.CargoDamageService, p => p.CargoDamageRegisterComfrim(damage));
             using (var main = new FormMain())
             {
                 main.Show();
@@ -386,6 +394,88 @@ namespace A1Client.Tests.ScreensOpen
                 var screen = OpenFromMenu(main, "UCVerificationDetailsQuery", Pick<CashJournalAccount>(c => c.ID == row.ID));
                 Assert.Equal("West Branch", Value(screen, "txt_BusinessPartner"));
                 Assert.Contains(Field<List<CashJournalAccount>>(screen, "fEditList"), c => c.ID == row.ID);
+            }
+        }
+
+        [Fact]
+        public void Company_subject_picks_a_parent_subject_and_adds_one_under_it()
+        {
+            LogIn("company", "a1company");
+            var parent = AppService.Invoke<BaseServiceClient, Subject>(AppService.BaseService, p => p.SubjectAdd(new Subject
+            {
+                Name = "收入" + Tag, FCode = "6" + Tag, Depth = 1, CompanyID = "C1", SubjectType = "收入"
+            }));
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var screen = OpenFromMenu(main, "UCCompanyOfSubject", Pick<Subject>(s => s.ID == parent.ID));
+                Assert.Equal(parent.Name, Value(screen, "txt_ParentName"));
+                Field<BaseEdit>(screen, "txt_SubjectName").EditValue = "运费" + Tag;
+                Field<BaseEdit>(screen, "txt_FCode").EditValue = "601" + Tag;
+                Assert.True((bool)Invoke(screen, "Save"));
+            }
+            var added = AppService.Invoke<BaseServiceClient, List<Subject>>(AppService.BaseService,
+                p => p.SubjectFindBy(DBWhereSingle.Create(DFSubject.ParentID, parent.ID)));
+            Assert.Contains(added, s => s.Name == "运费" + Tag && s.Depth == 2);
+        }
+
+        [Fact]
+        public void Union_branch_list_picks_a_union()
+        {
+            LogIn("platform", "a1platform");
+            var union = AppService.Invoke<BaseServiceClient, Union>(AppService.BaseService, p => p.UnionAdd(new Union { Name = "联盟" + Tag }));
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var screen = OpenFromMenu(main, "UCPlatformOfUnionBranchList", Pick<Union>(u => u.ID == union.ID));
+                Assert.EndsWith(" - 网点列表 - " + union.Name, screen.Text);
+                Assert.True(screen.IsOpenFinished);
+            }
+        }
+
+        [Fact]
+        public void Region_setting_picks_a_region()
+        {
+            LogIn("platform", "a1platform");
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var screen = OpenFromMenu(main, "UCPlatformOfRegionSetting", Pick<Region>(r => r.ID == "330300"));
+                Assert.Equal("温州市", Value(screen, "txt_Name"));
+                Assert.Equal("浙江省", Value(screen, "txt_ParentFullName"));
+            }
+        }
+
+        [Fact]
+        public void Company_file_picks_a_file_with_its_company()
+        {
+            LogIn("platform", "a1platform");
+            var file = AppService.Invoke<BaseServiceClient, CompanyFile>(AppService.BaseService, p => p.CompanyFileAdd(new CompanyFile
+            {
+                CompanyID = "C1", Name = "模板" + Tag, FileName = "order.repx"
+            }));
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var screen = OpenFromMenu(main, "UCPlatformOfCompanyFile", Pick<CompanyFile>(f => f.ID == file.ID));
+                Assert.Equal("Example Logistics", Value(screen, "txt_CompanyName"));
+                Assert.Equal(file.Name, Value(screen, "txt_Name"));
+            }
+        }
+
+        [Fact]
+        public void Login_name_change_picks_an_employee()
+        {
+            LogIn("platform", "a1platform");
+            var employee = AppService.Invoke<BaseServiceClient, Employee>(AppService.BaseService, p => p.EmployeeAdd(new Employee
+            {
+                Grade = "平台", CompanyID = "C1", Name = "emp" + Tag, LoginName = "emp" + Tag, IsLogin = true, IsAllowLogin = true, IsEnabled = true
+            }));
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var screen = OpenFromMenu(main, "UCPlatformOfEmployeeChangeLoginName", Pick<Employee>(e => e.ID == employee.ID));
+                Assert.Equal("emp" + Tag, Value(screen, "txt_OldLoginName"));
             }
         }
     }
