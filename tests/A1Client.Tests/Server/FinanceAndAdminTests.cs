@@ -46,6 +46,9 @@ namespace A1Client.Tests.Server
             return AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
         }
 
+        /// <summary>
+        /// Logs in as the program does.
+        /// </summary>
         static Messages LogIn(string name, string password)
         {
             var messages = new Messages();
@@ -89,16 +92,17 @@ namespace A1Client.Tests.Server
         #region Finance
 
         /// <summary>
-        /// Logged in as branch B1 with a new customer (a receiver outside the company) in the cache the
-        /// partner look-ups offer: its business partner.
+        /// Logged in as branch B1 with a new customer (a receiver outside the company) saved on its
+        /// screen, which hands it to the partner look-ups: its business partner.
         /// </summary>
         static string LogInWithNewCustomer()
         {
             LogIn("branch", "a1branch");
-            string partner = AppService.Invoke<BaseServiceClient, Customer>(AppService.BaseService,
-                p => p.CustomerAdd(new Customer { Name = NewName("客户"), Tel = "0571-85550000", IsEnabled = true })).BusinessPartnerID;
-            LogIn("branch", "a1branch");
-            return partner;
+            var customer = Open(new UCBranchOfCustomer());
+            Set(customer, "txt_Name", NewName("客户"));
+            Set(customer, "txt_Tel", "0571-85550000");
+            Assert.True((bool)Invoke(customer, "Save"));
+            return Field<Customer>(customer, "fEditItem").BusinessPartnerID;
         }
 
         /// <summary>A receivable (UCReceivableOrder) or payable (UCPayableOrder) bill with two rows, saved on its screen.</summary>
@@ -286,6 +290,8 @@ namespace A1Client.Tests.Server
             var edit = Open(new UCCompanyOfSystemNotice());
             Set(edit, "txt_Name", title);
             Set(edit, "txt_Content", "明天盘点");
+            Set(edit, "date_BeginDateTime", DateTime.Now.AddMinutes(-1));
+            Set(edit, "time_BeginDateTime", DateTime.Now.AddMinutes(-1));
             Set(edit, "date_EndDateTime", DateTime.Today.AddDays(2));
             Assert.True((bool)Invoke(edit, "Save"));
 
