@@ -281,13 +281,20 @@ namespace A1Client.Tests.OrdersTrips
             var messages = LogIn("company");
             string partner = PartnerOf(p => p.CompanyAdd(new Company { Name = "Second " + NewID(), Code = NewID(), IsEnabled = true }).BusinessPartnerID);
             messages = LogIn("company");
+            // A receivable bill from the company to the partner, audited: the journal row 取流水 picks.
+            var bill = Open(new UCReceivableOrder());
+            Set(bill, "lk_ReceiverBusinessPartner", partner);
+            Set(bill, "lk_JournalAccountType", "AOQTSR");
+            Set(bill, "txt_TotalAmount", 30m);
+            Field<System.ComponentModel.BindingList<BillDetails>>(bill, "fEditDetailsList").Add(new BillDetails { Subject = "运费", Amount = 30m });
+            Assert.True((bool)Invoke(bill, "Save"));
+            AppService.Invoke<FinanceServiceClient, Bill>(AppService.FinanceService, p => p.BillAudit(Field<Bill>(bill, "fEditItem")));
             var edit = Open(new UCCompanyReconciliationOrder());
             Set(edit, "lk_BusinessPartner", partner);
             Invoke(edit, "Call", "取流水");
             Assert.DoesNotContain("请选择往来单位！", messages.Shown);
-            // The rows 取流水 finds are the server's finance steps' (issue 22); one is given here.
-            Field<List<ReconciliationOrderDetails>>(edit, "fEditDetailsList").Add(new ReconciliationOrderDetails { JournalAccount = new JournalAccount { SeriaNumber = "LS" + NewID(), Amount = 30m } });
-            Assert.True((bool)Invoke(edit, "Save"));
+            Assert.Single(Field<List<ReconciliationOrderDetails>>(edit, "fEditDetailsList"));
+            Assert.True((bool)Invoke(edit, "Save"), string.Join(" | ", messages.Shown));
 
             var list = Open(new UCCompanyReconciliationOrderList());
             Invoke(list, "Call", "刷新");
