@@ -153,6 +153,22 @@ namespace A1Server
         }
 
         /// <summary>
+        /// 到货四费确认: each task's four fees are confirmed, its FeeConfirmStatus 正常 (the list's other status).
+        /// </summary>
+        public static object ArrivalPartyTaskFourFeeConfirm(object[] args, Func<object> generic)
+        {
+            List<Task> confirmed = new List<Task>();
+            foreach (Task sent in (List<Task>)args[0])
+            {
+                Task task = Store.Find(typeof(Task), " where ID = @id", new Dictionary<string, object> { { "@id", sent.ID } }).Cast<Task>().First();
+                task.FeeConfirmStatus = "正常";
+                Store.Save(task);
+                confirmed.Add(task);
+            }
+            return confirmed;
+        }
+
+        /// <summary>
         /// Sets the status of the stored bill or reconciliation order the client names, and its operator
         /// and time fields to the logged-in employee and now (set) or to nothing.
         /// </summary>
