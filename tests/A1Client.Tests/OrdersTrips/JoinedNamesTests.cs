@@ -407,6 +407,8 @@ namespace A1Client.Tests.OrdersTrips
 
             Press(screen, "到货四费确认");
             Assert.Contains("到货四费确认成功！", messages.Shown);
+            Invoke(screen, "Call", "刷新");
+            Assert.Empty(Field<List<Task>>(screen, "list_Task"));
         }
 
         [Fact]
