@@ -149,7 +149,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 this.esi_Status.Text = "未确认";
             }
-            else if (fEditItem.Status == BillStatus.Confirm.ToString())
+            else if (fEditItem.Status == BillStatus.Audit.ToString())
             {
                 this.esi_Status.Text = "已确认";
             }

@@ -131,7 +131,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 esi_Status.Text = "未确认";
             }
-            else if (fEditItem.Status == BillStatus.ConfirmReveive.ToString())
+            else if (fEditItem.Status == BillStatus.Audit.ToString())
             {
                 esi_Status.Text = "已确认收款";
             }

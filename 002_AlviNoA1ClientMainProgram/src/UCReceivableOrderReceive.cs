@@ -155,7 +155,7 @@ namespace AlviNo.A1Client.MainProgram {
             {
                 esi_Status.Text = "未确认";
             }
-            else if (fEditItem.Status == BillStatus.CONFIRM.ToString())
+            else if (fEditItem.Status == BillStatus.Audit.ToString())
             {
                 esi_Status.Text = "已确认";
             }

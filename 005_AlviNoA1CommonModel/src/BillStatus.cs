@@ -65,16 +65,6 @@ namespace AlviNo.A1Common.Model
         Paymented,
 
         /// <summary>
-        /// 已确认（应收款单接收）
-        /// </summary>
-        CONFIRM,
-
-        /// <summary>
-        /// 已确认（其他付款单接收）
-        /// </summary>
-        ConfirmReveive,
-
-        /// <summary>
         /// 已退回（应收款单、资金调拨单接收）
         /// </summary>
         Back,

@@ -102,9 +102,13 @@ namespace A1Server
             return bill;
         }
 
+        /// <summary>
+        /// 退回 on a receive screen: the status its screen shows as 已退回 (付款单 UnAudit, 其他付款单 Return, else Back).
+        /// </summary>
         public static object BillReturn(object[] args, Func<object> generic)
         {
-            return SetStatus(args[0], "Back", null, null, true);
+            string type = ((Bill)args[0]).BillType;
+            return SetStatus(args[0], type == "PaymentOrder" ? "UnAudit" : type == "OtherPaymentOrder" ? "Return" : "Back", null, null, true);
         }
 
         public static object BillCancel(object[] args, Func<object> generic)

@@ -300,6 +300,29 @@ namespace A1Client.Tests.ScreensOpen
                 var screen = OpenFromMenu(main, "UCReceivableOrderReceive", Pick<Bill>(b => b.ID == bill.ID));
                 Assert.EndsWith(" - " + bill.BillNum, screen.Text);
                 Assert.True(Enabled(screen, "确认"));
+                Invoke(screen, "Call", "确认");
+                Assert.Equal("已确认", Field<DevExpress.XtraLayout.EmptySpaceItem>(screen, "esi_Status").Text);
+                Assert.False(Enabled(screen, "确认"));
+            }
+        }
+
+        [Fact]
+        public void Payment_receive_picks_a_payment_order_sent_to_this_branch_and_returns_it()
+        {
+            LogIn("branch", "a1branch");
+            var bill = AppService.Invoke<FinanceServiceClient, Bill>(AppService.FinanceService, p => p.BillAdd(new Bill
+            {
+                BillNum = "P" + Tag, BillType = BillType.PaymentOrder.ToString(), BillDate = DateTime.Today, Status = BillStatus.UnConfirm.ToString(),
+                SenderBusinessPartnerID = "BP3", ReceiverBusinessPartnerID = "BP2", TotalAmount = 80m
+            }));
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var screen = OpenFromMenu(main, "UCPaymentOrderReceive", Pick<Bill>(b => b.ID == bill.ID));
+                Invoke(screen, "Call", "退回");
+                Assert.Equal("已退回", Field<DevExpress.XtraLayout.EmptySpaceItem>(screen, "esi_Status").Text);
+                Assert.Equal(BillStatus.UnAudit.ToString(), AppService.Invoke<FinanceServiceClient, Bill>(AppService.FinanceService,
+                    p => p.BillGetBy(DBWhereSingle.Create(DFBill.ID, bill.ID))).Status);
             }
         }
 
