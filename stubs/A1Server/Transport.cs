@@ -236,6 +236,18 @@ namespace A1Server
             task.AddEmployeeID = e.ID;
             task.AddDateTime = DateTime.Now;
             Keep(task);
+            // The arrive fee is owed by the arriving branch to the LCL customer until it is cashed or
+            // put to a contract customer's account (到付挂账 looks this row up by order, type and debtor).
+            if (order.ArriveFee > 0 && dest != null)
+            {
+                Store.Save(new JournalAccount
+                {
+                    SeriaNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff") + "00", BusinessDate = DateTime.Today,
+                    CompanyID = dest.CompanyID, BranchID = dest.ID, OrderID = order.ID, JourType = "AODFYF", Subject1 = "到付运费",
+                    Debtor = dest.BusinessPartnerID, Creditor = "LCLCustomer", DebtorType = "内部网点", CreditorType = "零担客户",
+                    Amount = order.ArriveFee, VerificationAmount = 0m, Status = "未核销", Operator = e.ID, OperatTime = DateTime.Now
+                });
+            }
             // A pre-order turned into this order (UCOrder.InitByPreOrder): its task is done.
             Task stored = preTask == null ? null : One<Task>(preTask.ID);
             if (stored != null)
