@@ -282,11 +282,14 @@ namespace A1Client.Tests.OrdersTrips
             string partner = PartnerOf(p => p.CompanyAdd(new Company { Name = "Second " + NewID(), Code = NewID(), IsEnabled = true }).BusinessPartnerID);
             messages = LogIn("company");
             var edit = Open(new UCCompanyReconciliationOrder());
+            // The row 取流水 takes is made by the server's finance step: a receivable bill to the partner, audited.
+            Bill bill = AppService.Invoke<FinanceServiceClient, Bill>(AppService.FinanceService, p => p.BillAdd(new Bill { BillType = "应收账款", BillDate = DateTime.Today,
+                ReceiverBusinessPartnerID = partner, TotalAmount = 30m, BillDetails = new List<BillDetails> { new BillDetails { Subject = "运费", Amount = 30m } } }));
+            AppService.Invoke(AppService.FinanceService, p => p.BillAudit(bill));
             Set(edit, "lk_BusinessPartner", partner);
             Invoke(edit, "Call", "取流水");
             Assert.DoesNotContain("请选择往来单位！", messages.Shown);
-            // The rows 取流水 finds are the server's finance steps' (issue 22); one is given here.
-            Field<List<ReconciliationOrderDetails>>(edit, "fEditDetailsList").Add(new ReconciliationOrderDetails { JournalAccount = new JournalAccount { SeriaNumber = "LS" + NewID(), Amount = 30m } });
+            Assert.Single(Field<List<ReconciliationOrderDetails>>(edit, "fEditDetailsList"));
             Assert.True((bool)Invoke(edit, "Save"));
 
             var list = Open(new UCCompanyReconciliationOrderList());
