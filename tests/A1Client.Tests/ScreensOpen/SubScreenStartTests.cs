@@ -401,10 +401,9 @@ namespace A1Client.Tests.ScreensOpen
         public void Company_subject_picks_a_parent_subject_and_adds_one_under_it()
         {
             LogIn("company", "a1company");
-            var parent = AppService.Invoke<BaseServiceClient, Subject>(AppService.BaseService, p => p.SubjectAdd(new Subject
-            {
-                Name = "收入" + Tag, FCode = "6" + Tag, Depth = 1, CompanyID = "C1", SubjectType = "收入"
-            }));
+            // The parent is one of the company's top subjects that the seed holds.
+            var parent = AppService.Invoke<BaseServiceClient, List<Subject>>(AppService.BaseService,
+                p => p.SubjectFindBy(DBWhereSingle.Create(DFSubject.CompanyID, "C1"))).First(s => s.Depth == 1);
             using (var main = new FormMain())
             {
                 main.Show();
