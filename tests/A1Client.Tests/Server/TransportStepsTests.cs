@@ -10,6 +10,7 @@ using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.MainProgram;
 using AlviNo.A1Client.MainProgram.Generic;
+using AlviNo.A1Client.MainProgram.Schema;
 using AlviNo.A1Client.ServiceProxy.MainService;
 using AlviNo.A1Common.Data;
 using AlviNo.A1Common.Model;
@@ -177,6 +178,35 @@ namespace A1Client.Tests.Server
             // Received once: a second arrival takes nothing in again.
             Invoke(receiver, "Arrive");
             Assert.Equal(2, InStock("B2", first, second).Count);
+        }
+
+        [Fact]
+        public void Arrive_fee_to_contract_from_the_collect_fee_settlement_at_B2_opens_its_bill_with_the_order_row()
+        {
+            LogIn("branch", "a1branch");
+            Order order = NewOrder(0m, 45m);
+            Trip trip = SendToB2(100m, order);
+            LogIn("branch2", "a1branch2");
+            var receiver = new UCTripReceiver();
+            receiver.Open(trip);
+            Show(receiver);
+            Field<List<Task>>(receiver, "fEditList").ForEach(t => t.NextWarehouseID = "W2");
+            Assert.True((bool)Invoke(receiver, "Arrive"));
+            UIManagerBase.Initialize(new UIManager());
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var settle = Show(new UCCollectFeeSettlement());
+                Set(settle, "txt_OrderID", order.ID);
+                Invoke(settle, "btn_Search_Click", null, EventArgs.Empty);
+                Field<List<Order>>(settle, "fEditList").Single(o => o.ID == order.ID).IsChecked = true;
+                Invoke(settle, "Call", "到付挂账");
+
+                // The row the look-up finds: owed by B2 (its partner BP3) to the LCL customer, the whole arrive fee.
+                var bill = Field<DevExpress.XtraTab.XtraTabControl>(main, "MainTabControl").SelectedTabPage.Controls.OfType<UCArriveFeeToContractOrder>().Single();
+                JournalAccount row = Field<Bill>(bill, "fEditItem").BillDetails.Single().JournalAccount;
+                Assert.Equal(new object[] { order.ID, "BP3", "LCLCustomer", 45m }, new object[] { row.OrderID, row.Debtor, row.Creditor, row.Amount });
+            }
         }
 
         [Fact]
