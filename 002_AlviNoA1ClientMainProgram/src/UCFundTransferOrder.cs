@@ -323,7 +323,8 @@ namespace AlviNo.A1Client.MainProgram
             txt_BillNum.EditValue = "保存后显示";
             date_BillDate.EditValue = DateTime.Now.Date;
             lk_ReceiverBusinessPartner.EditValue = null;
-            lk_JournalAccountType.EditValue = null;
+            // 科目 is read-only and always 资金调拨, as ShownInitialize presets it; it is kept, not cleared.
+            lk_JournalAccountType.EditValue = "AOZJDB";
             rg_SettlementType.EditValue = "现金";
             txt_SettlementNum.EditValue = null;
             txt_TotalAmount.EditValue = null;
