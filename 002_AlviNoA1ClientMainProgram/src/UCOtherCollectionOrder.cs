@@ -797,9 +797,9 @@ namespace AlviNo.A1Client.MainProgram
             {
                 if (listLoadCollectionType != null)
                 {
-                    // This filter matches GroupName against the lookup's display text. The
-                    // EditValueChanged handler matches it against the edit value.
-                    listCollectionType = listLoadCollectionType.Where(x => x.GroupName == lk_JournalAccountType.Text.Trim()).ToList();
+                    // This filter matches GroupName against the edit value, as the
+                    // EditValueChanged handler does.
+                    listCollectionType = listLoadCollectionType.Where(x => x.GroupName == lk_JournalAccountType.EditValueToString()).ToList();
                 }
                 else
                 {

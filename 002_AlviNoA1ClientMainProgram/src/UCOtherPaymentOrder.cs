@@ -851,11 +851,11 @@ namespace AlviNo.A1Client.MainProgram
             if (newItem == null) return;
             listLoadCollectionType.Add(newItem);
             // The new type is added to the full list first, and the combo is then rebuilt for the
-            // current payment type. Here the match is on the lookup's display text.
+            // current payment type. Here the match is on the type's code, as the quick-add stores it.
             if (!string.IsNullOrEmpty(lk_JournalAccountType.EditValueToString()))
             {
                 if (listLoadCollectionType != null)
-                    listCollectionType = listLoadCollectionType.Where(x => x.GroupName == this.lk_JournalAccountType.Text.Trim()).ToList();
+                    listCollectionType = listLoadCollectionType.Where(x => x.GroupName == this.lk_JournalAccountType.EditValueToString()).ToList();
                 else listCollectionType = null;
                 this.rcbe_CollectionType.Items.Clear();
                 foreach (var item in listCollectionType)

@@ -707,7 +707,7 @@ namespace AlviNo.A1Client.MainProgram
 
                 if (!string.IsNullOrEmpty(lk_JournalAccountType.EditValueToString()))
                 {                  
-                    this.listCollectionType = listLoadCollectionType == null ? null : listLoadCollectionType.Where(x => x.GroupName == this.lk_JournalAccountType.Text.Trim()).ToList();
+                    this.listCollectionType = listLoadCollectionType == null ? null : listLoadCollectionType.Where(x => x.GroupName == this.lk_JournalAccountType.EditValueToString()).ToList();
                     this.rcbe_CollectionType.Items.Clear();
                     foreach (CollectionType b in this.listCollectionType)
                     {

@@ -966,13 +966,13 @@ namespace AlviNo.A1Client.MainProgram
             }
             // The new type is added to the full loaded list and then the dropdown is rebuilt for
             // the selected collection type, so it only appears if its GroupName matches the type's
-            // displayed text.
+            // code, as the quick-add stores it.
             listLoadCollectionType.Add(collectionType);
             if (!string.IsNullOrEmpty(this.lk_JournalAccountType.EditValueToString()))
             {
                 if (listLoadCollectionType != null)
                 {
-                    this.listCollectionType = listLoadCollectionType.Where(x => x.GroupName == this.lk_JournalAccountType.Text.Trim()).ToList();
+                    this.listCollectionType = listLoadCollectionType.Where(x => x.GroupName == this.lk_JournalAccountType.EditValueToString()).ToList();
                 }
                 else
                 {
