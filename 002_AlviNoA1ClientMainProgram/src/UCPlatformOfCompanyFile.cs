@@ -55,14 +55,12 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
-            // Opened from the menu without a company: one of the files is picked first, with its company.
+            // Opened from the menu without a company: the company is picked first, and its file is added.
             if (Company == null)
             {
-                CompanyFile item = SelectDialog.Pick<CompanyFile>(this, () => AppService.Invoke(AppService.BaseService, p => p.CompanyFileFindBy(DBWhereNull.Create(DFCompanyFile.ID.Name, true))),
-                    "Name:名称", "FileName:文件名", "FileDirectory:目录", "Remark:备注");
-                if (item == null) return;
-                Company = AppOnline.Current.CompanyList.Items.Find(p => p.ID == item.CompanyID);
-                Open(item);
+                Company = SelectDialog.Pick<Company>(this, () => AppService.Invoke(AppService.BaseService, p => p.CompanyFindBy(DBWhereNull.Create(DFCompany.ID.Name, true))),
+                    "Code:编号", "Name:名称", "Category:类别", "Remark:备注");
+                if (Company == null) return;
             }
             // Permissions depend on IsOpenMode, so Open must be called before this runs.
             if (!IsOpenMode)
