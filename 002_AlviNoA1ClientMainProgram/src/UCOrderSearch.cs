@@ -25,7 +25,7 @@ namespace AlviNo.A1Client.MainProgram
             Text = "查找运单";
             Size = new System.Drawing.Size(800, 420);
             gv_List = SelectDialog.AddGrid(this, gc_List, "ID:运单号", "SenderName:发货方", "ReceiverName:收货方",
-                "CargoName:品名", "EndBranchName:到达网点");
+                "CargoName:品名", "DestBranchName:到达网点");
             Controls.Add(txt_Key);
             gv_List.DoubleClick += (s, e) => Call("确定");
             Buttons.Add(new FunctionButton { Caption = "查询", Authorization = false, Enabled = true });
