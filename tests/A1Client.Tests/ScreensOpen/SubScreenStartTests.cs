@@ -469,20 +469,21 @@ namespace A1Client.Tests.ScreensOpen
         }
 
         [Fact]
-        public void Company_file_picks_a_file_with_its_company()
+        public void Company_file_picks_a_company_and_adds_its_file()
         {
             LogIn("platform", "a1platform");
-            var file = AppService.Invoke<BaseServiceClient, CompanyFile>(AppService.BaseService, p => p.CompanyFileAdd(new CompanyFile
-            {
-                CompanyID = "C1", Name = "模板" + Tag, FileName = "order.repx"
-            }));
             using (var main = new FormMain())
             {
                 main.Show();
-                var screen = OpenFromMenu(main, "UCPlatformOfCompanyFile", Pick<CompanyFile>(f => f.ID == file.ID));
+                var screen = OpenFromMenu(main, "UCPlatformOfCompanyFile", Pick<Company>(c => c.ID == "C1"));
                 Assert.Equal("Example Logistics", Value(screen, "txt_CompanyName"));
-                Assert.Equal(file.Name, Value(screen, "txt_Name"));
+                Field<BaseEdit>(screen, "txt_Name").EditValue = "模板" + Tag;
+                Field<BaseEdit>(screen, "txt_FileTitle").EditValue = "order";
+                Field<BaseEdit>(screen, "txt_FileExtension").EditValue = "repx";
+                Invoke(screen, "Call", "保存");
             }
+            var files = AppService.Invoke<BaseServiceClient, List<CompanyFile>>(AppService.BaseService, p => p.CompanyFileFindBy(DBWhereSingle.Create(DFCompanyFile.Name, "模板" + Tag)));
+            Assert.Equal("C1", Assert.Single(files).CompanyID);
         }
 
         [Fact]
