@@ -12,6 +12,7 @@
 //                             公司 2, 网点 3; "3M1", "3M101"), or the one of a screen's IDs (ID="F201015
 //                             F301044") with that digit, as the client looks those up (001 Schema/AppFunction.cs).
 //   Employee LoginPassword is written in clear in the file and stored DES-encrypted, as the client sends it.
+//   The business period (SettingValue Setting_Period) is the day the seed is loaded.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -64,6 +65,11 @@ namespace A1Server
                 if (employee != null)
                 {
                     employee.LoginPassword = DESCryptoHelper.Encrypt(employee.LoginPassword ?? Online.InitialPassword);
+                }
+                SettingValue setting = model as SettingValue;
+                if (setting != null && setting.Code == "Setting_Period")
+                {
+                    setting.Value = DateTime.Today.ToString("yyyy-MM-dd");
                 }
                 Store.Save(model);
                 Role role = model as Role;

@@ -153,7 +153,6 @@ namespace A1Client.Tests.OrdersTrips
             var screen = new UCTripSender();
             FormDialog.Create(screen).Show();
             System.Windows.Forms.Application.DoEvents();
-            Field<DevExpress.XtraEditors.BaseEdit>(screen, "date_BusinessDate").EditValue = AppOnline.Current.BusinessDate;
             Field<DevExpress.XtraEditors.BaseEdit>(screen, "lk_VehicleID").EditValue = vehicle.ID;
             Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_Driver1Name").EditValue = "张师傅";
             Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_Driver1Mobile").EditValue = "13800000000";

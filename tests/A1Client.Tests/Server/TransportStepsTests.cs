@@ -124,7 +124,6 @@ namespace A1Client.Tests.Server
         static Trip SendToB2(decimal driverFee, params Order[] orders)
         {
             var screen = Show(new UCTripSender());
-            Set(screen, "date_BusinessDate", AppOnline.Current.BusinessDate);
             Set(screen, "lk_VehicleID", "V1"); Set(screen, "txt_Driver1Name", "Li Lei"); Set(screen, "txt_Driver1Mobile", "13800000001");
             Set(screen, "txt_TotalDriverFee", driverFee);
             Invoke(screen, "UCTripSenderSelectBranch_Notify", null, new NotifyEventArgs("select", AppOnline.Current.BranchList.Items.Single(b => b.ID == "B2")));
