@@ -306,6 +306,21 @@ namespace A1Server
         }
 
         /// <summary>
+        /// A customer added at a branch signs (签单) with that branch: its ContractPartnerID is the branch's
+        /// business partner, which UCOrder gives a contract order and UCContractSettlement lists it by.
+        /// </summary>
+        public static object CustomerAdd(object[] args, Func<object> generic)
+        {
+            Customer customer = (Customer)args[0];
+            Branch branch = Get<Branch>("ID", customer.BranchID);
+            if (branch != null)
+            {
+                customer.ContractPartnerID = branch.BusinessPartnerID;
+            }
+            return generic();
+        }
+
+        /// <summary>
         /// A plan update stores its notice, which the logins then answer.
         /// </summary>
         public static object SystemSettingPlanUpdate(object[] args, Func<object> generic)
