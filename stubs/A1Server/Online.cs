@@ -286,16 +286,21 @@ namespace A1Server
         }
 
         /// <summary>
-        /// A company added by the platform gets its administrator from the login fields the screen sends
-        /// (EmployeeName, EmployeeRealName, EmployeeLoginName), holding the system roles of grade 公司; the
-        /// company comes back with it.
+        /// A company added by the platform is of category 公司 with its head office, an internal branch
+        /// (内部网点) with its business partner; it gets its administrator from the login fields the screen
+        /// sends (EmployeeName, EmployeeRealName, EmployeeLoginName), of the head office and holding the
+        /// system roles of grade 公司; the company comes back with it.
         /// </summary>
         public static object CompanyAdd(object[] args, Func<object> generic)
         {
+            ((Company)args[0]).Category = "公司";
             Company company = (Company)generic();
+            Branch office = new Branch { Category = "内部网点", CompanyID = company.ID, Name = company.Name + "总部", RegionID = company.RegionID, Street = company.Street, Tel = company.Tel, Linkman = company.Linkman, IsEnabled = true };
+            Prepare(office);
+            Store.Save(office);
             Employee admin = new Employee
             {
-                Grade = "公司", CompanyID = company.ID, Name = company.EmployeeName, RealName = company.EmployeeRealName,
+                Grade = "公司", CompanyID = company.ID, BranchID = office.ID, Name = company.EmployeeName, RealName = company.EmployeeRealName,
                 LoginName = company.EmployeeLoginName, IsLogin = true, IsAllowLogin = true, IsEnabled = true,
                 RoleIDList = string.Join(",", All<Role>(" where Grade = '公司' and IsSystem = 'T'", null).Select(r => r.ID).ToArray()),
             };
