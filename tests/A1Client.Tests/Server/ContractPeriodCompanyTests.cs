@@ -97,7 +97,7 @@ namespace A1Client.Tests.Server
         }
 
         /// <summary>Runs `act`; the dialog it shows gets `dialog` (its screen).</summary>
-        static void WithDialog(Action act, Action<UserControlBase> dialog)
+        static void WithDialog(Messages messages, Action act, Action<UserControlBase> dialog)
         {
             bool handled = false;
             using (var timer = new Timer { Interval = 100 })
@@ -113,7 +113,7 @@ namespace A1Client.Tests.Server
                 timer.Start();
                 act();
             }
-            Assert.True(handled);
+            Assert.True(handled, string.Join(" | ", messages.Shown));
         }
 
         static IEnumerable<BarItem> MenuItems(BarItemLinkCollection links)
@@ -167,12 +167,16 @@ namespace A1Client.Tests.Server
             Assert.True((bool)Invoke(customer, "Save"));
             string[] orders = { ContractOrder(Field<Customer>(customer, "fEditItem").ID), ContractOrder(Field<Customer>(customer, "fEditItem").ID) };
 
-            var screen = Show(new UCContractSettlement());
-            Invoke(screen, "btn_Search_Click", null, EventArgs.Empty);
-            var listed = Field<List<Order>>(screen, "fEditList").Where(o => orders.Contains(o.ID)).ToList();
-            Assert.Equal(2, listed.Count);
-            listed.ForEach(o => o.IsChecked = true);
-            WithDialog(() => Invoke(screen, "Call", "收银"), confirm => Invoke(confirm, "btn_Sure_Click", null, EventArgs.Empty));
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var screen = OpenFromMenu(main, "UCContractSettlement");
+                Invoke(screen, "btn_Search_Click", null, EventArgs.Empty);
+                var listed = Field<List<Order>>(screen, "fEditList").Where(o => orders.Contains(o.ID)).ToList();
+                Assert.Equal(2, listed.Count);
+                listed.ForEach(o => o.IsChecked = true);
+                WithDialog(messages, () => Invoke(screen, "Call", "收银"), confirm => Invoke(confirm, "btn_Sure_Click", null, EventArgs.Empty));
+            }
 
             Assert.Contains("收银成功！", messages.Shown);
             var where = new WhereBuilder();
