@@ -2,7 +2,8 @@
 // A status operation (发起确认, 审核/确认/收款/付款, 退回, 作废 and the reverse ones) sets the status the
 // client checks next with its operator and time; an audited bill makes the journal-account rows that
 // 选应收/选应付 and the reconciliation screens' 取流水 find, and an audited collection or payment order
-// verifies the rows of its details. Each operation is a named rule (Dispatcher.Rules).
+// verifies the rows of its details; where money is taken or paid (these audits, a settlement's 收银) a
+// cash journal row is written. Each operation is a named rule (Dispatcher.Rules).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -36,6 +37,26 @@ namespace A1Server
             { "收款", "CollectionOrderID" },
             { "PaymentOrder", "PaymentOrderID" },
         };
+
+        /// <summary>
+        /// The bills whose audit takes or pays money (a cash journal row per verified journal row, or one for
+        /// the bill), by BillType: whether the bill's own side (its sender) takes it, the cash row's debtor.
+        /// </summary>
+        private static readonly Dictionary<string, bool> Cashes = new Dictionary<string, bool>
+        {
+            { "收款", true }, { "PaymentOrder", false }, { "其他收款单", true }, { "OtherPaymentOrder", false },
+            { "DriverBorrowOrder", false }, { "资金调拨单", false },
+        };
+
+        /// <summary>
+        /// The journal type of a settlement's cash journal row, by the order's status it sets.
+        /// </summary>
+        private static readonly Dictionary<string, string> Settlements = new Dictionary<string, string>
+        {
+            { "PayCashStatus", "AOXFYF" }, { "ArriveStatus", "AODFYF" }, { "ContractStatus", "AOQDYF" }, { "DeductionStatus", "AODKF" },
+        };
+
+        private static int fCashRows;
 
         /// <summary>
         /// A new bill gets its input operator and time, and comes from the logged-in employee's branch
@@ -94,6 +115,7 @@ namespace A1Server
         public static object BillUnAudit(object[] args, Func<object> generic)
         {
             Bill bill = (Bill)SetStatus(args[0], "Edit", "Auditor", "AuditTime", false);
+            Uncash(bill);
             Tuple<string, bool, bool> journal;
             if (Journals.TryGetValue(bill.BillType ?? "", out journal))
             {
@@ -113,7 +135,9 @@ namespace A1Server
 
         public static object BillCancel(object[] args, Func<object> generic)
         {
-            return SetStatus(args[0], "Cancel", null, null, true);
+            Bill bill = (Bill)SetStatus(args[0], "Cancel", null, null, true);
+            Uncash(bill);
+            return bill;
         }
 
         public static object BillUnCancel(object[] args, Func<object> generic)
@@ -203,6 +227,12 @@ namespace A1Server
             if (Journals.TryGetValue(bill.BillType ?? "", out journal))
             {
                 string stamp = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                // A bill without details (driver borrow, fund transfer) makes one row from its header.
+                if (details.Count == 0)
+                {
+                    details.Add(new BillDetails { Amount = bill.TotalAmount, Remark = bill.Summary });
+                }
+                JournalAccount first = null;
                 for (int i = 0; i < details.Count; i++)
                 {
                     JournalAccount row = new JournalAccount();
@@ -224,7 +254,9 @@ namespace A1Server
                     row.Remark = details[i].Remark;
                     typeof(JournalAccount).GetProperty(journal.Item1).SetValue(row, bill.ID, null);
                     Store.Save(row);
+                    first = first ?? row;
                 }
+                Cash(bill, details.Sum(d => d.Amount), first);
             }
             string link;
             if (Verifications.TryGetValue(bill.BillType ?? "", out link))
@@ -236,8 +268,91 @@ namespace A1Server
                     row.Status = row.VerificationAmount >= row.Amount ? "已核销" : "未核销";
                     typeof(JournalAccount).GetProperty(link).SetValue(row, bill.ID, null);
                     Store.Save(row);
+                    Cash(bill, detail.ThisTimeVerificationAmount, row);
                 }
             }
+        }
+
+        /// <summary>
+        /// A settlement's 收银 (Transport's Settle): the order's settled fee is a cash journal row (with the
+        /// order's journal row of its type, the arrive fee's), taken by the settling branch (or company) from
+        /// the LCL customer or the order's contract customer; its cancel removes the row.
+        /// </summary>
+        public static void Settled(Order order, string statusName, bool cancel)
+        {
+            string type = Settlements[statusName];
+            if (cancel)
+            {
+                Store.Delete(typeof(CashJournalAccount), " where OrderID = @p0 and JourType = @p1 and Summary is null", new Dictionary<string, object> { { "@p0", order.ID }, { "@p1", type } });
+                return;
+            }
+            Customer contract = statusName == "ContractStatus" ? Online.Get<Customer>("ID", order.ContractCustomerID) : null;
+            decimal fee = (decimal)typeof(Order).GetProperty(statusName.Replace("Status", "Fee")).GetValue(order, null);
+            JournalAccount journal = Store.Find(typeof(JournalAccount), " where OrderID = @p0 and JourType = @p1",
+                new Dictionary<string, object> { { "@p0", order.ID }, { "@p1", type } }).Cast<JournalAccount>().FirstOrDefault();
+            Cash(Own(), contract == null ? "LCLCustomer" : contract.BusinessPartnerID, type, fee, order.ID, journal, "现金", null);
+        }
+
+        /// <summary>
+        /// The cash journal row of an audited bill that takes or pays money (its number is the row's
+        /// summary, by which its cancel or 反审核 removes it).
+        /// </summary>
+        private static void Cash(Bill bill, decimal amount, JournalAccount journal)
+        {
+            bool taker;
+            if (Cashes.TryGetValue(bill.BillType ?? "", out taker))
+            {
+                Cash(taker ? bill.SenderBusinessPartnerID : bill.ReceiverBusinessPartnerID, taker ? bill.ReceiverBusinessPartnerID : bill.SenderBusinessPartnerID,
+                    journal.JourType, amount, journal.OrderID, journal, bill.SettlementType, bill.BillNum);
+            }
+        }
+
+        private static void Uncash(Bill bill)
+        {
+            Store.Delete(typeof(CashJournalAccount), " where Summary = @p0", new Dictionary<string, object> { { "@p0", bill.BillNum } });
+        }
+
+        /// <summary>
+        /// A cash journal row: money the debtor takes from the creditor (UCCashJournalAccount counts it as
+        /// income of the debtor), collected (own side the debtor) or paid by the logged-in employee now; serial numbers
+        /// rise in the order the rows are made (the running balance follows them).
+        /// </summary>
+        private static void Cash(string debtor, string creditor, string type, decimal amount, string orderID, JournalAccount journal, string settlementType, string summary)
+        {
+            Employee by = Online.CurrentEmployee();
+            bool taken = debtor == Own();
+            CashJournalAccount row = new CashJournalAccount();
+            row.SeriaNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff") + (System.Threading.Interlocked.Increment(ref fCashRows) % 100).ToString("00");
+            row.JournalAccountSeriaNumber = journal == null ? null : journal.SeriaNumber;
+            row.JournalAccount = journal;
+            row.OrderID = orderID;
+            row.Debtor = debtor;
+            row.Creditor = creditor;
+            row.DebtorType = Category(debtor);
+            row.CreditorType = Category(creditor);
+            row.SettlementType = settlementType;
+            row.JourType = type;
+            row.Amount = amount;
+            row.BusinessDate = DateTime.Today;
+            row.Operator = by.ID;
+            row.OperatTime = DateTime.Now;
+            row.CollectedOperator = taken ? by.ID : null;
+            row.CollectedOperatTime = taken ? (DateTime?)row.OperatTime : null;
+            row.PaidOperator = taken ? null : by.ID;
+            row.PaidOperatTime = taken ? null : (DateTime?)row.OperatTime;
+            row.BranchID = by.Grade == "网点" ? by.BranchID : null;
+            row.CompanyID = by.CompanyID;
+            row.Summary = summary;
+            Store.Save(row);
+        }
+
+        /// <summary>
+        /// The logged-in employee's own business partner: its branch's (a branch employee) or its company's.
+        /// </summary>
+        private static string Own()
+        {
+            Employee by = Online.CurrentEmployee();
+            return by.Grade == "网点" ? Online.Get<Branch>("ID", by.BranchID).BusinessPartnerID : Online.Get<Company>("ID", by.CompanyID).BusinessPartnerID;
         }
 
         /// <summary>

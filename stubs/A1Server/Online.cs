@@ -93,6 +93,12 @@ namespace A1Server
                 bill.BillNum = bill.BillNum ?? DateTime.Now.ToString("yyyyMMddHHmmssfff");
                 bill.Status = bill.Status ?? "Edit";
             }
+            // A new reconciliation statement is numbered as a bill is.
+            ReconciliationOrder statement = model as ReconciliationOrder;
+            if (statement != null && string.IsNullOrEmpty(statement.ID))
+            {
+                statement.ReconciliationOrderNum = statement.ReconciliationOrderNum ?? DateTime.Now.ToString("yyyyMMddHHmmssfff");
+            }
         }
 
         /// <summary>

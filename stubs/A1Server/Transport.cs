@@ -808,6 +808,7 @@ namespace A1Server
                     answer.SettlementEmployeeID = cancel ? null : e.ID;
                     answer.SettlementDateTime = cancel ? (DateTime?)null : DateTime.Now;
                     Store.Save(answer);
+                    Finance.Settled(answer, statusName, cancel);
                 }
             }
             return arg is IList ? (object)true : answer;

@@ -51,17 +51,10 @@ namespace A1Client.Tests.Finance
         }
 
         /// <summary>
-        /// Logs in as the branch clerk with a journal type (记账类型 其他收入, AOQTSR) on the server, which
-        /// the bill screens require and the seed does not hold.
+        /// Logs in as the branch clerk; the seed holds the journal types (记账类型) the bill screens require.
         /// </summary>
         static Messages LogInWithJournalType()
         {
-            LogIn("branch", "a1branch");
-            if (!AppOnline.Current.DictionaryList.Items.Any(d => d.GroupName == "记账类型" && d.Value == "AOQTSR"))
-            {
-                AppService.Invoke<BaseServiceClient, Dictionary>(AppService.BaseService, p => p.DictionaryAdd(
-                    new Dictionary { GroupName = "记账类型", Code = "AOQTSR", Name = "其他收入", Value = "AOQTSR", IsVisible = true }));
-            }
             return LogIn("branch", "a1branch");
         }
 

@@ -52,7 +52,7 @@ namespace A1Client.Tests.OrdersTrips
             return messages;
         }
 
-        /// <summary>Regions with their branches, a shelf at B1 and the 司机借款 journal type, which the seed does not hold; then a fresh login.</summary>
+        /// <summary>Regions with their branches and a shelf at B1; then a fresh login.</summary>
         static Messages LogInWithBaseData(string name = "branch")
         {
             LogIn(name);
@@ -60,8 +60,6 @@ namespace A1Client.Tests.OrdersTrips
                 AppService.Invoke<BaseServiceClient, Region>(AppService.BaseService, p => p.RegionAdd(new Region { ID = "JN330100", Rank = "市", Name = "杭州", FullName = "浙江省 杭州市", IsEnabled = true, DefaultBranchID = "B1" }));
             if (!AppOnline.Current.WarehouseList.Items.Any(w => w.ID == "JNW1"))
                 AppService.Invoke<BaseServiceClient, Warehouse>(AppService.BaseService, p => p.WarehouseAdd(new Warehouse { ID = "JNW1", CompanyID = "C1", BranchID = "B1", Name = "一号库", IsEnabled = true }));
-            if (!AppOnline.Current.DictionaryList.Items.Any(d => d.GroupName == "记账类型" && d.Value == "AOSJJK"))
-                AppService.Invoke<BaseServiceClient, Dictionary>(AppService.BaseService, p => p.DictionaryAdd(new Dictionary { GroupName = "记账类型", Code = "AOSJJK", Name = "司机借款", Value = "AOSJJK", IsVisible = true }));
             return LogIn(name);
         }
 
