@@ -297,7 +297,8 @@ namespace A1Client.Tests.OrdersTrips
             var list = Open(new UCCompanyReconciliationOrderList());
             Invoke(list, "Call", "刷新");
             var rows = Field<List<ReconciliationOrder>>(list, "fEditList");
-            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gv_Details").FocusedRowHandle = rows.FindIndex(x => x.BusinessPartnerID == partner);
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gv_Details");
+            view.FocusedRowHandle = view.GetRowHandle(rows.FindIndex(x => x.BusinessPartnerID == partner));
             Press(list, "确认");
             Assert.Contains("确认成功！", messages.Shown);
         }
