@@ -173,6 +173,89 @@ namespace A1Server
         }
 
         /// <summary>
+        /// 四费调账 提交: 调整中 from the logged-in branch (sender) to the task's other branch (receiver), the
+        /// task 调整中. Each answer carries its task (CurrentTask).
+        /// </summary>
+        public static object InsertTaskFeeModify(object[] args, Func<object> generic)
+        {
+            TaskFeeModify modify = (TaskFeeModify)args[0];
+            Employee employee = Online.CurrentEmployee();
+            Task task = Online.Get<Task>("ID", modify.TaskID);
+            modify.Status = "调整中";
+            modify.SendBranchID = employee.BranchID;
+            modify.SendEmployeeID = employee.ID;
+            modify.SendDateTime = DateTime.Now;
+            modify.ReceiveBranchID = task.BranchID == employee.BranchID ? task.NextBranchID : task.BranchID;
+            task.FeeConfirmStatus = "调整中";
+            Store.Save(task);
+            return KeepTaskFeeModify(modify, task);
+        }
+
+        public static object SenderLockTaskFeeModify(object[] args, Func<object> generic)
+        {
+            return LockTaskFeeModify((TaskFeeModify)args[0], true);
+        }
+
+        public static object ReceiverLockTaskFeeModify(object[] args, Func<object> generic)
+        {
+            return LockTaskFeeModify((TaskFeeModify)args[0], false);
+        }
+
+        /// <summary>
+        /// 取消调整: the adjustment 已取消, its task back to 正常 with its fees.
+        /// </summary>
+        public static object CancelTaskFeeModify(object[] args, Func<object> generic)
+        {
+            TaskFeeModify modify = Online.Get<TaskFeeModify>("ID", ((TaskFeeModify)args[0]).ID);
+            Task task = Online.Get<Task>("ID", modify.TaskID);
+            modify.Status = "已取消";
+            task.FeeConfirmStatus = "正常";
+            Store.Save(task);
+            return KeepTaskFeeModify(modify, task);
+        }
+
+        /// <summary>
+        /// 确认 by the sending or the receiving branch locks its side; once both are locked the adjustment
+        /// is 已确认 and the task takes the new fees, 正常.
+        /// </summary>
+        private static TaskFeeModify LockTaskFeeModify(TaskFeeModify sent, bool sender)
+        {
+            Employee employee = Online.CurrentEmployee();
+            TaskFeeModify modify = Online.Get<TaskFeeModify>("ID", sent.ID);
+            Task task = Online.Get<Task>("ID", modify.TaskID);
+            if (sender)
+            {
+                modify.IsSendLock = true;
+            }
+            else
+            {
+                modify.IsReceiveLock = true;
+                modify.ReceiveEmployeeID = employee.ID;
+                modify.ReceiveDateTime = DateTime.Now;
+            }
+            if (modify.IsSendLock && modify.IsReceiveLock)
+            {
+                modify.Status = "已确认";
+                task.LandingFee = modify.ExpectativeLandingFee;
+                task.TransferFee = modify.ExpectativeTransferFee;
+                task.ShortFee = modify.ExpectativeShortFee;
+                task.DeliveryFee = modify.ExpectativeDeliveryFee;
+                task.IsFeeModify = true;
+                task.FeeConfirmStatus = "正常";
+                Store.Save(task);
+            }
+            return KeepTaskFeeModify(modify, task);
+        }
+
+        private static TaskFeeModify KeepTaskFeeModify(TaskFeeModify modify, Task task)
+        {
+            modify.CurrentTask = null;
+            Store.Save(modify);
+            modify.CurrentTask = task;
+            return modify;
+        }
+
+        /// <summary>
         /// Sets the status of the stored bill or reconciliation order the client names, and its operator
         /// and time fields to the logged-in employee and now (set) or to nothing.
         /// </summary>
