@@ -132,7 +132,7 @@ namespace A1Server
             string prefix;
             if (table.ID != null && string.IsNullOrEmpty((string)table.ID.GetValue(item, null)) && IDPrefixes.TryGetValue(name, out prefix))
             {
-                table.ID.SetValue(item, prefix + Store.NewID().Substring(prefix.Length), null);
+                table.ID.SetValue(item, Transport.NewNumber(prefix), null);
             }
             Visit(item, model => { if (model is CheckBase) ((CheckBase)model).IsChecked = false; });
             Store.Save(item);

@@ -164,18 +164,26 @@ namespace A1Server
             Store.Save(row);
         }
 
+        private static readonly object fNumberLock = new object();
+        private static long fLastNumber;
+
         /// <summary>
         /// A new number with the prefix the client reads (CT sender, WF outgoing, DT pick-up/delivery
-        /// trips), as the generic rules number a new model.
+        /// trips) and digits (快速查询 and UIManager.ShowTrip read prefix and digits): the clock to the
+        /// millisecond, one more than the last number when the clock has not moved on.
         /// </summary>
-        private static string NewNumber(string prefix)
+        internal static string NewNumber(string prefix)
         {
-            return prefix + Store.NewID().Substring(prefix.Length);
+            lock (fNumberLock)
+            {
+                fLastNumber = Math.Max(fLastNumber + 1, long.Parse(DateTime.Now.ToString("yyyyMMddHHmmssfff")));
+                return prefix + fLastNumber;
+            }
         }
 
         /// <summary>
-        /// A new trip gets its number, category, status 新单 and the logged-in employee's company and
-        /// branch; a stored one keeps the fields only the server moves.
+        /// A new trip gets its number, category, status 新单, the logged-in employee's company and
+        /// branch and its first track row; a stored one keeps the fields only the server moves.
         /// </summary>
         private static Trip Begin(Trip trip, string category, string prefix)
         {
@@ -191,6 +199,8 @@ namespace A1Server
                 trip.AddEmployeeID = e.ID;
                 trip.AddDateTime = DateTime.Now;
                 trip.AddDate = DateTime.Today;
+                // Its first track row, by which 快速查询 finds the trip.
+                Store.Save(new TripTrack { TripID = trip.ID, Category = "新建", InternalDescription = "新建趟次", CompanyID = e.CompanyID, BranchID = e.BranchID, VehicleID = trip.VehicleID, AddEmployeeID = e.ID, AddDateTime = DateTime.Now });
                 return trip;
             }
             foreach (string name in new[] { "Category", "Status", "BeginCompanyID", "BeginBranchID", "BeginDateTime", "EndDateTime", "PrevBranchID", "NextBranchID", "RoutePosition", "RouteLength", "AddEmployeeID", "AddDateTime", "AddDate" })

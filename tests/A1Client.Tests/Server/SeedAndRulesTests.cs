@@ -87,7 +87,7 @@ namespace A1Client.Tests.Server
         {
             var messages = LogIn("branch", "a1branch");
             var order = Show(new UCOrder());
-            Set(order, "txt_ID", "A" + DateTime.Now.Ticks.ToString().Substring(7));
+            Set(order, "txt_ID", "1" + DateTime.Now.Ticks.ToString().Substring(7));
             Set(order, "txt_SenderName", "Zhang San"); Set(order, "txt_SenderTel", "0571-1111111"); Set(order, "lk_SenderRegionID", "330100");
             Set(order, "txt_ReceiverName", "Wang Wu"); Set(order, "txt_ReceiverTel", "0574-2222222"); Set(order, "lk_ReceiverRegionID", "330200");
             Set(order, "txt_Cargo1Name", "Books"); Set(order, "txt_Cargo1Piece", 2); Set(order, "txt_Cargo1Weight", 10m);
