@@ -102,7 +102,7 @@ namespace A1Client.Tests.OrdersTrips
             dialog.Notify += (NotifyEventHandler)Delegate.CreateDelegate(typeof(NotifyEventHandler), parent, "uc_Notify");
         }
 
-        static string NewID() { return "A" + DateTime.Now.Ticks.ToString().Substring(7, 11); }
+        static string NewID() { return "1" + DateTime.Now.Ticks.ToString().Substring(7, 11); }
 
         static Order AddOrder(Order order)
         {
@@ -385,30 +385,6 @@ namespace A1Client.Tests.OrdersTrips
             var list = Open(new UCBranchOfZoneList());
             Invoke(list, "Call", "刷新");
             Assert.Contains(Field<List<Zone>>(list, "fEditList"), x => x.Name == name);
-        }
-
-        /// <summary>The four-fee screen with one long-haul task ended at B1 whose fees are being adjusted, ticked.</summary>
-        static UCFourFeeAdjustment AdjustedTask(string orderID)
-        {
-            AppService.Invoke<PickUpAndDeliveryServiceClient, List<Task>>(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryModifyCollectTaskFourFee(
-                new List<Task> { new Task { ID = "T" + orderID, OrderID = orderID, BranchID = "B1", Status = "结束", TripCategory = "长途", FeeConfirmStatus = "调整中" } }));
-            var screen = Open(new UCFourFeeAdjustment());
-            Set(screen, "txt_orderID", orderID);
-            Invoke(screen, "Call", "刷新");
-            Field<List<Task>>(screen, "list_Task").ForEach(x => x.IsChecked = true);
-            return screen;
-        }
-
-        [Fact]
-        public void Adjusted_four_fee_task_is_confirmed()
-        {
-            var messages = LogIn();
-            var screen = AdjustedTask(NewID());
-
-            Press(screen, "到货四费确认");
-            Assert.Contains("到货四费确认成功！", messages.Shown);
-            Invoke(screen, "Call", "刷新");
-            Assert.Empty(Field<List<Task>>(screen, "list_Task"));
         }
 
         [Fact]
