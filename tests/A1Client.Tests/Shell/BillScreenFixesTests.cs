@@ -145,7 +145,7 @@ namespace A1Client.Tests.Shell
             LogIn("branch");
             string sender = "到达" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var order = Show(new UCOrder());
-            Set(order, "txt_ID", "A" + (DateTime.Now.Ticks / 10000 % 100000000000L).ToString("00000000000"));
+            Set(order, "txt_ID", "1" + (DateTime.Now.Ticks / 10000 % 100000000000L).ToString("00000000000"));
             Set(order, "rg_PickUpType", "送货");
             Set(order, "txt_SenderName", sender); Set(order, "txt_SenderTel", "0571-1111111"); Set(order, "lk_SenderRegionID", "330100");
             Set(order, "txt_ReceiverName", "Wang Wu"); Set(order, "txt_ReceiverTel", "0574-2222222"); Set(order, "lk_ReceiverRegionID", "330200");
