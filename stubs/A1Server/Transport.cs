@@ -42,6 +42,8 @@ namespace A1Server
         public static object TripDirectDeliverySign(object[] args, Func<object> generic) { return Sign((Task)args[0]); }
         public static object CustomerSelf(object[] args, Func<object> generic) { return SelfPickUp((Order)args[0]); }
         public static object CustomerUnConfirm(object[] args, Func<object> generic) { return UndoSelfPickUp((Order)args[0]); }
+        public static object PreOrderInsert(object[] args, Func<object> generic) { return PickUpTask((PreOrder)generic(), new Task { Category = "预订运单", Status = "未配载" }); }
+        public static object PreOrderUpdate(object[] args, Func<object> generic) { return PickUpTask((PreOrder)generic(), Rows<Task>(" where OrderID = @p0 and Category = @p1 and Status = @p2", ((PreOrder)args[0]).ID, "预订运单", "未配载").FirstOrDefault()); }
         public static object PickUpAndDeliveryInsert(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], true, false); }
         public static object PickUpAndDeliveryUpdate(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], true, false); }
         public static object PickUpAndDeliveryInTransitSave(object[] args, Func<object> generic) { return SaveShortTrip((Trip)args[0], true, false); }
@@ -228,6 +230,7 @@ namespace A1Server
             order.CODStatus = order.IsCOD ? "未收取" : "无";
             order.FeeConfirmStatus = "正常";
             Task preTask = order.PreTask;
+            order.PreOrderID = preTask == null ? order.PreOrderID : preTask.PreOrder.ID;
             order.PreTask = null;
             order.FromSelfOrder = null;
             generic();
@@ -314,7 +317,7 @@ namespace A1Server
 
         /// <summary>
         /// The order of a task is signed: the signer's fields as given (else the receiver), the
-        /// signing employee, branch and time, sign status 已签收; the order and the task end.
+        /// signing employee, branch and time, sign status 已签收; the order and its open legs end.
         /// </summary>
         private static Order SignOrder(Task task, Order given)
         {
@@ -338,6 +341,13 @@ namespace A1Server
             task.OutEmployeeID = e.ID;
             task.OutDateTime = DateTime.Now;
             Keep(task);
+            // Its other open legs end with it (a direct-delivery task signed after its trip arrived
+            // has a leg in stock at the arriving branch).
+            foreach (Task leg in Rows<Task>(" where OrderID = @p0 and Category = @p1 and Status <> @p2", order.ID, "正式运单", "结束"))
+            {
+                leg.Status = "结束";
+                Keep(leg);
+            }
             return order;
         }
 
@@ -780,6 +790,26 @@ namespace A1Server
             trip.EndDateTime = DateTime.Now;
             Keep(trip);
             return Answer(One<Trip>(trip.ID), null);
+        }
+
+        /// <summary>
+        /// A saved pre-order is picked up by its pick-up branch: its task (预订运单, 未配载 until a pick-up
+        /// trip loads it) with the pre-order's ID as OrderID and the pre-order attached.
+        /// </summary>
+        private static PreOrder PickUpTask(PreOrder preOrder, Task task)
+        {
+            if (task != null)
+            {
+                Employee e = Me();
+                task.OrderID = preOrder.ID;
+                task.CompanyID = task.CompanyID ?? e.CompanyID;
+                task.BranchID = preOrder.GetCargoBranchID;
+                task.AddEmployeeID = task.AddEmployeeID ?? e.ID;
+                task.AddDateTime = task.AddDateTime ?? DateTime.Now;
+                task.PreOrder = preOrder;
+                Keep(task);
+            }
+            return preOrder;
         }
 
         private static Trip ShortTripBy(DBWhereBase where, bool withTasks)

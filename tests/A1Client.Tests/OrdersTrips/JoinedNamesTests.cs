@@ -212,8 +212,7 @@ namespace A1Client.Tests.OrdersTrips
             Set(pre, "txt_LinkMan", "周七");
             Set(pre, "txt_CargoName", "茶叶");
             Assert.True((bool)Invoke(pre, "Save"));
-            var preOrder = Field<PreOrder>(pre, "bindingPreOrder");
-            var task = new Task { ID = "T" + preOrder.ID, OrderID = preOrder.ID, PreOrder = preOrder, BranchID = "B1", Status = "配载", IsSuccess = true };
+            var task = PickUpTask(Field<PreOrder>(pre, "bindingPreOrder"));
             var trip = new Trip { Category = "接货", Status = "在途", BeginBranchID = "B1", ListPickUpTask = new List<Task> { task } };
             var end = Open(new UCPickUpAndDeliveryEnd(trip));
             var order = new UCOrder();
@@ -423,6 +422,16 @@ namespace A1Client.Tests.OrdersTrips
             Assert.False(Field<DevExpress.XtraBars.BarButtonItem>(screen, "btn_menuConfirm").Enabled);
         }
 
+        /// <summary>The pick-up task the stand-in made for a saved pre-order, as 接货 lists it.</summary>
+        static Task PickUpTask(PreOrder preOrder)
+        {
+            var where = new WhereBuilder();
+            where.Append(DFTask.BranchID, "B1");
+            where.Append(DFTask.Status, "未配载");
+            where.Append(DFTask.Category, "预订运单");
+            return AppService.Invoke<PickUpAndDeliveryServiceClient, List<Task>>(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryPreOrderTaskFindBy(where.Value)).Single(t => t.OrderID == preOrder.ID);
+        }
+
         static PreOrder PreOrder(string linkman)
         {
             return new PreOrder { ID = NewID(), Linkman = linkman, Mobile = "13600000009", CargoName = "瓷器", CargoPiece = 3, ReceiverStreet = "解放路9号" };
@@ -444,9 +453,12 @@ namespace A1Client.Tests.OrdersTrips
         public void Waiting_pre_order_task_shows_its_contact_for_replenishment()
         {
             LogIn();
-            var pre = PreOrder("冯十一");
-            AppService.Invoke<PickUpAndDeliveryServiceClient, List<Task>>(AppService.PickUpAndDeliveryService, p => p.PickUpAndDeliveryModifyCollectTaskFourFee(
-                new List<Task> { new Task { ID = "T" + pre.ID, OrderID = pre.ID, PreOrder = pre, BranchID = "B1", Category = "预订运单", Status = "未配载" } }));
+            var edit = Open(new UCPreOrderEdit(new PreOrder()));
+            Set(edit, "txt_LinkMan", "冯十一");
+            Set(edit, "txt_CargoName", "瓷器");
+            Set(edit, "txt_ReceiverStreet", "解放路9号");
+            Assert.True((bool)Invoke(edit, "Save"));
+            var pre = Field<PreOrder>(edit, "bindingPreOrder");
             var load = Open(new UCLoadGoodsForPickUpTask(new Trip()));
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(load, "gv_List");
             int row = Field<List<Task>>(load, "fSource").FindIndex(x => x.OrderID == pre.ID);
