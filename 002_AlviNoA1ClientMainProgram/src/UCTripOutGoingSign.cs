@@ -62,10 +62,11 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         public override void LoadInitialize()
         {
-            // Opened from the menu without a task: one of this branch's out-going tasks is picked first.
+            // Opened from the menu without a task: one of this branch's out-going tasks, not yet signed (结束), is picked first.
             if (this.fEditItem == null)
             {
                 DBWhereBase where = DBWhereSingle.Create(DFTask.BranchID, AppOnline.Current.OnlineEmployee.Value.BranchID, DFTask.TripCategory, "外发");
+                where.Last.Next = DBWhereSingle.Create(DFTask.Status, "结束", DBOperator.NotEqual);
                 Task item = SelectDialog.Pick<Task>(this, () => AppService.Invoke(AppService.TransportService, p => p.TripOutGoingSignFindTaskBy(where)),
                     "OrderID:运单号", "OutGoingExternalBranchName:外发公司", "OutGoingNumber:外发单号", "Status:状态");
                 if (item == null) return;

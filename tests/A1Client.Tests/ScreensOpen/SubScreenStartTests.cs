@@ -210,7 +210,7 @@ namespace A1Client.Tests.ScreensOpen
         public void Out_going_sign_picks_an_out_going_task_of_this_branch()
         {
             LogIn("branch", "a1branch");
-            var task = AddTask(new Task { BranchID = "B1", TripCategory = "外发", OutGoingNumber = "W" + Tag });
+            var task = AddTask(new Task { BranchID = "B1", TripCategory = "外发", OutGoingNumber = "W" + Tag, Status = "外发" });
             using (var main = new FormMain())
             {
                 main.Show();
@@ -238,7 +238,7 @@ namespace A1Client.Tests.ScreensOpen
         public void Direct_delivery_picks_a_direct_task_coming_to_this_branch()
         {
             LogIn("branch", "a1branch");
-            var task = AddTask(new Task { BranchID = "B2", NextBranchID = "B1", IsDirectDelivery = true });
+            var task = AddTask(new Task { BranchID = "B2", NextBranchID = "B1", IsDirectDelivery = true, Status = "在途" });
             using (var main = new FormMain())
             {
                 main.Show();
