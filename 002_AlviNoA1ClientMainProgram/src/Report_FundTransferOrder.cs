@@ -372,7 +372,7 @@ namespace AlviNo.A1Client.MainProgram
             xrTableCell5.StylePriority.UseBorders = false;
             xrTableCell5.StylePriority.UseFont = false;
             xrTableCell5.StylePriority.UsePadding = false;
-            xrTableCell5.Text = "借款金额";
+            xrTableCell5.Text = "调拨金额";
             xrTableCell5.Weight = 0.59512332166684324D;
             // 
             // xr_CargoWeightForTon

@@ -63,7 +63,7 @@ namespace AlviNo.A1Client.MainProgram
                 wb.Append(DFBill.BillType, BillType.PaymentOrder.ToString());
                 wb.Append(DBWhereList.Create(DFBill.Status, BillStatus.UnConfirm.ToString(), BillStatus.Audit.ToString()));
                 Bill item = SelectDialog.Pick<Bill>(this, () => AppService.Invoke(AppService.FinanceService, p => p.BillFindBy(wb.Value)),
-                    "BillNum:单据编号", "BillDate:单据日期", "SenderBusinessPartnerName:往来单位", "TotalAmount:金额", "StatusCN:状态");
+                    "BillNum:单据编号", "BillDate:单据日期", "SenderBusinessPartnerName:往来单位", "ThisTimeAmount:金额", "StatusCN:状态");
                 if (item == null) return;
                 Open(item.ID, item.BillNum);
             }

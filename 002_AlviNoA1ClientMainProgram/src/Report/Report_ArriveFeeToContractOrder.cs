@@ -5,7 +5,7 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class Report_ArriveFeeToContractOrder : SimpleBillReport
     {
-        public Report_ArriveFeeToContractOrder() : base("到付挂签单")
+        public Report_ArriveFeeToContractOrder() : base("到付挂签单", collection: true, orders: true)
         {
         }
     }

@@ -24,6 +24,7 @@ namespace AlviNo.A1Client.MainProgram
             Line("运单号", model.OrderID);
             Line("趟次", model.TripID);
             Line("类别", model.Category);
+            Line("具体情况", model.RegisterRemark);
             Line("登记", string.Format("{0} {1} {2:yyyy-MM-dd}", model.RegisterBranchName, model.RegisterName, model.RegisterDate));
             Line("预计理赔", string.Format("{0:#,##0.00}", model.ExpectedClaimsAmount));
             Line("理赔金额", string.Format("{0:#,##0.00}", model.ClaimsAmount));

@@ -5,7 +5,7 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class Report_CollectionOrder : SimpleBillReport
     {
-        public Report_CollectionOrder() : base("收款单")
+        public Report_CollectionOrder() : base("收款单", collection: true, thisTime: true)
         {
         }
     }

@@ -5,7 +5,7 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class Report_OtherCollectionOrder : SimpleBillReport
     {
-        public Report_OtherCollectionOrder() : base("其他收款单")
+        public Report_OtherCollectionOrder() : base("其他收款单", collection: true)
         {
         }
     }

@@ -5,7 +5,7 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class Report_PaymentOrder : SimpleBillReport
     {
-        public Report_PaymentOrder() : base("付款单")
+        public Report_PaymentOrder() : base("付款单", thisTime: true)
         {
         }
     }

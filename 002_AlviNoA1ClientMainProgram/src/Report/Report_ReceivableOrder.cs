@@ -5,7 +5,7 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class Report_ReceivableOrder : SimpleBillReport
     {
-        public Report_ReceivableOrder() : base("应收款单")
+        public Report_ReceivableOrder() : base("应收款单", collection: true)
         {
         }
     }

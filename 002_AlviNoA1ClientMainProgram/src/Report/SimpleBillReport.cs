@@ -7,10 +7,19 @@ namespace AlviNo.A1Client.MainProgram
     /// </summary>
     public class SimpleBillReport : SimpleReport
     {
-        protected SimpleBillReport(string title) : base(title)
+        private readonly bool fCollection;
+        private readonly bool fThisTime;
+
+        /// <param name="collection">收款的单据（应收、收款、其他收款、到付挂账）：单据一方（Sender）收款，往来单位（Receiver）付款。</param>
+        /// <param name="thisTime">收款单、付款单：金额为本次收付款（ThisTimeAmount），不填 TotalAmount。</param>
+        /// <param name="orders">明细带出流水的运单号（到付挂账）。</param>
+        protected SimpleBillReport(string title, bool collection = false, bool thisTime = false, bool orders = false) : base(title)
         {
+            fCollection = collection;
+            fThisTime = thisTime;
             Column("序号", "Num");
             Column("流水号", "JournalAccountSeriaNumber");
+            if (orders) Column("运单号", "JournalAccount.OrderID");
             Column("科目", "Subject");
             Column("金额", "NullableAmount", "{0:#,##0.00}");
             Column("本次核销", "NullableThisTimeVerificationAmount", "{0:#,##0.00}");
@@ -23,9 +32,10 @@ namespace AlviNo.A1Client.MainProgram
             Title = string.Format("{0}({1})", Title, bill.CompanyName);
             Line("单号", bill.BillNum);
             Line("日期", string.Format("{0:yyyy-MM-dd}", bill.BillDate));
-            Line("付款方", bill.SenderBusinessPartnerName);
-            Line("收款方", bill.ReceiverBusinessPartnerName);
-            Line("金额", string.Format("{0:#,##0.00}（{1}）", bill.TotalAmount, Chinese.RMB.ToWords(bill.TotalAmount)));
+            Line(fCollection ? "收款方" : "付款方", bill.SenderBusinessPartnerName);
+            Line(fCollection ? "付款方" : "收款方", bill.ReceiverBusinessPartnerName);
+            decimal amount = fThisTime ? bill.ThisTimeAmount : bill.TotalAmount;
+            Line("金额", string.Format("{0:#,##0.00}（{1}）", amount, Chinese.RMB.ToWords(amount)));
             Line("结算方式", bill.SettlementType);
             Line("摘要", bill.Summary);
             Rows(bill.BillDetails);

@@ -78,6 +78,7 @@ namespace AlviNo.A1Client.MainProgram
             foreach (BillDetails detail in item.BillDetails.Where(x => x.JournalAccount != null))
             {
                 detail.JournalAccountSeriaNumber = detail.JournalAccount.SeriaNumber;
+                detail.Subject = detail.JournalAccount.Subject1;
                 detail.Amount = detail.JournalAccount.Amount;
                 detail.VerificationAmount = detail.JournalAccount.VerificationAmount;
                 detail.ThisTimeVerificationAmount = detail.JournalAccount.Amount - detail.JournalAccount.VerificationAmount;
