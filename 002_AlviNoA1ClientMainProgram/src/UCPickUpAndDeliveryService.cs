@@ -71,6 +71,8 @@ namespace AlviNo.A1Client.MainProgram
             rg_taskType.EditValue = "接货";
             glu_EndBranchID.ShownInitialize();
             glu_VehicleID.ShownInitialize();
+            // A new trip gets today's business date (the protocol's 日期), as on UCPickUpAndDeliveryServiceNew.
+            if (!IsOpenMode) bindingTrip.BusinessDate = DateTime.Now;
             BindingModel(bindingTrip);
             InitValidationProvider();
             glu_VehicleID.Focus();
@@ -587,7 +589,7 @@ namespace AlviNo.A1Client.MainProgram
             // Switching back to new mode comes before SetButtonPermission, which reads IsOpenMode.
             this.IsOpenMode = false;
             SetButtonPermission();
-            bindingTrip = new Trip();
+            bindingTrip = new Trip { BusinessDate = DateTime.Now };
             // The form title is switched from edit to new wording.
             FindForm().Text = this.Text.Replace("修改", "新增");
             BindingModel(bindingTrip);
