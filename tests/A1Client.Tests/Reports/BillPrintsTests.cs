@@ -196,7 +196,7 @@ namespace A1Client.Tests.Reports
         static Order NewOrder()
         {
             var screen = Show(new UCOrder());
-            Set(screen, "txt_ID", "A" + (DateTime.Now.Ticks / 10000 % 100000000000L + fCount++).ToString("00000000000"));
+            Set(screen, "txt_ID", "1" + (DateTime.Now.Ticks / 10000 % 100000000000L + fCount++).ToString("00000000000"));
             Set(screen, "txt_SenderName", "Zhang San"); Set(screen, "txt_SenderTel", "0571-1111111"); Set(screen, "lk_SenderRegionID", "330100");
             Set(screen, "rg_PickUpType", "送货");
             Set(screen, "txt_ReceiverName", "Wang Wu"); Set(screen, "txt_ReceiverTel", "0574-2222222"); Set(screen, "lk_ReceiverRegionID", "330200");
