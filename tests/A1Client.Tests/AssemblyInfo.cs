@@ -1,5 +1,7 @@
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading;
 using Xunit;
 using Xunit.Sdk;
 
@@ -8,8 +10,9 @@ using Xunit.Sdk;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // Under Mono the fonts and images that a test's screens leave are freed by the finalizer thread, and
-// libgdiplus is not safe against a screen drawing at the same moment (the test host rarely died of a heap
-// fault in Font/Image.Finalize); so each test ends by finalizing what it left while nothing draws.
+// libgdiplus (with fontconfig) is not safe against a screen drawing at the same moment (the test host rarely died
+// of a heap fault in Font/Image.Finalize); so while a test runs the finalizer thread is held, and each test ends by
+// finalizing what it left while nothing draws.
 [assembly: A1Client.Tests.FinalizeAfterTest]
 
 namespace A1Client.Tests
@@ -17,8 +20,34 @@ namespace A1Client.Tests
     [AttributeUsage(AttributeTargets.Assembly)]
     sealed class FinalizeAfterTestAttribute : BeforeAfterTestAttribute
     {
+        static readonly ManualResetEvent Held = new ManualResetEvent(false);
+        static readonly ManualResetEvent Released = new ManualResetEvent(false);
+
+        /// <summary>Its finalizer holds the (one) finalizer thread until the test is over.</summary>
+        sealed class Holder
+        {
+            ~Holder()
+            {
+                Held.Set();
+                Released.WaitOne();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static void Drop() { new Holder(); }
+
+        public override void Before(MethodInfo methodUnderTest)
+        {
+            Released.Reset();
+            Held.Reset();
+            Drop();
+            GC.Collect();
+            Held.WaitOne(TimeSpan.FromSeconds(10));
+        }
+
         public override void After(MethodInfo methodUnderTest)
         {
+            Released.Set();
             GC.Collect();
             GC.WaitForPendingFinalizers();
         }
