@@ -295,12 +295,19 @@ namespace A1Server
         /// A company added by the platform is of category 公司 with its head office, an internal branch
         /// (内部网点) with its business partner; it gets its administrator from the login fields the screen
         /// sends (EmployeeName, EmployeeRealName, EmployeeLoginName), of the head office and holding the
-        /// system roles of grade 公司; the company comes back with it.
+        /// system roles of grade 公司; the company comes back with it. It gets the top subjects (depth 1) the
+        /// adding platform's own company has, under which UCCompanyOfSubject adds its subjects.
         /// </summary>
         public static object CompanyAdd(object[] args, Func<object> generic)
         {
             ((Company)args[0]).Category = "公司";
             Company company = (Company)generic();
+            foreach (Subject top in All<Subject>(" where CompanyID = @c and Depth = 1", new Dictionary<string, object> { { "@c", CurrentEmployee().CompanyID } }))
+            {
+                top.ID = Store.NewID();
+                top.CompanyID = company.ID;
+                Store.Save(top);
+            }
             Branch office = new Branch { Category = "内部网点", CompanyID = company.ID, Name = company.Name + "总部", RegionID = company.RegionID, Street = company.Street, Tel = company.Tel, Linkman = company.Linkman, IsEnabled = true };
             Prepare(office);
             Store.Save(office);
