@@ -358,7 +358,8 @@ namespace A1Server
 
         /// <summary>
         /// A settlement's 收银 (Transport's Settle): the order's settled fee is a cash journal row (with the
-        /// order's journal row of its type, the arrive fee's), taken by the settling branch (or company) from
+        /// order's journal row of its type, the arrive fee's, or else one of the order and type alone, whose
+        /// JourTypeName UCCashJournalAccount shows as 科目), taken by the settling branch (or company) from
         /// the LCL customer or the order's contract customer; its cancel removes the row.
         /// </summary>
         public static void Settled(Order order, string statusName, bool cancel)
@@ -372,7 +373,8 @@ namespace A1Server
             Customer contract = statusName == "ContractStatus" ? Online.Get<Customer>("ID", order.ContractCustomerID) : null;
             decimal fee = (decimal)typeof(Order).GetProperty(statusName.Replace("Status", "Fee")).GetValue(order, null);
             JournalAccount journal = Store.Find(typeof(JournalAccount), " where OrderID = @p0 and JourType = @p1",
-                new Dictionary<string, object> { { "@p0", order.ID }, { "@p1", type } }).Cast<JournalAccount>().FirstOrDefault();
+                new Dictionary<string, object> { { "@p0", order.ID }, { "@p1", type } }).Cast<JournalAccount>().FirstOrDefault()
+                ?? new JournalAccount { OrderID = order.ID, JourType = type };
             Cash(Own(), contract == null ? "LCLCustomer" : contract.BusinessPartnerID, type, fee, order.ID, journal, "现金", null);
         }
 
