@@ -11,7 +11,7 @@ namespace AlviNo.A1Client.MainProgram
         private readonly bool fThisTime;
 
         /// <param name="collection">收款的单据（应收、收款、其他收款、到付挂账）：单据一方（Sender）收款，往来单位（Receiver）付款。</param>
-        /// <param name="thisTime">收款单、付款单：金额为本次收付款（ThisTimeAmount），不填 TotalAmount。</param>
+        /// <param name="thisTime">收款单、付款单：金额为本次收付款（ThisTimeAmount），不填 TotalAmount；明细的金额在其流水，合计本次核销。</param>
         /// <param name="orders">明细带出流水的运单号（到付挂账）。</param>
         protected SimpleBillReport(string title, bool collection = false, bool thisTime = false, bool orders = false) : base(title)
         {
@@ -21,10 +21,10 @@ namespace AlviNo.A1Client.MainProgram
             Column("流水号", "JournalAccountSeriaNumber");
             if (orders) Column("运单号", "JournalAccount.OrderID");
             Column("科目", "Subject");
-            Column("金额", "NullableAmount", "{0:#,##0.00}");
+            Column("金额", thisTime ? "NullableJournalAccountAmount" : "NullableAmount", "{0:#,##0.00}");
             Column("本次核销", "NullableThisTimeVerificationAmount", "{0:#,##0.00}");
             Column("备注", "Remark");
-            Total("明细合计", "Amount");
+            Total("明细合计", thisTime ? "ThisTimeVerificationAmount" : "Amount");
         }
 
         public void FillData(Bill bill)

@@ -66,7 +66,7 @@ namespace A1Client.Tests.Reports
             return new Bill
             {
                 BillNum = "BN01", CompanyName = "公司", TotalAmount = 30, ReceiverBusinessPartnerName = "收款方甲",
-                BillDetails = Enumerable.Range(1, 2).Select(i => new BillDetails { JournalAccountSeriaNumber = "LS000" + i, Amount = 10 * i }).ToList(),
+                BillDetails = Enumerable.Range(1, 2).Select(i => new BillDetails { JournalAccountSeriaNumber = "LS000" + i, Amount = 10 * i, ThisTimeVerificationAmount = 10 * i }).ToList(),
             };
         }
 
