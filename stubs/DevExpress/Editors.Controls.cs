@@ -45,6 +45,16 @@ namespace DevExpress.XtraEditors
             try { Height = TextRenderer.MeasureText(Text ?? "", Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical; }
             finally { fitting = false; }
         }
+        // Mono's Label draws whole lines only (StringFormatFlags.LineLimit): a label set lower than a line of its font
+        // (a CJK glyph makes the line taller) stayed blank; DevExpress draws the text, clipped to the label.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize) { base.OnPaint(e); return; }
+            int a = (int)TextAlign;
+            var flags = TextFormatFlags.WordBreak | ((a & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : (a & 0x444) != 0 ? TextFormatFlags.Right : TextFormatFlags.Left)
+                | ((a & 0x070) != 0 ? TextFormatFlags.VerticalCenter : (a & 0x700) != 0 ? TextFormatFlags.Bottom : TextFormatFlags.Top);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
+        }
         void ApplyAppearance()
         {
             var a = Appearance;
