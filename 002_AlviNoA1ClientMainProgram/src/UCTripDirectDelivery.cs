@@ -32,12 +32,12 @@ namespace AlviNo.A1Client.MainProgram
 
         public override void LoadInitialize()
         {
-            // Opened from the menu without a task: one of the direct-delivery tasks coming to this branch, not yet signed (结束), is picked first.
+            // Opened from the menu without a task: one of the direct-delivery tasks coming to this branch whose order is not yet
+            // signed (SignStatus, as SetButtons reads it; the task itself ends when its trip arrives) is picked first.
             if (fEditItem == null)
             {
                 DBWhereBase where = DBWhereSingle.Create(DFTask.NextBranchID, AppOnline.Current.OnlineEmployee.Value.BranchID, DFTask.IsDirectDelivery, "T");
-                where.Last.Next = DBWhereSingle.Create(DFTask.Status, "结束", DBOperator.NotEqual);
-                var item = SelectDialog.Pick<AlviNo.A1Common.Model.Task>(this, () => AppService.Invoke(AppService.TransportService, p => p.TripDirectDeliveryFindBy(where)),
+                var item = SelectDialog.Pick<AlviNo.A1Common.Model.Task>(this, () => AppService.Invoke(AppService.TransportService, p => p.TripDirectDeliveryFindBy(where)).FindAll(t => t.Order.SignStatus == "未签收"),
                     "OrderID:运单号", "TripID:车次号", "BranchName:发货网点", "Status:状态");
                 if (item == null) return;
                 Open(item);
