@@ -153,7 +153,7 @@ namespace AlviNo.A1Client.MainProgram
             //
             // 任务表格
             //
-            this.InitTaskGrid(this.gc_pickUpTask, this.gv_pickUpTask, "PreOrder.SenderName:发货人", "PreOrder.SenderStreet:接货地址", "PreOrder.CargoName:货物", "DriverFee:司机车费", "Status:状态");
+            this.InitTaskGrid(this.gc_pickUpTask, this.gv_pickUpTask, "PreOrder.Linkman:发货人", "PreOrder.ReceiverStreet:接货地址", "PreOrder.CargoName:货物", "DriverFee:司机车费", "Status:状态");
             this.InitTaskGrid(this.gc_delliverTask, this.gv_delliverTask, "OrderID:单号", "Order.ReceiverName:收货人", "Order.ReceiverStreet:送货地址", "Order.CargoName:货物", "Order.CargoPiece:件数", "DriverFee:司机车费", "Status:状态");
             this.InitTaskGrid(this.gc_branchToBranch, this.gv_branchToBranch, "OrderID:单号", "NextBranchName:转货到达网点", "Order.CargoName:货物", "Order.CargoPiece:件数", "DriverFee:司机车费", "Status:状态");
             this.InitTaskGrid(this.gc_collectTask, this.gv_collectTask, "OrderID:单号", "CollectBranchName:请求网点", "Order.CargoName:货物", "Order.CargoPiece:件数", "DriverFee:司机车费", "Status:状态");
