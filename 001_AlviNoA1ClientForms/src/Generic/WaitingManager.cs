@@ -155,7 +155,9 @@ namespace AlviNo.A1Client.Forms.Generic
         /// <param name="description">描述。</param>
         public static void SetDescription(string description)
         {
-            if (fForm.InvokeRequired)
+            // Under Mono InvokeRequired is true on another thread even while the dialog has no
+            // handle (not shown yet, or closed), and Invoke would then throw; the text is set directly.
+            if (fForm.InvokeRequired && fForm.IsHandleCreated)
             {
                 fForm.Invoke(new Action(() => { fForm.SetDescription(description); }));
             }
