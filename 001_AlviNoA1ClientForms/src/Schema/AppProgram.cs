@@ -248,6 +248,8 @@ namespace AlviNo.A1Client.Forms.Schema
             try
             {
                 fAuxiliaryRunning = true;
+                // A failure is reported after the run it happened in only, not again after every later one.
+                fAuxiliaryException = null;
                 int n = 0;
                 int i = fDescriptions.Length;
                 while (fRunning)
