@@ -178,10 +178,13 @@ namespace A1Client.Tests.Reports
                 main.Show();
                 timer.Tick += (s, e) =>
                 {
+                    // The picker is visible while its Load still fetches the rows (the timer ticks in the
+                    // wait dialog's loop); it is read once they are in its list.
                     var dialog = Application.OpenForms.OfType<FormDialog>().LastOrDefault(f => f.Visible && !before.Contains(f));
-                    if (dialog == null) return;
+                    var rows = dialog == null ? null : (IList)Field<GridControl>(Field<UserControlBase>(dialog, "fControl"), "gc_List").DataSource;
+                    if (rows == null) return;
                     timer.Stop();
-                    offered.AddRange(((IList)Field<GridControl>(Field<UserControlBase>(dialog, "fControl"), "gc_List").DataSource).Cast<Task>());
+                    offered.AddRange(rows.Cast<Task>());
                     dialog.Close();
                 };
                 timer.Start();
