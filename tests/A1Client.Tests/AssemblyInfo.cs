@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using AlviNo.A1Client.Forms.Schema;
 using Xunit;
 using Xunit.Sdk;
 
@@ -38,6 +39,10 @@ namespace A1Client.Tests
 
         public override void Before(MethodInfo methodUnderTest)
         {
+            // An earlier test's main window is disposed with it: the dialogs of a test that opens its screens
+            // without one are not given it as their owner (UIManagerBase.ShowDialog), as one run's order had it.
+            if (UIManagerBase.MainForm != null && UIManagerBase.MainForm.IsDisposed)
+                typeof(UIManagerBase).GetField("fMainForm", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Released.Reset();
             Held.Reset();
             Drop();
