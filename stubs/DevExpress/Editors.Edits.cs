@@ -290,6 +290,8 @@ namespace DevExpress.XtraEditors
         {
             if (!(EditValue is DateTime d)) return base.GetEditText();
             var fmt = !Properties.EditFormat.IsEmpty ? Properties.EditFormat.FormatString : Properties.Mask.EditMask;
+            // A composite format ("{0:yyyy-MM-dd}", as the designers set EditFormat) is applied as one.
+            if (fmt != null && fmt.Contains("{0")) return string.Format(CultureInfo.CurrentCulture, fmt, d);
             return d.ToString(string.IsNullOrEmpty(fmt) ? "d" : fmt, CultureInfo.CurrentCulture);
         }
     }
