@@ -14,6 +14,7 @@ using AlviNo.A1Common.Model;
 using AlviNo.Security.Cryptography;
 using DevExpress.XtraEditors;
 using Xunit;
+using static A1Client.Tests.ScreenTest;
 
 namespace A1Client.Tests.Forms
 {
@@ -35,16 +36,6 @@ namespace A1Client.Tests.Forms
             public override bool QuestionOKCancel(string content) { return false; }
             public override bool QuestionYesNo(string content) { return false; }
             public override MessageYesNoCancel QuestionYesNoCancel(string content) { return MessageYesNoCancel.Cancel; }
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        static void Set(object screen, string editor, object value)
-        {
-            Field<BaseEdit>(screen, editor).EditValue = value;
         }
 
         /// <summary>The dark pixels a control paints (its text).</summary>

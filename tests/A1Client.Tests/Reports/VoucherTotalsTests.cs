@@ -18,6 +18,7 @@ using AlviNo.Security.Cryptography;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
+using static A1Client.Tests.ScreenTest;
 
 namespace A1Client.Tests.Reports
 {
@@ -28,13 +29,7 @@ namespace A1Client.Tests.Reports
     [Collection("Screens")]
     public class VoucherTotalsTests : IDisposable
     {
-        public void Dispose()
-        {
-            foreach (var form in Application.OpenForms.OfType<Form>().ToList())
-            {
-                form.Dispose();
-            }
-        }
+        public void Dispose() { CloseForms(); }
 
         sealed class Messages : MessageBase
         {
@@ -47,25 +42,6 @@ namespace A1Client.Tests.Reports
             public override bool QuestionYesNo(string content) { return !content.Contains("打印"); }
             public override MessageYesNoCancel QuestionYesNoCancel(string content) { return MessageYesNoCancel.Yes; }
         }
-
-        static void LogIn(string name)
-        {
-            MessageBase.Initialize(new Messages());
-            UIManagerBase.Initialize(new UIManager());
-            if (AppOnline.Current == null) AppOnline.Initialize();
-            WaitingManager.Initialize(new FormWaiting());
-            var login = new ClientLogin { Name = name, Password = DESCryptoHelper.Encrypt("a1" + name), HostName = "test", HostUserName = "test" };
-            var result = AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
-            AppOnline.Login(result);
-            AppOnline.Cache(result.Cache);
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        static void Set(object screen, string editor, object value) { Field<BaseEdit>(screen, editor).EditValue = value; }
 
         /// <summary>The screen with its function, in its dialog, shown as the program shows it.</summary>
         static T Show<T>(T screen) where T : UserControlBase
@@ -101,7 +77,7 @@ namespace A1Client.Tests.Reports
         [Fact]
         public void Collection_order_of_two_rows_prints_each_rows_amount_and_their_total()
         {
-            LogIn("branch");
+            LogIn("branch", "a1branch", new Messages());
             var receivable = Show(new UCReceivableOrder());
             Set(receivable, "lk_ReceiverBusinessPartner", "BP6");
             Set(receivable, "lk_JournalAccountType", "AOQTSR");

@@ -21,6 +21,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static A1Client.Tests.ScreenTest;
 
 namespace A1Client.Tests.Server
 {
@@ -31,13 +32,7 @@ namespace A1Client.Tests.Server
     [Collection("Screens")]
     public class CompanySubjectsAndCashTypeTests : IDisposable
     {
-        public void Dispose()
-        {
-            foreach (var form in Application.OpenForms.OfType<Form>().ToList())
-            {
-                form.Dispose();
-            }
-        }
+        public void Dispose() { CloseForms(); }
 
         sealed class Messages : MessageBase
         {
@@ -54,48 +49,13 @@ namespace A1Client.Tests.Server
 
         static readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 6);
 
-        static Messages LogIn(string name, string password)
-        {
-            var messages = new Messages();
-            MessageBase.Initialize(messages);
-            UIManagerBase.Initialize(new UIManager());
-            WaitingManager.Initialize(new FormWaiting());
-            if (AppOnline.Current == null) AppOnline.Initialize();
-            var login = new ClientLogin { Name = name, Password = DESCryptoHelper.Encrypt(password), HostName = "test", HostUserName = "test" };
-            var result = AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
-            AppOnline.Login(result);
-            AppOnline.Cache(result.Cache);
-            // The menu loads a screen's assembly from the program's folder; under the test host that is the tests' folder.
-            typeof(AppProgram).GetField("fStartupPath", BindingFlags.NonPublic | BindingFlags.Static)
-                .SetValue(null, AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + "\\");
-            return messages;
-        }
+        static Messages LogIn(string name, string password) { return ScreenTest.LogIn(name, password, new Messages()); }
 
         static T Show<T>(T screen) where T : UserControlBase
         {
             FormDialog.Create(screen).Show();
             Application.DoEvents();
             return screen;
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        static void Set(object screen, string editor, object value)
-        {
-            Field<BaseEdit>(screen, editor).EditValue = value;
-        }
-
-        static object Invoke(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
         /// <summary>Runs `act`; the modal dialog it shows gets `dialog` (its screen).</summary>
@@ -118,15 +78,6 @@ namespace A1Client.Tests.Server
             Assert.True(handled, string.Join(" | ", messages.Shown));
         }
 
-        static IEnumerable<BarItem> MenuItems(BarItemLinkCollection links)
-        {
-            foreach (BarItemLink link in links)
-            {
-                var sub = link.Item as BarSubItem;
-                foreach (var item in sub == null ? new[] { link.Item } : MenuItems(sub.ItemLinks)) yield return item;
-            }
-        }
-
         /// <summary>Clicks the menu item of this screen type (its picker, if it shows one, gets `pick`); the screen left open in its tab page, or null.</summary>
         static UserControlBase OpenFromMenu(FormMain main, string type, Action<UserControlBase> pick = null)
         {
@@ -141,12 +92,7 @@ namespace A1Client.Tests.Server
                     pick(Field<UserControlBase>(dialog, "fControl"));
                 };
                 timer.Start();
-                var item = MenuItems(Field<Bar>(main, "MainMenu").ItemLinks)
-                    .Single(i => (i.Tag as MenuItemTag)?.TypeName == "AlviNo.A1Client.MainProgram." + type);
-                typeof(FormMain).GetMethod("MainMenu_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(main, new object[] { item, new ItemClickEventArgs(item, null) });
-                var page = ((MenuItemTag)item.Tag).TabPage;
-                return page == null || page.IsDisposed ? null : (UserControlBase)page.Controls[0];
+                return Opened(ClickMenu(main, type));
             }
         }
 

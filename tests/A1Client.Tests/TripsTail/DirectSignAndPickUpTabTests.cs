@@ -19,6 +19,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static A1Client.Tests.ScreenTest;
 
 namespace A1Client.Tests.TripsTail
 {
@@ -29,13 +30,7 @@ namespace A1Client.Tests.TripsTail
     [Collection("Screens")]
     public class DirectSignAndPickUpTabTests : IDisposable
     {
-        public void Dispose()
-        {
-            foreach (var form in Application.OpenForms.OfType<Form>().ToList())
-            {
-                form.Dispose();
-            }
-        }
+        public void Dispose() { CloseForms(); }
 
         sealed class Messages : MessageBase
         {
@@ -50,37 +45,7 @@ namespace A1Client.Tests.TripsTail
             public override MessageYesNoCancel QuestionYesNoCancel(string content) { return MessageYesNoCancel.Yes; }
         }
 
-        static Messages LogIn(string name, string password)
-        {
-            var messages = new Messages();
-            MessageBase.Initialize(messages);
-            UIManagerBase.Initialize(new UIManager());
-            WaitingManager.Initialize(new FormWaiting());
-            if (AppOnline.Current == null) AppOnline.Initialize();
-            var login = new ClientLogin { Name = name, Password = DESCryptoHelper.Encrypt(password), HostName = "test", HostUserName = "test" };
-            var result = AppService.Invoke<OnlineServiceClient, ClientLoginResult>(AppService.OnlineService, p => p.LoginByClient(login));
-            AppOnline.Login(result);
-            AppOnline.Cache(result.Cache);
-            // The menu loads a screen's assembly from the program's folder; under the test host that is the tests' folder.
-            typeof(AppProgram).GetField("fStartupPath", BindingFlags.NonPublic | BindingFlags.Static)
-                .SetValue(null, AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + "\\");
-            return messages;
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        static void Set(object screen, string editor, object value)
-        {
-            Field<BaseEdit>(screen, editor).EditValue = value;
-        }
+        static Messages LogIn(string name, string password) { return ScreenTest.LogIn(name, password, new Messages()); }
 
         static void Press(UserControlBase screen, string caption)
         {
@@ -137,23 +102,12 @@ namespace A1Client.Tests.TripsTail
             Press(dialog, caption);
         }
 
-        static IEnumerable<BarItem> MenuItems(BarItemLinkCollection links)
-        {
-            foreach (BarItemLink link in links)
-            {
-                var sub = link.Item as BarSubItem;
-                foreach (var item in sub == null ? new[] { link.Item } : MenuItems(sub.ItemLinks)) yield return item;
-            }
-        }
-
         /// <summary>Clicks the menu item of this sub-screen; its picker gets `pick`. The screen left open in its tab page, or null.</summary>
         static UserControlBase Menu(FormMain main, string type, Action<UserControlBase> pick)
         {
-            var item = MenuItems(Field<Bar>(main, "MainMenu").ItemLinks).Single(i => (i.Tag as MenuItemTag)?.TypeName == "AlviNo.A1Client.MainProgram." + type);
-            Answer(() => typeof(FormMain).GetMethod("MainMenu_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(main, new object[] { item, new ItemClickEventArgs(item, null) }), pick);
-            var page = ((MenuItemTag)item.Tag).TabPage;
-            return page == null || page.IsDisposed ? null : (UserControlBase)page.Controls[0];
+            BarItem item = null;
+            Answer(() => item = ClickMenu(main, type), pick);
+            return Opened(item);
         }
 
         /// <summary>The direct-delivery picker: the orders it offers go to `offered`; `order` is picked, or the picker is closed when it is not offered.</summary>
