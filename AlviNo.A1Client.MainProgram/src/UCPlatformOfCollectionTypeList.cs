@@ -161,8 +161,8 @@ namespace AlviNo.A1Client.MainProgram
             var item = this.gv_List.GetFocusedItem<CollectionType>(this.fEditList);
             // Only 修改 depends on a focused row. 查看 stays enabled and falls back to the null check
             // in Call.
-            bool IsAuthorization = item != null;
-            this.Buttons.SetButtonEnabled("修改", IsAuthorization);
+            bool hasItem = item != null;
+            this.Buttons.SetButtonEnabled("修改", hasItem);
             this.RefreshButtonEnabled();
         }
         #endregion

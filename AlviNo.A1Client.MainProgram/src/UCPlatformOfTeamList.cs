@@ -189,11 +189,11 @@ namespace AlviNo.A1Client.MainProgram
             // disable; a row enables exactly one of enable or disable, by its IsEnabled. The &&
             // short-circuit keeps item from being read when it is null.
             Team item = gv_List.GetFocusedItem<Team>(this.fEditList);
-            bool isbool = item != null;
-            Buttons.SetButtonEnabled("查看", isbool);
-            Buttons.SetButtonEnabled("修改", isbool);
-            Buttons.SetButtonEnabled("启用", isbool && !item.IsEnabled);
-            Buttons.SetButtonEnabled("禁用", isbool && item.IsEnabled);
+            bool hasItem = item != null;
+            Buttons.SetButtonEnabled("查看", hasItem);
+            Buttons.SetButtonEnabled("修改", hasItem);
+            Buttons.SetButtonEnabled("启用", hasItem && !item.IsEnabled);
+            Buttons.SetButtonEnabled("禁用", hasItem && item.IsEnabled);
             RefreshButtonEnabled();
         }
 

@@ -339,12 +339,12 @@ namespace AlviNo.A1Client.MainProgram
             // Editing is allowed only while this branch's route leg is 未到站, the trip is 在途, and
             // the next branch is the online branch. These are the same conditions that enable 到车,
             // except that here the branch is taken from OnlineBranch.
-            bool cAuthorized = (EditItemRoute.Status == "未到站") &&
+            bool canEdit = (EditItemRoute.Status == "未到站") &&
                 (fEditItem.Status == "在途") && 
                 (fEditItem.NextBranchID == AppOnline.Current.OnlineBranch.Value.ID);
-            ChangeReadOnlyProperty(!cAuthorized);
-            cc_List.Enabled = cAuthorized;
-            btn_Setting.Enabled = cAuthorized;
+            ChangeReadOnlyProperty(!canEdit);
+            cc_List.Enabled = canEdit;
+            btn_Setting.Enabled = canEdit;
             base.DisabledChanged = false;
             IsChanged = false;
         }
