@@ -141,9 +141,9 @@ namespace AlviNo.A1Client.MainProgram
             // ordered before separators are drawn.
             this.fEditList.Sort(settingValueComparison);
 
-            String groupTh = null;
-            Int32 groupct = 0;
-            DevExpress.XtraEditors.LabelControl gctLabel;
+            String lastGroupName = null;
+            Int32 nextTop = 0;
+            DevExpress.XtraEditors.LabelControl groupLabel;
             UCPlatformOfSettingEdit uc;
             foreach (SettingValue sv in this.fEditList)
             {
@@ -155,29 +155,29 @@ namespace AlviNo.A1Client.MainProgram
                 }
 
                 //加载应用的分组信息
-                if (sv.SettingParameter.GroupName != groupTh)
+                if (sv.SettingParameter.GroupName != lastGroupName)
                 {
-                    gctLabel = new DevExpress.XtraEditors.LabelControl();
-                    gctLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-                    gctLabel.Width = 600;
-                    gctLabel.LineVisible = true;
-                    // The 13-pixel gap leaves room above each separator; groupct then tracks the
+                    groupLabel = new DevExpress.XtraEditors.LabelControl();
+                    groupLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+                    groupLabel.Width = 600;
+                    groupLabel.LineVisible = true;
+                    // The 13-pixel gap leaves room above each separator; nextTop then tracks the
                     // bottom of the last placed control so the next one stacks directly beneath
                     // it.
-                    gctLabel.Location = new Point(3, groupct + 13);
-                    gctLabel.Text = sv.SettingParameter.GroupName;
-                    this.Controls.Add(gctLabel);
-                    groupct = gctLabel.Top + gctLabel.Height;
-                    groupTh = sv.SettingParameter.GroupName;
+                    groupLabel.Location = new Point(3, nextTop + 13);
+                    groupLabel.Text = sv.SettingParameter.GroupName;
+                    this.Controls.Add(groupLabel);
+                    nextTop = groupLabel.Top + groupLabel.Height;
+                    lastGroupName = sv.SettingParameter.GroupName;
                 }
 
                 uc = new UCPlatformOfSettingEdit();
-                uc.Location = new Point(0, groupct);
+                uc.Location = new Point(0, nextTop);
                 uc.InitializeUI(sv);
                 this.Controls.Add(uc);
                 // Editors are placed one under another by the running bottom edge, so this relies
                 // on InitializeUI having set the editor's final height.
-                groupct = uc.Top + uc.Height;
+                nextTop = uc.Top + uc.Height;
             }
         }
 
