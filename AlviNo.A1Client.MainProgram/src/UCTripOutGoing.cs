@@ -551,14 +551,14 @@ namespace AlviNo.A1Client.MainProgram
         {
             // All three sums cover only the tasks currently in the list. Removed tasks held in
             // fEditListCancel are excluded.
-            var funreceiverTotal = this.fEditList.Sum(p => p.CarriageFee);
-            var funpayableTotal = this.fEditList.Sum(p => p.PayableAmount);
-            var funDriverFee = this.fEditList.Sum(p => p.DriverFee);
+            var carriageFeeTotal = this.fEditList.Sum(p => p.CarriageFee);
+            var payableTotal = this.fEditList.Sum(p => p.PayableAmount);
+            var driverFeeTotal = this.fEditList.Sum(p => p.DriverFee);
 
             // Gross margin is a percentage of carriage revenue. For example, carriage 1000,
             // payable 600 and driver fee 100 give (1000-600-100)/1000*100 = 30. A zero carriage
             // total yields 0, which avoids division by zero.
-            this.fEditGrossProfit = funreceiverTotal == 0 ? 0 : (funreceiverTotal - funpayableTotal - funDriverFee) / funreceiverTotal * 100;
+            this.fEditGrossProfit = carriageFeeTotal == 0 ? 0 : (carriageFeeTotal - payableTotal - driverFeeTotal) / carriageFeeTotal * 100;
 
             this.UpdateDataSource();
         }
