@@ -701,8 +701,8 @@ namespace AlviNo.A1Client.MainProgram
                 List<Task> list_branchTobranchCalc = ModelBase<List<Task>>.DeepClone(list_task); //仅用于计算的临时数据
                 decimal totaldriverfee;
                 decimal currentfee;
-                decimal sumtotal;
-                decimal sumtemp = 0;
+                decimal totalWeight;
+                decimal sharedSum = 0;
                 int count = 0;
 
                 //先按计费重量排序
@@ -712,7 +712,7 @@ namespace AlviNo.A1Client.MainProgram
                 // remaining tasks therefore split the full original fee between them.
                 totaldriverfee = trip.TotalDriverFee;
 
-                sumtotal = list_branchTobranchCalc.Sum(x => x.Order.ChargeableWeightForTon);
+                totalWeight = list_branchTobranchCalc.Sum(x => x.Order.ChargeableWeightForTon);
 
                 count = list_branchTobranchCalc.Count;
 
@@ -720,7 +720,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     currentfee = 0;
 
-                    decimal currenttask =  list_branchTobranchCalc[i].Order.ChargeableWeightForTon; //本趟次第几行运费重量
+                    decimal taskWeight =  list_branchTobranchCalc[i].Order.ChargeableWeightForTon; //本趟次第几行运费重量
 
                     //计算支线幅车运费
                     if (count == 1)
@@ -733,18 +733,18 @@ namespace AlviNo.A1Client.MainProgram
                         // The last task gets whatever is left after the rounded shares, so the
                         // shares always add up to the total. It is clamped at zero in case
                         // rounding pushed the running sum past the total.
-                        currentfee = totaldriverfee - sumtemp;
+                        currentfee = totaldriverfee - sharedSum;
                         if (currentfee < 0) currentfee = 0;
                     }
                     else
                     {
                         // Each share is the task's weight over the summed weight, times the total,
                         // rounded to 2 places. For example, with a total of 100 and weights 1, 2
-                        // and 3 (sum 6), the first gets 16.67 and the second 33.33, making sumtemp
+                        // and 3 (sum 6), the first gets 16.67 and the second 33.33, making sharedSum
                         // 50. The last then takes 100 - 50 = 50.
-                        currentfee = Math.Round((currenttask / sumtotal) * totaldriverfee, 2);
+                        currentfee = Math.Round((taskWeight / totalWeight) * totaldriverfee, 2);
 
-                        sumtemp = sumtemp + currentfee;
+                        sharedSum = sharedSum + currentfee;
                     }
 
                     // Matches the task by ID, so the ID must be unique within the list. First
