@@ -59,8 +59,8 @@ namespace AlviNo.A1Client.MainProgram
                 login.IsMandatoryLogin = isMandatoryLogin;
 
                 ClientLoginResult loginResult = null;//登录
-                ClientCache cache1 = new ClientCache();
-                ClientCacheResult cacheResult1 = null;//缓存
+                ClientCache cacheRequest = new ClientCache();
+                ClientCacheResult cacheResult = null;//缓存
                 DateTime startDateTime = AppOnline.Now;
                 AppKernel.Open();
                 base.Run(new[] { "登录中.", "登录中..", "登录中..." }, new Action(() =>
@@ -70,7 +70,7 @@ namespace AlviNo.A1Client.MainProgram
                                                       if (loginResult.Cache.OnlineEmployee.Grade == "网点")//现在只针对网点账户进行缓存
                                                       {
                                                           startDateTime = AppOnline.Now;
-                                                          cacheResult1 = AppService.Invoke(AppService.OnlineService, p => p.CacheByClient(cache1));
+                                                          cacheResult = AppService.Invoke(AppService.OnlineService, p => p.CacheByClient(cacheRequest));
                                                       }
                                                   }));
 
@@ -100,14 +100,14 @@ namespace AlviNo.A1Client.MainProgram
                     cache.VehicleList = loginResult.Cache.VehicleList;
                     cache.TrailerList = loginResult.Cache.TrailerList;
                     cache.WarehouseList = loginResult.Cache.WarehouseList;
-                    if (cacheResult1 != null)
+                    if (cacheResult != null)
                     {
-                        cache.Now = cacheResult1.Now;
-                        cache.CargoNameList = cacheResult1.CargoNameList;
-                        cache.CargoPackageList = cacheResult1.CargoPackageList;
-                        cache.SenderList = cacheResult1.SenderList;
-                        cache.ReceiverList = cacheResult1.ReceiverList;
-                        cache.ZoneList = cacheResult1.ZoneList;
+                        cache.Now = cacheResult.Now;
+                        cache.CargoNameList = cacheResult.CargoNameList;
+                        cache.CargoPackageList = cacheResult.CargoPackageList;
+                        cache.SenderList = cacheResult.SenderList;
+                        cache.ReceiverList = cacheResult.ReceiverList;
+                        cache.ZoneList = cacheResult.ZoneList;
                     }
                     AppOnline.Cache(cache);
                     AppOnline.DisableTickEvent();

@@ -863,11 +863,11 @@ namespace AlviNo.A1Client.MainProgram
                     // add the same note to the batch twice. Matching is by note ID only.
                     if ((list_Order.Count > 0) && (this.SelectedReceiptBatchDetailsList.Count > 0))
                     {
-                        foreach (ReceiptBatchDetails item2 in this.SelectedReceiptBatchDetailsList)
+                        foreach (ReceiptBatchDetails selectedDetail in this.SelectedReceiptBatchDetailsList)
                         {
-                            if (list_Order.Exists(x => x.ID == item2.OrderID))
+                            if (list_Order.Exists(x => x.ID == selectedDetail.OrderID))
                             {
-                                item_Order = list_Order.Find(x => x.ID == item2.OrderID);
+                                item_Order = list_Order.Find(x => x.ID == selectedDetail.OrderID);
                                 list_Order.Remove(item_Order);
                             }
                         }

@@ -297,9 +297,9 @@ namespace AlviNo.A1Client.MainProgram
                     // unchecked.
                     if ((selectForm.CheckedItems != null) && (selectForm.CheckedItems.Count != 0))
                     {
-                        foreach (Task task2 in this.fEditList)
+                        foreach (Task task in this.fEditList)
                         {
-                            task2.IsChecked = selectForm.CheckedItems.Exists(p => p.Value == task2.OrderReceiverRegionID);
+                            task.IsChecked = selectForm.CheckedItems.Exists(p => p.Value == task.OrderReceiverRegionID);
                         }
                         this.gv_List.RefreshData();
                     }
