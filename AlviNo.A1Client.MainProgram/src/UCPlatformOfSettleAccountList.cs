@@ -180,8 +180,7 @@ namespace AlviNo.A1Client.MainProgram {
             if (e.Code == this.Code) {
                 return;
             }
-            SettleAccount ele = e.Value as SettleAccount;
-            this.editList.Current.Add(ele);
+            this.editList.Current.Add(e.Value as SettleAccount);
             UpdateDataSource();
             return;
         }

@@ -504,7 +504,7 @@ namespace AlviNo.A1Client.MainProgram
 
         private void Print()
         {
-            AlviNo.A1Client.MainProgram.Report.PrintManager.PrintTripOutGoing((Form) this.FormContainer, this.fEditItem, this.fEditList);
+            AlviNo.A1Client.MainProgram.Report.PrintManager.PrintTripOutGoing(this.FormContainer, this.fEditItem, this.fEditList);
         }
 
 
