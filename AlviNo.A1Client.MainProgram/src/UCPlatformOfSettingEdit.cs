@@ -315,8 +315,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 return;
             }
-            string value = txt_Value.EditValueToString();
-            this.SettingValue.Value = value;
+            this.SettingValue.Value = txt_Value.EditValueToString();
         }
 
         private void txt_MultiValue_EditValueChanged(object sender, EventArgs e)
@@ -331,8 +330,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 return;
             }
-            string value = txt_MultiValue.EditValueToString();
-            this.SettingValue.Value = value;
+            this.SettingValue.Value = txt_MultiValue.EditValueToString();
         }
 
         protected override void Dispose(bool disposing)

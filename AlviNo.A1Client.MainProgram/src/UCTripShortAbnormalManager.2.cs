@@ -126,8 +126,7 @@ namespace AlviNo.A1Client.MainProgram
                     if (AppProgram.IsFinished)
                     {
                         AppMessage.Current.Prompt("修改转货网点成功！");
-                        var dt = triptemp.ListBranchToBranchTask;
-                        dt.ForEach(task =>
+                        triptemp.ListBranchToBranchTask.ForEach(task =>
                         {
                             // Put the tasks returned by the service back into the local list,
                             // matched by ID; a returned task with no match is skipped.

@@ -96,8 +96,7 @@ namespace AlviNo.A1Client.MainProgram
             }
 
             // A sender that passes something other than a Trip leaves trip null here.
-            Trip editEntity = e.Value as Trip;
-            trip = editEntity;
+            trip = e.Value as Trip;
             UpdateDataSource();
         }
 
