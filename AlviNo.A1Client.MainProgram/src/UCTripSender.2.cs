@@ -249,12 +249,12 @@ namespace AlviNo.A1Client.MainProgram
                 AppSort.ByPickUpTypeAsc(fEditList);
                 fEditListCancel.Clear();
                 //计算必要内容
-                foreach (Route dt in fEditListRoute)
+                foreach (Route route in fEditListRoute)
                 {
-                    dt.BaseName = fEditItem.BeginBranchName;
+                    route.BaseName = fEditItem.BeginBranchName;
                     // Route totals depend on the task list, so the tasks are loaded before this
                     // step.
-                    dt.Calc(fEditList);
+                    route.Calc(fEditList);
                 }
                 UpdateTask();
                 // The returned trip's lists are now held in the fEdit lists, so they are nulled to
@@ -340,10 +340,10 @@ namespace AlviNo.A1Client.MainProgram
                 // Unlike Save, the tasks are linked to routes before route totals are calculated.
                 // Calc only takes fEditList, so the order seems harmless here.
                 UpdateTask();
-                foreach (Route dt in fEditListRoute)
+                foreach (Route route in fEditListRoute)
                 {
-                    dt.BaseName = fEditItem.BeginBranchName;
-                    dt.Calc(fEditList);
+                    route.BaseName = fEditItem.BeginBranchName;
+                    route.Calc(fEditList);
                 }
                 ReleaseEditItem();
                 Fill();
@@ -426,9 +426,9 @@ namespace AlviNo.A1Client.MainProgram
             else
             {
                 TextBuilder sb = new TextBuilder("->");
-                foreach (Route dt in fEditListRoute)
+                foreach (Route route in fEditListRoute)
                 {
-                    sb.AppendFormat("[{0}]", dt.BranchName);
+                    sb.AppendFormat("[{0}]", route.BranchName);
                 }
                 fEditRouteDescription = sb.ToString();
             }
