@@ -485,20 +485,20 @@ namespace AlviNo.A1Client.MainProgram
             {
                 return;
             }
-            Bill contract = e.Value as Bill;
+            Bill item = e.Value as Bill;
 
-            if (contract == null)
+            if (item == null)
             {
                 return;
             }
             // Only receivable bills belong here. A new one is appended even if it falls outside
             // the current filter.
-            if (contract.BillType != BillType.应收账款.ToString())
+            if (item.BillType != BillType.应收账款.ToString())
             {
                 return;
             }
 
-            fEditList.Add(contract);
+            fEditList.Add(item);
             UpdateDataSource();
         }
         /// <summary>
