@@ -136,9 +136,9 @@ namespace AlviNo.A1Client.Forms.Controls
             FieldInfo fi = this.Properties.View.GetType().GetField("extraFilter", BindingFlags.Instance | BindingFlags.NonPublic);
             // Search text is wrapped in % wildcards, so "123" matches any name or account number
             // containing "123".
-            BinaryOperator opAccount = new BinaryOperator("Name", "%" + this.AutoSearchText + "%", BinaryOperatorType.Like);
-            BinaryOperator opName = new BinaryOperator("BankAccount", "%" + this.AutoSearchText + "%", BinaryOperatorType.Like);
-            GroupOperator opMain = new GroupOperator(GroupOperatorType.Or, opName, opAccount);
+            BinaryOperator opName = new BinaryOperator("Name", "%" + this.AutoSearchText + "%", BinaryOperatorType.Like);
+            BinaryOperator opAccount = new BinaryOperator("BankAccount", "%" + this.AutoSearchText + "%", BinaryOperatorType.Like);
+            GroupOperator opMain = new GroupOperator(GroupOperatorType.Or, opAccount, opName);
             String strValue = opMain.ToString();
             fi.SetValue(this.Properties.View, strValue);
             // 反射执行回调方法
