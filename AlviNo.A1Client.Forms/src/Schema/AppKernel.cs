@@ -40,11 +40,11 @@ namespace AlviNo.A1Client.Forms.Schema
             {
                 // A missing file gives an empty kernel/files skeleton. Nothing is written to disk
                 // until Save is called.
-                XmlNode node_1 = fDocument.CreateElement("kernel");
-                fDocument.AppendChild(node_1);
+                XmlNode kernel = fDocument.CreateElement("kernel");
+                fDocument.AppendChild(kernel);
 
-                XmlNode node_2 = fDocument.CreateElement("files");
-                node_1.AppendChild(node_2);
+                XmlNode files = fDocument.CreateElement("files");
+                kernel.AppendChild(files);
             }
             fIsOpened = true;
         }
