@@ -202,36 +202,36 @@ namespace AlviNo.A1Client.Forms.Schema
             // Login counts as activity, so the idle measurement starts from the server time
             // returned with the login.
             Current.fLastActiveDateTime = result.Now;
-            var v1 = result.OnlineSettingValueList.Find(p => p.Code == "Setting_ActiveInterval");
+            var activeIntervalSetting = result.OnlineSettingValueList.Find(p => p.Code == "Setting_ActiveInterval");
             // The active interval falls back to 5 minutes when the setting is absent.
-            var v2 = new TimeSpan(0, 5, 0);
-            if (v1 != null)
+            var activeInterval = new TimeSpan(0, 5, 0);
+            if (activeIntervalSetting != null)
             {
                 // TryParse always writes its out value. A present but unparseable setting
                 // therefore yields TimeSpan.Zero, not the 5-minute fallback.
-                TimeSpan.TryParse(v1.Value, out v2);
+                TimeSpan.TryParse(activeIntervalSetting.Value, out activeInterval);
             }
-            Current.fActiveInterval = v2;
-            var v3 = result.OnlineSettingValueList.Find(p => p.Code == "Setting_Period");
+            Current.fActiveInterval = activeInterval;
+            var periodSetting = result.OnlineSettingValueList.Find(p => p.Code == "Setting_Period");
             // A business period is required to log in. A missing setting, an empty value and an
             // unparseable value each throw, and the first two use a different exception type from
             // the third.
-            if (v3 == null)
+            if (periodSetting == null)
             {
                 throw new AggregateException("未知的【业务期间】！");
             }
-            if (string.IsNullOrEmpty(v3.Value))
+            if (string.IsNullOrEmpty(periodSetting.Value))
             {
                 throw new AggregateException("未设置【业务期间】！");
             }
-            DateTime v4;
-            if (!DateTime.TryParse(v3.Value, out v4))
+            DateTime businessDate;
+            if (!DateTime.TryParse(periodSetting.Value, out businessDate))
             {
                 throw new ArithmeticException("错误的【业务期间】！");
             }
             // Nothing from here on runs if the period check above throws, so no session state has
             // been changed at that point.
-            Current.fBusinessDate = v4;
+            Current.fBusinessDate = businessDate;
             Current.fOnlineID = result.OnlineID;
             // Reset before AddRange so that a second login replaces the function list rather than
             // appending to it.
@@ -800,30 +800,30 @@ namespace AlviNo.A1Client.Forms.Schema
         /// </summary>
         public List<Region> FindRegion(string regionID)
         {
-            var vr = new List<Region>();
+            var regions = new List<Region>();
             if (string.IsNullOrEmpty(regionID))
             {
-                return vr;
+                return regions;
             }
-            var v2 = default(Region);
-            v2 = RegionList.Items.Find(p => p.ID == regionID);
-            if (v2 == null)
+            var region = default(Region);
+            region = RegionList.Items.Find(p => p.ID == regionID);
+            if (region == null)
             {
-                return vr;
+                return regions;
             }
-            vr.Add(v2);
+            regions.Add(region);
             while (true)
             {
                 // The lookup uses the region found in the previous step, so each pass moves
                 // exactly one level up the chain.
-                v2 = RegionList.Items.Find(p => p.ID == v2.ParentID);
-                if (v2 == null)
+                region = RegionList.Items.Find(p => p.ID == region.ParentID);
+                if (region == null)
                 {
                     break;
                 }
-                vr.Add(v2);
+                regions.Add(region);
             }
-            return vr;
+            return regions;
         }
 
 
