@@ -96,17 +96,17 @@ namespace AlviNo.A1Client.Forms.Controls
 
             // The search text is wrapped as %text%, so Name or HelpCode matches if it contains the
             // text anywhere. With empty text the pattern is "%%", which matches every row.
-            var operatorFilter1 = new BinaryOperator("Name", "%" + base.AutoSearchText + "%", BinaryOperatorType.Like);
-            var operatorFilter2 = new BinaryOperator("HelpCode", "%" + base.AutoSearchText + "%", BinaryOperatorType.Like);
+            var nameFilter = new BinaryOperator("Name", "%" + base.AutoSearchText + "%", BinaryOperatorType.Like);
+            var helpCodeFilter = new BinaryOperator("HelpCode", "%" + base.AutoSearchText + "%", BinaryOperatorType.Like);
 
             var filterString =
-                new GroupOperator(GroupOperatorType.Or, operatorFilter1, operatorFilter2) as CriteriaOperator;
+                new GroupOperator(GroupOperatorType.Or, nameFilter, helpCodeFilter) as CriteriaOperator;
 
             extraFilter.SetValue(((RepositoryItemGridLookUpEditBase)this.Properties).View, filterString.ToString());
-            var view =
+            var method =
                 ((RepositoryItemGridLookUpEditBase)this.Properties).View.GetType().GetMethod("ApplyColumnsFilterEx",
                 BindingFlags.NonPublic | BindingFlags.Instance);
-            view.Invoke(((RepositoryItemGridLookUpEditBase)this.Properties).View, null);
+            method.Invoke(((RepositoryItemGridLookUpEditBase)this.Properties).View, null);
         }
 
         /// <summary>
