@@ -99,10 +99,10 @@ namespace AlviNo.A1Client.Forms.Controls
             var nameFilter = new BinaryOperator("Name", "%" + base.AutoSearchText + "%", BinaryOperatorType.Like);
             var helpCodeFilter = new BinaryOperator("HelpCode", "%" + base.AutoSearchText + "%", BinaryOperatorType.Like);
 
-            var filterString =
-                new GroupOperator(GroupOperatorType.Or, nameFilter, helpCodeFilter) as CriteriaOperator;
+            var filter =
+                new GroupOperator(GroupOperatorType.Or, nameFilter, helpCodeFilter);
 
-            extraFilter.SetValue(((RepositoryItemGridLookUpEditBase)this.Properties).View, filterString.ToString());
+            extraFilter.SetValue(((RepositoryItemGridLookUpEditBase)this.Properties).View, filter.ToString());
             var method =
                 ((RepositoryItemGridLookUpEditBase)this.Properties).View.GetType().GetMethod("ApplyColumnsFilterEx",
                 BindingFlags.NonPublic | BindingFlags.Instance);
