@@ -354,7 +354,7 @@ namespace AlviNo.A1Client.Forms.Controls
         {
             base.OnKeyDown(e);
 
-            var keyData = (Keys)e.KeyCode;
+            var keyData = e.KeyCode;
 
             //过滤Alt、Control、Shift、Win、Enter快捷键
             if (e.Alt) return;
@@ -383,7 +383,7 @@ namespace AlviNo.A1Client.Forms.Controls
             // instead.
             if (e.Control && !e.Shift && !e.Alt)
             {
-                var keyData = (Keys)e.KeyCode;
+                var keyData = e.KeyCode;
                 if (keyData == Keys.Return)
                 {
                     QuickAddProcess();
