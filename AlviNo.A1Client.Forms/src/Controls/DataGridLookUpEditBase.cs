@@ -119,8 +119,7 @@ namespace AlviNo.A1Client.Forms.Controls
             {
                 if (!this.Enabled) return null;
 
-                object obj = this.GetSelectedDataRow();
-                return obj as T;
+                return this.GetSelectedDataRow() as T;
             }
         }
 

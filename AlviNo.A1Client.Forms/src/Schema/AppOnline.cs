@@ -789,8 +789,7 @@ namespace AlviNo.A1Client.Forms.Schema
         {
             // List.Find returns null when no function with this ID is in the current session's
             // list, for example after Logout.
-            var vr = OnlineFunctionList.Items.Find(p => p.ID == functionID);
-            return vr;
+            return OnlineFunctionList.Items.Find(p => p.ID == functionID);
         }
 
         /// <summary>
