@@ -84,14 +84,14 @@ namespace AlviNo.A1Client.Forms.Configuration
         {
             // Rounds with banker's rounding to the configured currency decimals before the minimum
             // is applied.
-            decimal lvalue = decimal.Round(weightForTon * this.LandingFeeRate, CommonSetting.Current.AutoCalcCurrencyDecimals);
-            lvalue = lvalue < this.LandingMinFee ? this.LandingMinFee : lvalue;
-            if (lvalue == 0)
+            decimal landingFee = decimal.Round(weightForTon * this.LandingFeeRate, CommonSetting.Current.AutoCalcCurrencyDecimals);
+            landingFee = landingFee < this.LandingMinFee ? this.LandingMinFee : landingFee;
+            if (landingFee == 0)
             {
                 return null;
             }
 
-            return lvalue;
+            return landingFee;
         }
     }
 }
