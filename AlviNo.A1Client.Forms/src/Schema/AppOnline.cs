@@ -160,7 +160,7 @@ namespace AlviNo.A1Client.Forms.Schema
             // A due time of -1 (Timeout.Infinite) stops the callbacks, so Now freezes while
             // HasCorrectionTimeout stays wherever it was. Initialize must have run first, because
             // fTickDevice is null until then.
-            fTickDevice.Change(-1, fTickEventInterval);
+            fTickDevice.Change(Timeout.Infinite, fTickEventInterval);
         }
         /// <summary>
         /// 当前对象
