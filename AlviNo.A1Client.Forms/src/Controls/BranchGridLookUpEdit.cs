@@ -234,10 +234,9 @@ namespace AlviNo.A1Client.Forms.Controls
         q = q.Where(p => p.IsEnabled == true);
 
       // 根据分类过滤。
-      BranchDataSourceCategory c = fDataSourceCategory;
       // DepthCategory and ParentID are not used here, so only the Company source narrows the list
       // by company.
-      if (c == BranchDataSourceCategory.Company)
+      if (fDataSourceCategory == BranchDataSourceCategory.Company)
         q = q.Where(p => p.CompanyID == this.CompanyID);
 
       // 过滤特定网点显示。
