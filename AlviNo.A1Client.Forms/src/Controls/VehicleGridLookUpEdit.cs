@@ -154,9 +154,9 @@ namespace AlviNo.A1Client.Forms.Controls
 
             // Typed text matches anywhere within Name or HelpCode, OR'ed together; for example
             // "12" matches "A123" by name or a help code "X12".
-            BinaryOperator op1 = new BinaryOperator("Name", '%' + AutoSearchText + '%', BinaryOperatorType.Like);
-            BinaryOperator op2 = new BinaryOperator("HelpCode", '%' + AutoSearchText + '%', BinaryOperatorType.Like);
-            string filter = new GroupOperator(GroupOperatorType.Or, op1, op2).ToString();
+            BinaryOperator nameOperator = new BinaryOperator("Name", '%' + AutoSearchText + '%', BinaryOperatorType.Like);
+            BinaryOperator helpCodeOperator = new BinaryOperator("HelpCode", '%' + AutoSearchText + '%', BinaryOperatorType.Like);
+            string filter = new GroupOperator(GroupOperatorType.Or, nameOperator, helpCodeOperator).ToString();
 
             fi.SetValue(View, filter);
             //触发ApplyColumnsFilterEx私有方法
