@@ -40,14 +40,14 @@ namespace AlviNo.A1Client.Forms.Utility
         {
           // Copying into a new Bitmap lets any source image be saved as JPEG, which drops
           // transparency and re-compresses on every call.
-          Bitmap bitmap1 = new Bitmap(control.Image);
-          bitmap1.Save(ms, ImageFormat.Jpeg);
+          Bitmap bitmap = new Bitmap(control.Image);
+          bitmap.Save(ms, ImageFormat.Jpeg);
 
           images = new byte[ms.Length];
           ms.Position = 0;
           ms.Read(images, 0, Convert.ToInt32(ms.Length));
 
-          bitmap1.Dispose();
+          bitmap.Dispose();
         }
       }
 
