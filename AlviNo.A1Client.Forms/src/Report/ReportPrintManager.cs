@@ -103,10 +103,10 @@ namespace AlviNo.A1Client.Forms.Report
             List<ReportItem<T>> reportItems = new List<ReportItem<T>>();
             ReportItemPage itemPage = ReportItemPage.NewInstance(identity);
             ReportItem<T> item = null;
-            foreach (var _var in list)
+            foreach (var data in list)
             {
                 item = new ReportItem<T>();
-                item.D = _var;
+                item.D = data;
                 item.P = itemPage;
                 reportItems.Add(item);
             }
