@@ -623,21 +623,21 @@ namespace AlviNo.A1Client.Forms
             // Panel and PanelControl; children of any other container type are not hooked. Each
             // call adds another subscription, so calling this twice makes Changed fire twice per
             // edit.
-            foreach (Control control2 in control.Controls)
+            foreach (Control child in control.Controls)
             {
                 // A component in this list is skipped whole: if it is a container, nothing nested
                 // inside it gets a handler. The list is read only at registration time, so fill it
                 // before AddChangedEvent runs.
-                if (!this.fWithoutRegisterChangedEvent.Contains(control2))
+                if (!this.fWithoutRegisterChangedEvent.Contains(child))
                 {
-                    if (control2 is BaseEdit)
+                    if (child is BaseEdit)
                     {
-                        (control2 as BaseEdit).EditValueChanged +=
+                        (child as BaseEdit).EditValueChanged +=
                             new System.EventHandler(this.BaseEdit_EditValueChanged);
                     }
-                    else if (control2 is GridControl)
+                    else if (child is GridControl)
                     {
-                        GridControl gridControl = control2 as GridControl;
+                        GridControl gridControl = child as GridControl;
                         // Only main views that are ColumnView get handlers. Any other kind of main
                         // view reports no changes.
                         if (gridControl.MainView is ColumnView)
@@ -649,33 +649,33 @@ namespace AlviNo.A1Client.Forms
                                 new System.EventHandler(this.ColumnView_RowCountChanged);
                         }
                     }
-                    else if (control2 is BaseCheckedListBoxControl)
+                    else if (child is BaseCheckedListBoxControl)
                     {
-                        (control2 as BaseCheckedListBoxControl).ItemChecking +=
+                        (child as BaseCheckedListBoxControl).ItemChecking +=
                             new ItemCheckingEventHandler(this.BaseCheckedListBoxControl_ItemChecking);
-                        (control2 as BaseCheckedListBoxControl).ItemCheck +=
+                        (child as BaseCheckedListBoxControl).ItemCheck +=
                             new ItemCheckEventHandler(this.BaseCheckedListBoxControl_ItemCheck);
                     }
-                    else if (control2 is TextBox)
+                    else if (child is TextBox)
                     {
-                        (control2 as TextBox).TextChanged +=
+                        (child as TextBox).TextChanged +=
                             new System.EventHandler(this.TextBox_TextChanged);
                     }
-                    else if (control2 is LayoutControl)
+                    else if (child is LayoutControl)
                     {
-                        this.AddChangedEvent(control2);
+                        this.AddChangedEvent(child);
                     }
-                    else if (control2 is PopupContainerControl)
+                    else if (child is PopupContainerControl)
                     {
-                        this.AddChangedEvent(control2);
+                        this.AddChangedEvent(child);
                     }
-                    else if (control2 is Panel)
+                    else if (child is Panel)
                     {
-                        this.AddChangedEvent(control2);
+                        this.AddChangedEvent(child);
                     }
-                    else if (control2 is PanelControl)
+                    else if (child is PanelControl)
                     {
-                        this.AddChangedEvent(control2);
+                        this.AddChangedEvent(child);
                     }
                 }
             }
@@ -700,18 +700,18 @@ namespace AlviNo.A1Client.Forms
             // Mirrors AddChangedEvent. Each call removes one subscription per handler, and
             // removing one that was never added has no effect. The exclusion list must match what
             // it was at registration, or handlers stay attached.
-            foreach (Control control2 in control.Controls)
+            foreach (Control child in control.Controls)
             {
-                if (!this.fWithoutRegisterChangedEvent.Contains(control2))
+                if (!this.fWithoutRegisterChangedEvent.Contains(child))
                 {
-                    if (control2 is BaseEdit)
+                    if (child is BaseEdit)
                     {
-                        (control2 as BaseEdit).EditValueChanged -=
+                        (child as BaseEdit).EditValueChanged -=
                             new System.EventHandler(this.BaseEdit_EditValueChanged);
                     }
-                    else if (control2 is GridControl)
+                    else if (child is GridControl)
                     {
-                        GridControl gridControl = control2 as GridControl;
+                        GridControl gridControl = child as GridControl;
                         if (gridControl.MainView is GridView)
                         {
                             GridView gridView = gridControl.MainView as GridView;
@@ -721,33 +721,33 @@ namespace AlviNo.A1Client.Forms
                                 new System.EventHandler(this.ColumnView_RowCountChanged);
                         }
                     }
-                    else if (control2 is BaseCheckedListBoxControl)
+                    else if (child is BaseCheckedListBoxControl)
                     {
-                        (control2 as BaseCheckedListBoxControl).ItemChecking -=
+                        (child as BaseCheckedListBoxControl).ItemChecking -=
                             new ItemCheckingEventHandler(this.BaseCheckedListBoxControl_ItemChecking);
-                        (control2 as BaseCheckedListBoxControl).ItemCheck -=
+                        (child as BaseCheckedListBoxControl).ItemCheck -=
                             new ItemCheckEventHandler(this.BaseCheckedListBoxControl_ItemCheck);
                     }
-                    else if (control2 is TextBox)
+                    else if (child is TextBox)
                     {
-                        (control2 as TextBox).TextChanged -=
+                        (child as TextBox).TextChanged -=
                             new System.EventHandler(this.TextBox_TextChanged);
                     }
-                    else if (control2 is LayoutControl)
+                    else if (child is LayoutControl)
                     {
-                        this.RemoveChangedEvent(control2);
+                        this.RemoveChangedEvent(child);
                     }
-                    else if (control2 is PopupContainerControl)
+                    else if (child is PopupContainerControl)
                     {
-                        this.RemoveChangedEvent(control2);
+                        this.RemoveChangedEvent(child);
                     }
-                    else if (control2 is Panel)
+                    else if (child is Panel)
                     {
-                        this.RemoveChangedEvent(control2);
+                        this.RemoveChangedEvent(child);
                     }
-                    else if (control2 is PanelControl)
+                    else if (child is PanelControl)
                     {
-                        this.RemoveChangedEvent(control2);
+                        this.RemoveChangedEvent(child);
                     }
                 }
             }
@@ -910,20 +910,20 @@ namespace AlviNo.A1Client.Forms
         /// <param name="isReadOnly">只读</param>
         protected void ChangeReadOnlyProperty(Control control, bool isReadOnly)
         {
-            foreach (Control control2 in control.Controls)
+            foreach (Control child in control.Controls)
             {
                 // This exclusion list is separate from WithoutRegisterChangedEvent. A control can
                 // be kept out of one and not the other, and an excluded container keeps its whole
                 // subtree unchanged.
-                if (!this.fWithoutChangeReadOnlyProperty.Contains(control2))
+                if (!this.fWithoutChangeReadOnlyProperty.Contains(child))
                 {
-                    if (control2 is BaseEdit)
+                    if (child is BaseEdit)
                     {
-                        (control2 as BaseEdit).Properties.ReadOnly = isReadOnly;
+                        (child as BaseEdit).Properties.ReadOnly = isReadOnly;
                     }
-                    else if (control2 is GridControl)
+                    else if (child is GridControl)
                     {
-                        GridControl gridControl = control2 as GridControl;
+                        GridControl gridControl = child as GridControl;
                         if (gridControl.MainView is ColumnView)
                         {
                             ColumnView columnView = gridControl.MainView as ColumnView;
@@ -933,44 +933,44 @@ namespace AlviNo.A1Client.Forms
                             columnView.OptionsBehavior.ReadOnly = isReadOnly;
                         }
                     }
-                    else if (control2 is BaseCheckedListBoxControl)
+                    else if (child is BaseCheckedListBoxControl)
                     {
                         // The Contains checks keep each box in the list at most once, so one
                         // Remove is enough to make it editable again.
                         if (isReadOnly)
                         {
-                            if (!fReadOnlyProperty.Contains(control2))
+                            if (!fReadOnlyProperty.Contains(child))
                             {
-                                fReadOnlyProperty.Add(control2);
+                                fReadOnlyProperty.Add(child);
                             }
                         }
                         else
                         {
-                            if (fReadOnlyProperty.Contains(control2))
+                            if (fReadOnlyProperty.Contains(child))
                             {
-                                fReadOnlyProperty.Remove(control2);
+                                fReadOnlyProperty.Remove(child);
                             }
                         }
                     }
-                    else if (control2 is TextBox)
+                    else if (child is TextBox)
                     {
-                        (control2 as TextBox).ReadOnly = isReadOnly;
+                        (child as TextBox).ReadOnly = isReadOnly;
                     }
-                    else if (control2 is LayoutControl)
+                    else if (child is LayoutControl)
                     {
-                        this.ChangeReadOnlyProperty(control2, isReadOnly);
+                        this.ChangeReadOnlyProperty(child, isReadOnly);
                     }
-                    else if (control2 is PopupContainerControl)
+                    else if (child is PopupContainerControl)
                     {
-                        this.ChangeReadOnlyProperty(control2, isReadOnly);
+                        this.ChangeReadOnlyProperty(child, isReadOnly);
                     }
-                    else if (control2 is Panel)
+                    else if (child is Panel)
                     {
-                        this.ChangeReadOnlyProperty(control2, isReadOnly);
+                        this.ChangeReadOnlyProperty(child, isReadOnly);
                     }
-                    else if (control2 is PanelControl)
+                    else if (child is PanelControl)
                     {
-                        this.ChangeReadOnlyProperty(control2, isReadOnly);
+                        this.ChangeReadOnlyProperty(child, isReadOnly);
                     }
                 }
             }
