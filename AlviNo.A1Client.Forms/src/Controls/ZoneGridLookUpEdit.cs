@@ -108,12 +108,12 @@ namespace AlviNo.A1Client.Forms.Controls
             // by reflection, so GetField or GetMethod return null if the grid library does not
             // expose those names, and the next calls then fail.
             FieldInfo extraFilterField = Properties.View.GetType().GetField("extraFilter", BindingFlags.NonPublic | BindingFlags.Instance);
-            BinaryOperator equalOperator1 = new BinaryOperator("Name", "%" + AutoSearchText + "%", BinaryOperatorType.Like);
-            BinaryOperator equalOperator2 = new BinaryOperator("HelpCode", "%" + AutoSearchText + "%", BinaryOperatorType.Like);
+            BinaryOperator nameOperator = new BinaryOperator("Name", "%" + AutoSearchText + "%", BinaryOperatorType.Like);
+            BinaryOperator helpCodeOperator = new BinaryOperator("HelpCode", "%" + AutoSearchText + "%", BinaryOperatorType.Like);
 
             // The text is matched as a substring of either Name or HelpCode, so "bj" finds rows
             // whose mnemonic code contains it even when the name does not.
-            string filterString = new GroupOperator(GroupOperatorType.Or, equalOperator1, equalOperator2).ToString();
+            string filterString = new GroupOperator(GroupOperatorType.Or, nameOperator, helpCodeOperator).ToString();
 
             // The filter is stored as a criteria string and only takes effect when
             // ApplyColumnsFilterEx runs next, so these two steps must stay in this order.
