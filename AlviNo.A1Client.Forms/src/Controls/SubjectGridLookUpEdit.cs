@@ -174,9 +174,9 @@ namespace AlviNo.A1Client.Forms.Controls
         {
             FieldInfo lfield = base.Properties.View.GetType().GetField("extraFilter", BindingFlags.NonPublic | BindingFlags.Instance);
             // For search text "ab" this builds Name Like '%ab%', a contains-match.
-            BinaryOperator loweroperator = new BinaryOperator("Name", "%" + this.AutoSearchText + "%", BinaryOperatorType.Like);
+            BinaryOperator nameOperator = new BinaryOperator("Name", "%" + this.AutoSearchText + "%", BinaryOperatorType.Like);
             BinaryOperator helpcodeoperator = new BinaryOperator("HelpCode", "%" + this.AutoSearchText + "%", BinaryOperatorType.Like);
-            var textfilterstring = new GroupOperator(GroupOperatorType.Or, loweroperator, helpcodeoperator).ToString();
+            var textfilterstring = new GroupOperator(GroupOperatorType.Or, nameOperator, helpcodeoperator).ToString();
             lfield.SetValue(base.Properties.View, textfilterstring);
 
             MethodInfo method = base.Properties.View.GetType().GetMethod("ApplyColumnsFilterEx", BindingFlags.NonPublic | BindingFlags.Instance);
