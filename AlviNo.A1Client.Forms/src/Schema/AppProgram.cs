@@ -250,16 +250,16 @@ namespace AlviNo.A1Client.Forms.Schema
                 fAuxiliaryRunning = true;
                 // A failure is reported after the run it happened in only, not again after every later one.
                 fAuxiliaryException = null;
-                int n = 0;
-                int i = fDescriptions.Length;
+                int index = 0;
+                int count = fDescriptions.Length;
                 while (fRunning)
                 {
                     // Rotates through the descriptions every 500 ms. For example, with three
                     // entries the order is 1, 2, 0, 1 and so on, so index 0 is shown first by the
                     // caller.
-                    n = (n + 1) % i;
+                    index = (index + 1) % count;
                     Thread.Sleep(500);
-                    WaitingManager.SetDescription(fDescriptions[n]);
+                    WaitingManager.SetDescription(fDescriptions[index]);
                 }
             }
             catch (Exception ex)
