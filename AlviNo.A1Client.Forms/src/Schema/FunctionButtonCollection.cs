@@ -188,18 +188,18 @@ namespace AlviNo.A1Client.Forms.Schema
         {
             // Joins captions with single spaces. For example, buttons "新增" and "删除" give "新增 删除".
             // An empty collection gives "(未设置)".
-            StringBuilder fBuilder = new StringBuilder();
+            StringBuilder builder = new StringBuilder();
 
             var hasValue = false;
             const string separator = " ";
             foreach (var button in this)
             {
-                hasValue = Append(fBuilder, button.Caption, hasValue, separator);
+                hasValue = Append(builder, button.Caption, hasValue, separator);
             }
 
             if (hasValue)
             {
-                return fBuilder.ToString();
+                return builder.ToString();
             }
             return "(未设置)";
         }
