@@ -119,8 +119,7 @@ namespace AlviNo.A1Client.Forms.Controls
             {
                 if (!this.Enabled) return null;
 
-                object obj = this.GetSelectedDataRow();
-                return obj as T;
+                return this.GetSelectedDataRow() as T;
             }
         }
 
@@ -354,7 +353,7 @@ namespace AlviNo.A1Client.Forms.Controls
         {
             base.OnKeyDown(e);
 
-            var keyData = (Keys)e.KeyCode;
+            var keyData = e.KeyCode;
 
             //过滤Alt、Control、Shift、Win、Enter快捷键
             if (e.Alt) return;
@@ -383,7 +382,7 @@ namespace AlviNo.A1Client.Forms.Controls
             // instead.
             if (e.Control && !e.Shift && !e.Alt)
             {
-                var keyData = (Keys)e.KeyCode;
+                var keyData = e.KeyCode;
                 if (keyData == Keys.Return)
                 {
                     QuickAddProcess();
