@@ -138,9 +138,7 @@ namespace AlviNo.A1Client.MainProgram
             Bill focusedItem;
             UCArriveFeeToContractOrder instance;
             int index;
-            List<Bill> bill2;
             int num2;
-            List<Bill> bill3;
             int num3;
             if (base.CaseWhen(caption, "查看") || base.CaseWhen(caption, "修改"))
             {
@@ -200,14 +198,13 @@ namespace AlviNo.A1Client.MainProgram
                     }, "作废成功！", "作废失败！");
                     if (AppProgram.IsFinished)
                     {
-                        bill2 = this.fEditList;
                         if (predicate2 == null)
                         {
                             predicate2 = delegate (Bill p) {
                                 return p.ID == bill.ID;
                             };
                         }
-                        num2 = bill2.FindIndex(predicate2);
+                        num2 = this.fEditList.FindIndex(predicate2);
                         this.fEditList[num2] = bill;
                         this.UpdateDataSource();
                     }
@@ -229,14 +226,13 @@ namespace AlviNo.A1Client.MainProgram
                     }, "反作废成功！", "反作废失败！");
                     if (AppProgram.IsFinished)
                     {
-                        bill3 = this.fEditList;
                         if (predicate3 == null)
                         {
                             predicate3 = delegate (Bill p) {
                                 return p.ID == bill.ID;
                             };
                         }
-                        num3 = bill3.FindIndex(predicate3);
+                        num3 = this.fEditList.FindIndex(predicate3);
                         this.fEditList[num3] = bill;
                         this.UpdateDataSource();
                     }

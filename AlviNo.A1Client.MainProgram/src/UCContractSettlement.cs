@@ -151,9 +151,8 @@ namespace AlviNo.A1Client.MainProgram
                     MessageBase.Current.Info(message);
                     return;
                 }
-                var list1 = list;
                 UCContractConfirm ucContractConfirm = new UCContractConfirm();
-                ucContractConfirm.EditOrderList = list1;
+                ucContractConfirm.EditOrderList = list;
                 ucContractConfirm.Text = "签单收银";
                 UIManagerBase.Current.ShowDialog(ucContractConfirm);
                 // Settled rows leave the list only if the confirm dialog reports success. A
