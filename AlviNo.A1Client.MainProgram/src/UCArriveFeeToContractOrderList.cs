@@ -138,8 +138,8 @@ namespace AlviNo.A1Client.MainProgram
             Bill focusedItem;
             UCArriveFeeToContractOrder instance;
             int index;
-            int num2;
-            int num3;
+            int cancelledIndex;
+            int restoredIndex;
             if (base.CaseWhen(caption, "查看") || base.CaseWhen(caption, "修改"))
             {
                 focusedItem = DevExpressUtility.GetFocusedItem<Bill>(this.gv_Details, this.fEditList);
@@ -184,7 +184,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 // The predicate is built lazily once and captures the bill returned by the
                 // service, so the match uses the updated object's ID.
-                Predicate<Bill> predicate2 = null;
+                Predicate<Bill> predicate = null;
                 Bill bill = DevExpressUtility.GetFocusedItem<Bill>(this.gv_Details, this.fEditList);
                 if (bill != null)
                 {
@@ -192,27 +192,27 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         return;
                     }
-                    string[] textArray2 = new string[] { "作废中.", "作废中..", "作废中..." };
-                    base.Run(textArray2, delegate {
+                    string[] texts = new string[] { "作废中.", "作废中..", "作废中..." };
+                    base.Run(texts, delegate {
                         bill = AppService.Invoke<FinanceServiceClient, Bill>(AppService.FinanceService, p => p.BillCancel(bill));
                     }, "作废成功！", "作废失败！");
                     if (AppProgram.IsFinished)
                     {
-                        if (predicate2 == null)
+                        if (predicate == null)
                         {
-                            predicate2 = delegate (Bill p) {
+                            predicate = delegate (Bill p) {
                                 return p.ID == bill.ID;
                             };
                         }
-                        num2 = this.fEditList.FindIndex(predicate2);
-                        this.fEditList[num2] = bill;
+                        cancelledIndex = this.fEditList.FindIndex(predicate);
+                        this.fEditList[cancelledIndex] = bill;
                         this.UpdateDataSource();
                     }
                 }
             }
             else if (base.CaseWhen(caption, "反作废"))
             {
-                Predicate<Bill> predicate3 = null;
+                Predicate<Bill> predicate = null;
                 Bill bill = DevExpressUtility.GetFocusedItem<Bill>(this.gv_Details, this.fEditList);
                 if (bill != null)
                 {
@@ -220,20 +220,20 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         return;
                     }
-                    string[] textArray3 = new string[] { "反作废中.", "反作废中..", "反作废中..." };
-                    base.Run(textArray3, delegate {
+                    string[] texts = new string[] { "反作废中.", "反作废中..", "反作废中..." };
+                    base.Run(texts, delegate {
                         bill = AppService.Invoke<FinanceServiceClient, Bill>(AppService.FinanceService, p => p.BillUnCancel(bill));
                     }, "反作废成功！", "反作废失败！");
                     if (AppProgram.IsFinished)
                     {
-                        if (predicate3 == null)
+                        if (predicate == null)
                         {
-                            predicate3 = delegate (Bill p) {
+                            predicate = delegate (Bill p) {
                                 return p.ID == bill.ID;
                             };
                         }
-                        num3 = this.fEditList.FindIndex(predicate3);
-                        this.fEditList[num3] = bill;
+                        restoredIndex = this.fEditList.FindIndex(predicate);
+                        this.fEditList[restoredIndex] = bill;
                         this.UpdateDataSource();
                     }
                 }
@@ -244,11 +244,11 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     // Printing works on a deep copy, so loading the detail lines into it does not
                     // attach them to the bill held by the grid.
-                    Bill bill4 = DevExpressUtility.GetFocusedItem<Bill>(this.gv_Details, this.fEditList).DeepClone<Bill>();
-                    if (bill4 != null)
+                    Bill bill = DevExpressUtility.GetFocusedItem<Bill>(this.gv_Details, this.fEditList).DeepClone<Bill>();
+                    if (bill != null)
                     {
-                        this.GetDetail(bill4);
-                        PrintManager.PrintArriveFeeToContractOrderOrder(bill4);
+                        this.GetDetail(bill);
+                        PrintManager.PrintArriveFeeToContractOrderOrder(bill);
                     }
                 }
                 catch (Exception exception)
@@ -268,8 +268,8 @@ namespace AlviNo.A1Client.MainProgram
                 else
                 {
                     List<Bill> list = null;
-                    string[] textArray4 = new string[] { "刷新中.", "刷新中..", "刷新中..." };
-                    base.Run(textArray4, delegate {
+                    string[] texts = new string[] { "刷新中.", "刷新中..", "刷新中..." };
+                    base.Run(texts, delegate {
                         list = AppService.Invoke<FinanceServiceClient, List<Bill>>(AppService.FinanceService, p => p.BillFindBy(this.fEditWB.Value));
                     }, "刷新成功！", "刷新失败！");
                     if (AppProgram.IsFinished)

@@ -124,12 +124,12 @@ namespace AlviNo.A1Client.MainProgram
                     MessageBase.Current.Warn("现金账户不允许被修改！");
                     return;
                 }
-                UCBranchOfSettleAccount uCBranchOfSettleAccount2 = new UCBranchOfSettleAccount();
-                uCBranchOfSettleAccount2.FunctionID = base.FunctionID;
-                uCBranchOfSettleAccount2.Text = this.Text;
-                uCBranchOfSettleAccount2.Open(editList.Current[focusedDataSourceRowIndex]);
-                FormDialog formDialog2 = FormDialog.Create(uCBranchOfSettleAccount2);
-                formDialog2.ShowDialog(this);
+                UCBranchOfSettleAccount uCBranchOfSettleAccount = new UCBranchOfSettleAccount();
+                uCBranchOfSettleAccount.FunctionID = base.FunctionID;
+                uCBranchOfSettleAccount.Text = this.Text;
+                uCBranchOfSettleAccount.Open(editList.Current[focusedDataSourceRowIndex]);
+                FormDialog formDialog = FormDialog.Create(uCBranchOfSettleAccount);
+                formDialog.ShowDialog(this);
                 return;
             }
             else
