@@ -353,8 +353,8 @@ namespace AlviNo.A1Client.MainProgram
                 login.IsMandatoryLogin = isMandatoryLogin;
 
                 ClientLoginResult loginResult = null;
-                ClientCache cache1 = new ClientCache();
-                ClientCacheResult cacheResult1 = null;
+                ClientCache clientCache = new ClientCache();
+                ClientCacheResult branchCacheResult = null;
                 DateTime startDateTime = AppOnline.Now;
                 AppKernel.Open();
                 AppProgram.Run(this, new String[] { "登录中.", "登录中..", "登录中..." }, () =>
@@ -364,7 +364,7 @@ namespace AlviNo.A1Client.MainProgram
                     if (loginResult.Cache.OnlineEmployee.Grade == "网点")
                     {
                         startDateTime = AppOnline.Now;
-                        cacheResult1 = AppService.Invoke<OnlineServiceClient, ClientCacheResult>(AppService.OnlineService, p => p.CacheByClient(cache1));
+                        branchCacheResult = AppService.Invoke<OnlineServiceClient, ClientCacheResult>(AppService.OnlineService, p => p.CacheByClient(clientCache));
                     }
                 });
                 if (AppProgram.IsFinished)
@@ -408,15 +408,15 @@ namespace AlviNo.A1Client.MainProgram
                     cacheResult.TrailerList = loginResult.Cache.TrailerList;
                     cacheResult.WarehouseList = loginResult.Cache.WarehouseList;
 
-                    if (cacheResult1 != null)
+                    if (branchCacheResult != null)
                     {
-                        cacheResult.Now = cacheResult1.Now;
-                        cacheResult.CargoNameList = cacheResult1.CargoNameList;
-                        cacheResult.CargoPackageList = cacheResult1.CargoPackageList;
-                        cacheResult.SenderList = cacheResult1.SenderList;
-                        cacheResult.ReceiverList = cacheResult1.ReceiverList;
-                        cacheResult.SignList = cacheResult1.SignList;
-                        cacheResult.ZoneList = cacheResult1.ZoneList;
+                        cacheResult.Now = branchCacheResult.Now;
+                        cacheResult.CargoNameList = branchCacheResult.CargoNameList;
+                        cacheResult.CargoPackageList = branchCacheResult.CargoPackageList;
+                        cacheResult.SenderList = branchCacheResult.SenderList;
+                        cacheResult.ReceiverList = branchCacheResult.ReceiverList;
+                        cacheResult.SignList = branchCacheResult.SignList;
+                        cacheResult.ZoneList = branchCacheResult.ZoneList;
                     }
 
                     AppOnline.Cache(cacheResult);

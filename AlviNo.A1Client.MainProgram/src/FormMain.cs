@@ -998,25 +998,25 @@ namespace AlviNo.A1Client.MainProgram
                     fImages.Images.RemoveAt(tag.Items[i].Button.ImageIndex);
                 }
             }
-            TabPageTag tag2 = null;
-            XtraTabPage page2 = null;
+            TabPageTag laterTag = null;
+            XtraTabPage laterPage = null;
             // Only pages after the closed one are renumbered, so this relies on page images being
             // appended in tab order. Example: the closed page owns images 8 and 9, so d is 2. A
             // later page's images 10 and 11 then become 8 and 9.
             for (int i = index + 1; i < MainTabControl.TabPages.Count; i++)
             {
-                page2 = MainTabControl.TabPages[i];
-                tag2 = page2.Tag as TabPageTag;
-                if (tag2 != null)
+                laterPage = MainTabControl.TabPages[i];
+                laterTag = laterPage.Tag as TabPageTag;
+                if (laterTag != null)
                 {
-                    foreach (TabPageItem item2 in tag2.Items)
+                    foreach (TabPageItem laterItem in laterTag.Items)
                     {
-                        if (item2.Button.ImageIndex >= 0)
+                        if (laterItem.Button.ImageIndex >= 0)
                         {
                             // The button's own index and the bar item's index are both shifted by
                             // the same amount, so they stay in step.
-                            item2.Button.ImageIndex -= d;
-                            item2.Item.ImageIndex = item2.Button.ImageIndex;
+                            laterItem.Button.ImageIndex -= d;
+                            laterItem.Item.ImageIndex = laterItem.Button.ImageIndex;
                         }
                     }
                 }

@@ -127,10 +127,10 @@ namespace AlviNo.A1Client.MainProgram
 
                     // Only the last child node counts, because each pass overwrites the offsets. X
                     // and Y are read by attribute position, not by name.
-                    foreach (System.Xml.XmlNode xn2 in node)
+                    foreach (System.Xml.XmlNode childNode in node)
                     {
-                        addx = NullableConvert.ToInt32(xn2.Attributes.Item(0).Value, 0);
-                        addy = NullableConvert.ToInt32(xn2.Attributes.Item(1).Value, 0);
+                        addx = NullableConvert.ToInt32(childNode.Attributes.Item(0).Value, 0);
+                        addy = NullableConvert.ToInt32(childNode.Attributes.Item(1).Value, 0);
                     }
 
                     if (addx != 0 || addy != 0)

@@ -98,22 +98,22 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         private void wb_Map_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
-            string p1 = AppOnline.Current.OnlineEmployee.Value.Grade;
+            string grade = AppOnline.Current.OnlineEmployee.Value.Grade;
 
             // Zoom grows as the scope narrows: 5 for platform, 8 for company, 11 for branch.
             // Platform and company both centre on the company GPS, branch on its own GPS. Any
             // other grade leaves the map uncentred but still adds markers.
             if (AppOnline.Current.OnlineEmployee.Value.Grade == "平台")
             {
-                this.wb_Map.Document.InvokeScript("setCenterAndZoom", new object[] { p1, AppOnline.Current.OnlineCompany.Value.GPS, 5 });
+                this.wb_Map.Document.InvokeScript("setCenterAndZoom", new object[] { grade, AppOnline.Current.OnlineCompany.Value.GPS, 5 });
             }
             else if (AppOnline.Current.OnlineEmployee.Value.Grade == "公司")
             {
-                this.wb_Map.Document.InvokeScript("setCenterAndZoom", new object[] { p1, AppOnline.Current.OnlineCompany.Value.GPS, 8 });
+                this.wb_Map.Document.InvokeScript("setCenterAndZoom", new object[] { grade, AppOnline.Current.OnlineCompany.Value.GPS, 8 });
             }
             else if (AppOnline.Current.OnlineEmployee.Value.Grade == "网点")
             {
-                this.wb_Map.Document.InvokeScript("setCenterAndZoom", new object[] { p1, AppOnline.Current.OnlineBranch.Value.GPS, 11 });
+                this.wb_Map.Document.InvokeScript("setCenterAndZoom", new object[] { grade, AppOnline.Current.OnlineBranch.Value.GPS, 11 });
             }
 
             // Markers are sent as one JSON string built from the array filled in LoadInitialize,

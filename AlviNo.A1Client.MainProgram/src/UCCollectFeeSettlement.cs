@@ -386,11 +386,11 @@ namespace AlviNo.A1Client.MainProgram
                 wb.Append(DFJournalAccount.JourType, "AODFYF");
                 wb.Append(DFJournalAccount.Status, "未核销");
                 wb.Append(DFJournalAccount.Debtor, AppOnline.Current.OnlineBranch.Value.BusinessPartnerID);
-                List<JournalAccount> list2 = null;
+                List<JournalAccount> journalAccounts = null;
                 //加载
                 Run(new[] { "获取流水账中.", "获取流水账中..", "获取流水账中..." }, () =>
                 {
-                    list2 = AppService.Invoke
+                    journalAccounts = AppService.Invoke
                         (AppService.FinanceService, p => p.FindJournalAccountWithOrderBy(wb.Value));
                 }, "获取流水账失败！");
                 if (AppProgram.IsFinished)
@@ -398,7 +398,7 @@ namespace AlviNo.A1Client.MainProgram
                     Bill bill = new Bill();
                     bill.BillDetails = new List<BillDetails>();
                     BillDetails details = new BillDetails();
-                    details.JournalAccount = list2[0];
+                    details.JournalAccount = journalAccounts[0];
                     bill.BillDetails.Add(details);
                     //根据级别采用不同的功能编号
                     UCArriveFeeToContractOrder uc = new UCArriveFeeToContractOrder();

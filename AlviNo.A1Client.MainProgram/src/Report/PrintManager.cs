@@ -99,12 +99,12 @@ namespace AlviNo.A1Client.MainProgram.Report
                     continue;
                 }
 
-                Report_TripSenderProtocol report2 = new Report_TripSenderProtocol();
+                Report_TripSenderProtocol routeReport = new Report_TripSenderProtocol();
                 // Direct-delivery tasks are left out here, so a task never appears on both a
                 // Sequence-0 route and a branch route. A task whose NextBranchID matches no route
                 // appears on no tab at all.
-                report2.Fill(trip, route, taskList.Where(p => !p.IsDirectDelivery && p.NextBranchID == route.BranchID).ToList(), taskList);
-                reportDict.Add(string.Format("{0}({1})", "运输协议", route.FullName), report2);
+                routeReport.Fill(trip, route, taskList.Where(p => !p.IsDirectDelivery && p.NextBranchID == route.BranchID).ToList(), taskList);
+                reportDict.Add(string.Format("{0}({1})", "运输协议", route.FullName), routeReport);
             }
 
             WinReport winReport = new WinReport();
