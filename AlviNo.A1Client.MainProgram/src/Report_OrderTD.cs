@@ -123,11 +123,11 @@ namespace AlviNo.A1Client.MainProgram
                     xmlDoc.XmlResolver = null;
                     xmlDoc.Load(Environment.CurrentDirectory + "//打印参数设置//PrintSetParameter.XML");
                     var xn = xmlDoc.SelectSingleNode("PrintSetParameters");
-                    var node = xn.ChildNodes;
+                    var childNodes = xn.ChildNodes;
 
                     // Only the last child node counts, because each pass overwrites the offsets. X
                     // and Y are read by attribute position, not by name.
-                    foreach (System.Xml.XmlNode childNode in node)
+                    foreach (System.Xml.XmlNode childNode in childNodes)
                     {
                         addx = NullableConvert.ToInt32(childNode.Attributes.Item(0).Value, 0);
                         addy = NullableConvert.ToInt32(childNode.Attributes.Item(1).Value, 0);
