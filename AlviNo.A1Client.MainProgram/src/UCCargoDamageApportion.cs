@@ -157,15 +157,15 @@ namespace AlviNo.A1Client.MainProgram
             decimal caculAmount = 0;
             decimal proportion =0;
             decimal totalAmount=0;
-            bool r = false;
+            bool parsed = false;
 
             try
             {
-                r =decimal.TryParse(this.txt_Proportion.EditValue.ToString(), out proportion);
-                r = decimal.TryParse(this.txt_totalAmount.EditValue.ToString(), out totalAmount);
+                parsed =decimal.TryParse(this.txt_Proportion.EditValue.ToString(), out proportion);
+                parsed = decimal.TryParse(this.txt_totalAmount.EditValue.ToString(), out totalAmount);
                 // Only the second parse result is checked; a failed proportion parse leaves
                 // proportion at 0, so the amount becomes 0.
-                if (r)
+                if (parsed)
                 {
                     // Proportion is entered as a whole percentage, so 12.5 on a total of 800 gives
                     // 800 * 12.5 / 100 = 100. The result is written to both the editor and the

@@ -746,12 +746,12 @@ namespace AlviNo.A1Client.MainProgram
             {
                 // Picking a vehicle replaces the driver with that vehicle's first driver,
                 // overwriting the driver taken from the trip.
-                var obj = glu_vehicle.GetSelectedDataRow();
-                if (obj != null)
+                var selectedRow = glu_vehicle.GetSelectedDataRow();
+                if (selectedRow != null)
                 {
-                    var row = obj as Vehicle;
-                    this.txt_DriverName.EditValue = row.Driver1Name;
-                    bindingCargoDamage.DriverName = row.Driver1Name;
+                    var vehicle = selectedRow as Vehicle;
+                    this.txt_DriverName.EditValue = vehicle.Driver1Name;
+                    bindingCargoDamage.DriverName = vehicle.Driver1Name;
                 }
             }
             catch (Exception ex)
