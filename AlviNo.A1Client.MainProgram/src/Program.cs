@@ -84,13 +84,13 @@ namespace AlviNo.A1Client.MainProgram
 
         public static void DamageRegister(string orderid, NotifyEventHandler uc_NotifyToTaskOfOrderEntity)
         {
-            UCCargoDamageRegisterEdit node = new UCCargoDamageRegisterEdit(orderid);
+            UCCargoDamageRegisterEdit uc = new UCCargoDamageRegisterEdit(orderid);
             Function function = AppOnline.Current.OnlineFunctionList.Items.Find(x => x.Name.Equals("货损货差登记"));
-            node.FunctionID =function.ID;
-            node.Text = "货损货差登记";
-            node.Notify += new NotifyEventHandler(uc_NotifyToTaskOfOrderEntity.Invoke);
-            FormDialog menu = FormDialog.Create(node);
-            menu.ShowDialog();
+            uc.FunctionID =function.ID;
+            uc.Text = "货损货差登记";
+            uc.Notify += new NotifyEventHandler(uc_NotifyToTaskOfOrderEntity.Invoke);
+            FormDialog dialog = FormDialog.Create(uc);
+            dialog.ShowDialog();
         }
     }
 }
