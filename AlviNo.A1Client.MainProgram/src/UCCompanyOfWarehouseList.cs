@@ -266,7 +266,7 @@ namespace AlviNo.A1Client.MainProgram
             // The focused branch is read again on every rebuild, so broadcasts and refreshes
             // always filter by whatever branch is focused right now.
             fEditItemBranch = gv_ListBranch.GetFocusedItem(fEditListBranch);
-            bool e = fEditItemBranch != null;
+            bool enabled = fEditItemBranch != null;
 
             fEditList.Clear();
             if (fEditItemBranch != null)
@@ -286,9 +286,9 @@ namespace AlviNo.A1Client.MainProgram
 
             // Adding and refreshing need a focused branch. With no branch focused, all three
             // buttons are disabled.
-            Buttons.SetButtonEnabled("新增同级", e);
-            Buttons.SetButtonEnabled("新增下级", e);
-            Buttons.SetButtonEnabled("刷新", e);
+            Buttons.SetButtonEnabled("新增同级", enabled);
+            Buttons.SetButtonEnabled("新增下级", enabled);
+            Buttons.SetButtonEnabled("刷新", enabled);
 
             UpdateButtons();
         }
@@ -297,10 +297,10 @@ namespace AlviNo.A1Client.MainProgram
         {
             // View and edit need a focused warehouse, not just a focused branch.
             Warehouse item = tl_List.GetFocusedItem(fEditList);
-            bool e = item != null;
+            bool enabled = item != null;
 
-            Buttons.SetButtonEnabled("查看", e);
-            Buttons.SetButtonEnabled("修改", e);
+            Buttons.SetButtonEnabled("查看", enabled);
+            Buttons.SetButtonEnabled("修改", enabled);
 
             RefreshButtonEnabled();
         }
