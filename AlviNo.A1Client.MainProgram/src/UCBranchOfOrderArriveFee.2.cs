@@ -199,13 +199,13 @@ namespace AlviNo.A1Client.MainProgram
                 item.NewDeductionFee = txt_NewDeductionFee.EditValueToDecimal(0);
                 // With no customer selected, all four contract customer and partner fields are
                 // cleared together, so the request never keeps a partner without a customer.
-                var c = lk_NewContractCustomerID.SelectedItem;
-                if (c != null)
+                var contractCustomer = lk_NewContractCustomerID.SelectedItem;
+                if (contractCustomer != null)
                 {
-                    item.NewContractCustomerID = c.ID;
-                    item.NewContractCustomerName = c.Name;
-                    item.NewContractPartnerID = c.ContractPartnerID;
-                    item.NewContractPartnerName = c.ContractPartnerName;
+                    item.NewContractCustomerID = contractCustomer.ID;
+                    item.NewContractCustomerName = contractCustomer.Name;
+                    item.NewContractPartnerID = contractCustomer.ContractPartnerID;
+                    item.NewContractPartnerName = contractCustomer.ContractPartnerName;
                 }
                 else
                 {

@@ -35,12 +35,12 @@ namespace AlviNo.A1Client.MainProgram.Generic
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            GraphicsPath s = new GraphicsPath();
+            GraphicsPath path = new GraphicsPath();
             // The ellipse spans the full window size, so the region clips the borderless form to
             // an oval that follows its current size on every paint.
-            s.AddEllipse(0, 0, this.Width, this.Height);
+            path.AddEllipse(0, 0, this.Width, this.Height);
 
-            this.Region = new System.Drawing.Region(s);
+            this.Region = new System.Drawing.Region(path);
         }
 
         protected override void Dispose(bool disposing)
