@@ -1,5 +1,5 @@
 // The designer part of this screen was not among the project's files; written from the screen's
-// code (UCPickUpAndDeliveryEnd.cs, .2.cs): the controls it names, the handlers it holds and the
+// code (UCPickUpAndDeliveryEnd.cs, .TaskOutcomes.cs): the controls it names, the handlers it holds and the
 // function buttons its Call answers, laid out like UCPickUpAndDeliveryService's trip header and
 // task tabs.
 namespace AlviNo.A1Client.MainProgram
