@@ -1,6 +1,6 @@
 // The designer part of this screen was not among the project's files; its controls are those of
 // UCPickUpAndDeliveryServiceNew, the later form of the same screen, whose designer parts
-// (UCPickUpAndDeliveryServiceNew.Designer.cs, .2.Designer.cs, .3.Designer.cs and InitializeComponentPart4
+// (UCPickUpAndDeliveryServiceNew.Designer.cs, .Designer.TripAndTaskGrids.cs, .Designer.TaskTabs.cs and InitializeComponentPart4
 // in UCPickUpAndDeliveryServiceNew.cs) are joined here under this class.
 namespace AlviNo.A1Client.MainProgram
 {
