@@ -1,5 +1,5 @@
 // The designer part of this screen was not among the project's files; written from the screen's
-// code (UCTripShortAbnormalManager.cs, .2.cs): the controls it names, the handlers it holds and the
+// code (UCTripShortAbnormalManager.cs, .BaseInfoAndDriverFee.cs): the controls it names, the handlers it holds and the
 // function buttons its Call answers, laid out like UCPickUpAndDeliveryEnd's trip header and task tabs.
 namespace AlviNo.A1Client.MainProgram
 {
