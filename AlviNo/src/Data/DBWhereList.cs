@@ -65,16 +65,16 @@ namespace AlviNo.Data
                     // in the right places. For 4 items and ParameterName "Id" this gives "F not in
                     // (@Id1,@Id2,@Id3,@Id4)". The caller must bind parameters with exactly these
                     // names.
-                    StringBuilder head = new StringBuilder();
-                    head.AppendFormat("{0} not in (@{1}1", this.Field.Name, this.Field.ParameterName);
+                    StringBuilder notInSql = new StringBuilder();
+                    notInSql.AppendFormat("{0} not in (@{1}1", this.Field.Name, this.Field.ParameterName);
                     for (int i = 2; i < this.Items.Count; i++)
                     {
                         // The field name is passed only to keep the placeholder numbers in line
                         // with the format strings above. Here {0} is never used.
-                        head.AppendFormat(",@{1}{2}", this.Field.Name, this.Field.ParameterName, i);
+                        notInSql.AppendFormat(",@{1}{2}", this.Field.Name, this.Field.ParameterName, i);
                     }
-                    head.AppendFormat(",@{1}{2})", this.Field.Name, this.Field.ParameterName, this.Items.Count);
-                    return head.ToString();
+                    notInSql.AppendFormat(",@{1}{2})", this.Field.Name, this.Field.ParameterName, this.Items.Count);
+                    return notInSql.ToString();
                 }
                 if (this.Items.Count == 0)
                 {
@@ -88,14 +88,14 @@ namespace AlviNo.Data
                 {
                     return string.Format("{0} in (@{1}1,@{1}2)", this.Field.Name, this.Field.ParameterName);
                 }
-                StringBuilder builder2 = new StringBuilder();
-                builder2.AppendFormat("{0} in (@{1}1", this.Field.Name, this.Field.ParameterName);
+                StringBuilder inSql = new StringBuilder();
+                inSql.AppendFormat("{0} in (@{1}1", this.Field.Name, this.Field.ParameterName);
                 for (int j = 2; j < this.Items.Count; j++)
                 {
-                    builder2.AppendFormat(",@{1}{2}", this.Field.Name, this.Field.ParameterName, j);
+                    inSql.AppendFormat(",@{1}{2}", this.Field.Name, this.Field.ParameterName, j);
                 }
-                builder2.AppendFormat(",@{1}{2})", this.Field.Name, this.Field.ParameterName, this.Items.Count);
-                return builder2.ToString();
+                inSql.AppendFormat(",@{1}{2})", this.Field.Name, this.Field.ParameterName, this.Items.Count);
+                return inSql.ToString();
             }
             if (HasNot)
             {
@@ -113,14 +113,14 @@ namespace AlviNo.Data
                     // ((F=@P1) or (F=@P2))", which means F differs from both values.
                     return string.Format("not (({0}=@{1}1) or ({0}=@{1}2))", this.Field.Name, this.Field.ParameterName);
                 }
-                StringBuilder builder3 = new StringBuilder();
-                builder3.AppendFormat("not (({0}=@{1}1)", this.Field.Name, this.Field.ParameterName);
+                StringBuilder noneEqualSql = new StringBuilder();
+                noneEqualSql.AppendFormat("not (({0}=@{1}1)", this.Field.Name, this.Field.ParameterName);
                 for (int k = 2; k < this.Items.Count; k++)
                 {
-                    builder3.AppendFormat(" or ({0}=@{1}{2})", this.Field.Name, this.Field.ParameterName, k);
+                    noneEqualSql.AppendFormat(" or ({0}=@{1}{2})", this.Field.Name, this.Field.ParameterName, k);
                 }
-                builder3.AppendFormat(" or ({0}=@{1}{2}))", this.Field.Name, this.Field.ParameterName, this.Items.Count);
-                return builder3.ToString();
+                noneEqualSql.AppendFormat(" or ({0}=@{1}{2}))", this.Field.Name, this.Field.ParameterName, this.Items.Count);
+                return noneEqualSql.ToString();
             }
             if (this.Items.Count == 0)
             {
@@ -134,14 +134,14 @@ namespace AlviNo.Data
             {
                 return string.Format("(({0}=@{1}1) or ({0}=@{1}2))", this.Field.Name, this.Field.ParameterName);
             }
-            StringBuilder builder4 = new StringBuilder();
-            builder4.AppendFormat("(({0}=@{1}1)", this.Field.Name, this.Field.ParameterName);
+            StringBuilder anyEqualSql = new StringBuilder();
+            anyEqualSql.AppendFormat("(({0}=@{1}1)", this.Field.Name, this.Field.ParameterName);
             for (int m = 2; m < this.Items.Count; m++)
             {
-                builder4.AppendFormat(" or ({0}=@{1}{2})", this.Field.Name, this.Field.ParameterName, m);
+                anyEqualSql.AppendFormat(" or ({0}=@{1}{2})", this.Field.Name, this.Field.ParameterName, m);
             }
-            builder4.AppendFormat(" or ({0}=@{1}{2}))", this.Field.Name, this.Field.ParameterName, this.Items.Count);
-            return builder4.ToString();
+            anyEqualSql.AppendFormat(" or ({0}=@{1}{2}))", this.Field.Name, this.Field.ParameterName, this.Items.Count);
+            return anyEqualSql.ToString();
         }
 
         /// <summary>
@@ -169,17 +169,17 @@ namespace AlviNo.Data
                     {
                         return string.Format("{0} not in ({1},{2})", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]), DBConvert.ToSqlValue(this.Items[1]));
                     }
-                    StringBuilder head = new StringBuilder();
-                    head.AppendFormat("{0} not in ({1}", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]));
+                    StringBuilder notInSql = new StringBuilder();
+                    notInSql.AppendFormat("{0} not in ({1}", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]));
                     // The loop covers only the middle items, index 1 to Count-2. The first and
                     // last items are written outside it. For items 1,2,3 this gives "F not in
                     // (1,2,3)".
                     for (int i = 1; i < this.Items.Count - 1; i++)
                     {
-                        head.AppendFormat(",{1}", this.Field.Name, DBConvert.ToSqlValue(this.Items[i]));
+                        notInSql.AppendFormat(",{1}", this.Field.Name, DBConvert.ToSqlValue(this.Items[i]));
                     }
-                    head.AppendFormat(",{1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[this.Items.Count - 1]));
-                    return head.ToString();
+                    notInSql.AppendFormat(",{1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[this.Items.Count - 1]));
+                    return notInSql.ToString();
                 }
                 if (this.Items.Count == 0)
                 {
@@ -193,14 +193,14 @@ namespace AlviNo.Data
                 {
                     return string.Format("{0} in ({1},{2})", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]), DBConvert.ToSqlValue(this.Items[1]));
                 }
-                StringBuilder builder2 = new StringBuilder();
-                builder2.AppendFormat("{0} in ({1}", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]));
+                StringBuilder inSql = new StringBuilder();
+                inSql.AppendFormat("{0} in ({1}", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]));
                 for (int j = 1; j < this.Items.Count - 1; j++)
                 {
-                    builder2.AppendFormat(",{1}", this.Field.Name, DBConvert.ToSqlValue(this.Items[j]));
+                    inSql.AppendFormat(",{1}", this.Field.Name, DBConvert.ToSqlValue(this.Items[j]));
                 }
-                builder2.AppendFormat(",{1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[this.Items.Count - 1]));
-                return builder2.ToString();
+                inSql.AppendFormat(",{1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[this.Items.Count - 1]));
+                return inSql.ToString();
             }
             if (this.HasNot)
             {
@@ -217,14 +217,14 @@ namespace AlviNo.Data
                     // For the values 'a' and 5 this gives "not ((F='a') or (F=5))".
                     return string.Format("not (({0}={1}) or ({0}={2}))", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]), DBConvert.ToSqlValue(this.Items[1]));
                 }
-                StringBuilder builder3 = new StringBuilder();
-                builder3.AppendFormat("not (({0}={1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]));
+                StringBuilder noneEqualSql = new StringBuilder();
+                noneEqualSql.AppendFormat("not (({0}={1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]));
                 for (int k = 1; k < this.Items.Count - 1; k++)
                 {
-                    builder3.AppendFormat(" or ({0}={1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[k]));
+                    noneEqualSql.AppendFormat(" or ({0}={1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[k]));
                 }
-                builder3.AppendFormat(" or ({0}={1}))", this.Field.Name, DBConvert.ToSqlValue(this.Items[this.Items.Count - 1]));
-                return builder3.ToString();
+                noneEqualSql.AppendFormat(" or ({0}={1}))", this.Field.Name, DBConvert.ToSqlValue(this.Items[this.Items.Count - 1]));
+                return noneEqualSql.ToString();
             }
             if (this.Items.Count == 0)
             {
@@ -238,14 +238,14 @@ namespace AlviNo.Data
             {
                 return string.Format("(({0}={1}) or ({0}={2}))", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]), DBConvert.ToSqlValue(this.Items[1]));
             }
-            StringBuilder builder4 = new StringBuilder();
-            builder4.AppendFormat("(({0}={1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]));
+            StringBuilder anyEqualSql = new StringBuilder();
+            anyEqualSql.AppendFormat("(({0}={1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[0]));
             for (int m = 1; m < this.Items.Count - 1; m++)
             {
-                builder4.AppendFormat(" or ({0}={1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[m]));
+                anyEqualSql.AppendFormat(" or ({0}={1})", this.Field.Name, DBConvert.ToSqlValue(this.Items[m]));
             }
-            builder4.AppendFormat(" or ({0}={1}))", this.Field.Name, DBConvert.ToSqlValue(this.Items[this.Items.Count - 1]));
-            return builder4.ToString();
+            anyEqualSql.AppendFormat(" or ({0}={1}))", this.Field.Name, DBConvert.ToSqlValue(this.Items[this.Items.Count - 1]));
+            return anyEqualSql.ToString();
         }
 
         /// <summary>
