@@ -172,7 +172,7 @@ namespace AlviNo.Data
             // Each part is appended without its own leading space and relies on the builder's " "
             // separator. For example: "select top 10 * from T where ...".
             TextBuilder builder = new TextBuilder(" ");
-            TextBuilder builder2 = GetSqlToTextBuilder(dbQuery.Where);
+            TextBuilder whereBuilder = GetSqlToTextBuilder(dbQuery.Where);
             builder.Append("select");
             if (dbQuery.TopCount > 0)
             {
@@ -187,9 +187,9 @@ namespace AlviNo.Data
                 builder.Append(dbQuery.ColumnNames);
             }
             builder.AppendFormat("from {0}", dbQuery.TableName);
-            if (builder2.HasValue)
+            if (whereBuilder.HasValue)
             {
-                builder.AppendFormat("where {0}", builder2.ToString());
+                builder.AppendFormat("where {0}", whereBuilder.ToString());
             }
             if (dbQuery.GroupBy != null)
             {
