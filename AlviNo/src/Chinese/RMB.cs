@@ -12,8 +12,8 @@ namespace AlviNo.Chinese
             string digit = "零壹贰叁肆伍陆柒捌玖";
             string unit = "万仟佰拾亿仟佰拾万仟佰拾元角分";
             string str = "";
-            string str1 = "";
-            string str2 = "";
+            string cents = "";
+            string words = "";
             int i, j;
             string ch1 = "";
             string ch2 = "";
@@ -22,8 +22,8 @@ namespace AlviNo.Chinese
             // The sign is dropped and the value is rounded to cents. The cents are then handled as
             // a digit string, for example 1234.5 becomes "123450".
             value = Math.Round(Math.Abs(value), 2);
-            str1 = ((long)(value * 100)).ToString();
-            j = str1.Length;
+            cents = ((long)(value * 100)).ToString();
+            j = cents.Length;
             // Fifteen digits of cents is the limit, which means below one thousand trillion yuan.
             if (j > 15)
             {
@@ -35,7 +35,7 @@ namespace AlviNo.Chinese
             unit = unit.Substring(15 - j);
             for (i = 0; i < j; i++)
             {
-                str = str1.Substring(i, 1);
+                str = cents.Substring(i, 1);
                 int n = Convert.ToInt32(str);
                 // j-3, j-7, j-11 and j-15 are the 元, 万, 亿 and top 万 positions. There a zero can
                 // still emit its unit.
@@ -110,21 +110,21 @@ namespace AlviNo.Chinese
                 {
                     ch2 = unit.Substring(i, 1);
                 }
-                str2 = str2 + ch1 + ch2;
+                words = words + ch1 + ch2;
 
                 // 整 is added only when the 分 digit is zero. For example, 1234.5 gives 壹仟贰佰叁拾肆元伍角整,
                 // and 1234.56 gets no 整.
                 if (i == j - 1 && str == "0")
                 {
-                    str2 = str2 + '整';
+                    words = words + '整';
                 }
             }
             // A zero amount would otherwise build no text from the single "0" digit.
             if (value == 0)
             {
-                str2 = "零元整";
+                words = "零元整";
             }
-            return str2;
+            return words;
         }
 
         /// <summary>
