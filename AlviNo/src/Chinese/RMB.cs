@@ -135,8 +135,7 @@ namespace AlviNo.Chinese
         {
             try
             {
-                decimal value2 = Convert.ToDecimal(value);
-                return ToWords(value2);
+                return ToWords(Convert.ToDecimal(value));
             }
             catch (ArgumentNullException)
             {
