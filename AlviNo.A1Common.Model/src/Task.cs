@@ -1124,8 +1124,7 @@ namespace AlviNo.A1Common.Model
             // Every other case falls through and clears both fields.
             if (this.Status == "在库" || this.Status == "配载")
             {
-                DateTime? iNDateTime = this.InDateTime;
-                if (iNDateTime.HasValue)
+                if (this.InDateTime.HasValue)
                 {
                     // If baseDateTime is earlier than InDateTime, the span is negative and falls
                     // into the "少于1分钟" branch.
