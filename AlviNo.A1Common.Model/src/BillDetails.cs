@@ -151,8 +151,8 @@ namespace AlviNo.A1Common.Model
             {
                 if (this.JournalAccount != null) 
                 {
-                    DateTime? getObj = this.JournalAccount.BusinessDate;
-                    if (getObj != null && getObj == DateTime.MinValue)
+                    DateTime? businessDate = this.JournalAccount.BusinessDate;
+                    if (businessDate != null && businessDate == DateTime.MinValue)
                         return null;
                     else
                         return this.JournalAccount.BusinessDate;
