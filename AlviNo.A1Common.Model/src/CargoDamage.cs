@@ -50,7 +50,7 @@ namespace AlviNo.A1Common.Model
                     int l = 0;
                     // An empty list yields an empty string rather than null.
                     _Responsible = "";
-                    foreach (CargoDamageApportion obj in List_CargoDamageApportion)
+                    foreach (CargoDamageApportion apportion in List_CargoDamageApportion)
                     {
                         l++;
                         // Entries are joined by "|", e.g. two rows give "A,理赔金额:100|B,理赔金额:50".
@@ -58,7 +58,7 @@ namespace AlviNo.A1Common.Model
                         {
                             _Responsible += "|";
                         }
-                        _Responsible += obj.ResponsibilityName + ",理赔金额:" + obj.Amount;
+                        _Responsible += apportion.ResponsibilityName + ",理赔金额:" + apportion.Amount;
              
                     }
                 }
