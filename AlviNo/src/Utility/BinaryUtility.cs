@@ -8,9 +8,9 @@ namespace AlviNo.Utility
         /// <summary>
         /// 是否包含
         /// </summary>
-        public static bool Contains(int expression1, int expression2)
+        public static bool Contains(int value, int flags)
         {
-            return (expression1 & expression2) == expression2;
+            return (value & flags) == flags;
         }
         /// <summary>
         /// 逻辑与
@@ -54,16 +54,16 @@ namespace AlviNo.Utility
         /// <summary>
         /// 左移
         /// </summary>
-        public static int Lsh(int expression1, int expression2)
+        public static int Lsh(int value, int count)
         {
-            return expression1 << expression2;
+            return value << count;
         }
         /// <summary>
         /// 右移
         /// </summary>
-        public static int Rsh(int expression1, int expression2)
+        public static int Rsh(int value, int count)
         {
-            return expression1 >> expression2;
+            return value >> count;
         }
     }
 }
