@@ -123,8 +123,7 @@ namespace Updater
             }
             catch (System.Net.WebException err)
             {
-                DateTime now = System.DateTime.Now;
-                Trace.WriteLine(now.ToString("yyyy-MM-dd hh:mm:ss") + "检测新版本时连接服务器下载升级文件清单失败,\n" + err.Message);
+                Trace.WriteLine(System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss") + "检测新版本时连接服务器下载升级文件清单失败,\n" + err.Message);
                 throw new Exception("检测新版本时连接服务器失败,\n" + err.Message);
             }
 
@@ -146,8 +145,7 @@ namespace Updater
             }
             catch (Exception err)
             {
-                DateTime now = System.DateTime.Now;
-                Trace.WriteLine(now.ToString("yyyy-MM-dd hh:mm:ss") + "反序列化程序集清单时出现异常,\n" + err.Message);
+                Trace.WriteLine(System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss") + "反序列化程序集清单时出现异常,\n" + err.Message);
                 throw new Exception("反序列化程序集清单时出现异常\n" + err.Message);
             }
             finally
