@@ -86,7 +86,7 @@ namespace Updater
         public FileStream save;
         private Stream responseStream;
         /// <summary>
-        ///  HttpFileDownLoader 的构造函数
+        ///  HttpDownLoader 的构造函数
         /// </summary>
         /// <param name="url">URL地址</param>
         /// <param name="savePath">保存路径和文件名</param>
