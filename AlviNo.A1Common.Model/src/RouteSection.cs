@@ -216,14 +216,14 @@ namespace AlviNo.A1Common.Model
         /// </summary>
         public void CalcForSender(IList<Task> listTask)
         {
-            IEnumerable<Task> enumerable = null;
+            IEnumerable<Task> sectionTasks = null;
             if (this.IsDirectDelivery)
             {
-                enumerable = listTask.Where(p => p.IsDirectDelivery);
+                sectionTasks = listTask.Where(p => p.IsDirectDelivery);
             }
             else
             {
-                enumerable = listTask.Where(p => p.NextBranchID == this.BranchID && !p.IsDirectDelivery);
+                sectionTasks = listTask.Where(p => p.NextBranchID == this.BranchID && !p.IsDirectDelivery);
             }
 
             // Every total is cleared first so repeated calls replace rather than accumulate; an
@@ -243,7 +243,7 @@ namespace AlviNo.A1Common.Model
             this.IsBehalf_FCount = 0;
             this.IsBehalf_TAmount = 0M;
 
-            foreach (Task task in enumerable)
+            foreach (Task task in sectionTasks)
             {
                 this.Count++;
                 // Piece, weight, volume, arrive fee and COD come from the task's Order, so each
@@ -270,14 +270,14 @@ namespace AlviNo.A1Common.Model
         /// </summary>
         public void CalcFeeForSender(IList<Task> listTask)
         {
-            IEnumerable<Task> enumerable = null;
+            IEnumerable<Task> sectionTasks = null;
             if (this.IsDirectDelivery)
             {
-                enumerable = listTask.Where(p => p.IsDirectDelivery);
+                sectionTasks = listTask.Where(p => p.IsDirectDelivery);
             }
             else
             {
-                enumerable = listTask.Where(p => p.NextBranchID == this.BranchID && !p.IsDirectDelivery);
+                sectionTasks = listTask.Where(p => p.NextBranchID == this.BranchID && !p.IsDirectDelivery);
             }
 
             this.LandingFee = 0M;
@@ -288,7 +288,7 @@ namespace AlviNo.A1Common.Model
             this.IsBehalf_FCount = 0;
             this.IsBehalf_TAmount = 0M;
 
-            foreach (Task task in enumerable)
+            foreach (Task task in sectionTasks)
             {
                 this.LandingFee += task.LandingFee;
                 this.TransferFee += task.TransferFee;
@@ -305,8 +305,8 @@ namespace AlviNo.A1Common.Model
         /// </summary>
         public void CalcForReceiver(IList<Task> listTask)
         {
-            IEnumerable<Task> enumerable = null;
-            enumerable = listTask.Where(p => p.BranchID == this.BranchID);
+            IEnumerable<Task> sectionTasks = null;
+            sectionTasks = listTask.Where(p => p.BranchID == this.BranchID);
 
             this.Count = 0;
             this.CargoPiece = 0;
@@ -323,7 +323,7 @@ namespace AlviNo.A1Common.Model
             this.IsBehalf_FCount = 0;
             this.IsBehalf_TAmount = 0M;
 
-            foreach (Task task in enumerable)
+            foreach (Task task in sectionTasks)
             {
                 this.Count++;
                 this.CargoPiece += task.Order.CargoPiece;
