@@ -352,20 +352,20 @@ namespace AlviNo.A1Client.MainProgram
         private void UpdateButtonEnabled()
         {
             Bill item = gv_Details.GetFocusedItem<Bill>(fEditList);
-            // This is true when a row is focused, despite its name, and it gates View and Print.
-            bool isNull = (item != null);
-            if (isNull)
+            // This is true when a row is focused, and it gates View and Print.
+            bool hasFocusedItem = (item != null);
+            if (hasFocusedItem)
             {
-                Buttons.SetButton("查看", true, isNull);
+                Buttons.SetButton("查看", true, hasFocusedItem);
 
                 // Buttons follow the bill's status only for branch-grade users, or for bills with
                 // no BranchID. Otherwise only View and Print follow the focused row, and every
                 // status action stays disabled.
                 if (AppOnline.Current.OnlineEmployee.Value.Grade == "网点" || item.BranchID == null)
                 {
-                    Buttons.SetButton("修改", true, isNull && item.Status == BillStatus.Edit.ToString());
+                    Buttons.SetButton("修改", true, hasFocusedItem && item.Status == BillStatus.Edit.ToString());
 
-                    if (isNull && item.Status == BillStatus.Edit.ToString())
+                    if (hasFocusedItem && item.Status == BillStatus.Edit.ToString())
                     {
                         // Bills whose receiver is an internal branch, an internal company or the
                         // platform must go through "发起确认" first. All other receivers can be
@@ -390,10 +390,10 @@ namespace AlviNo.A1Client.MainProgram
 
                     // Cancel-confirm is offered only for an Audit bill. Void is offered only for
                     // Edit bills, and restore only for Cancel bills.
-                    Buttons.SetButton("取消确认", false, isNull && item.Status == BillStatus.Audit.ToString());
+                    Buttons.SetButton("取消确认", false, hasFocusedItem && item.Status == BillStatus.Audit.ToString());
 
-                    Buttons.SetButton("作废", isNull && item.Status == BillStatus.Edit.ToString(), isNull && item.Status == BillStatus.Edit.ToString());
-                    Buttons.SetButton("反作废", isNull && item.Status == BillStatus.Cancel.ToString(), isNull && item.Status == BillStatus.Cancel.ToString());
+                    Buttons.SetButton("作废", hasFocusedItem && item.Status == BillStatus.Edit.ToString(), hasFocusedItem && item.Status == BillStatus.Edit.ToString());
+                    Buttons.SetButton("反作废", hasFocusedItem && item.Status == BillStatus.Cancel.ToString(), hasFocusedItem && item.Status == BillStatus.Cancel.ToString());
                 }
                 else
                 {
@@ -426,7 +426,7 @@ namespace AlviNo.A1Client.MainProgram
             }
 
             // Print needs only a focused row, whatever its status.
-            Buttons.SetButton("打印", true, isNull);
+            Buttons.SetButton("打印", true, hasFocusedItem);
             RefreshButtons();
         }
 

@@ -879,10 +879,10 @@ namespace AlviNo.A1Client.MainProgram
             // A focused row is needed for View and Print. With nothing focused, the status actions
             // stay disabled.
             ReconciliationOrder item = DevExpressUtility.GetFocusedItem<ReconciliationOrder>(this.gv_Details, this.fEditList);
-            bool flag = item != null;
-            if (flag)
+            bool hasFocusedItem = item != null;
+            if (hasFocusedItem)
             {
-                base.Buttons.SetButton("查看", true, flag);
+                base.Buttons.SetButton("查看", true, hasFocusedItem);
                 // Status actions are enabled only for branch users, or for statements with no
                 // BranchID. A branch-owned statement viewed by anyone else can be viewed and
                 // printed only.
@@ -890,11 +890,11 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     // Editing, confirming and voiding need Edit status. Undoing a confirmation
                     // needs Confirm status, and restoring needs Cancel status.
-                    base.Buttons.SetButton("修改", true, flag && (item.Status == BillStatus.Edit.ToString()));
-                    base.Buttons.SetButton("确认", !flag || (item.Status == BillStatus.Edit.ToString()), flag && (item.Status == BillStatus.Edit.ToString()));
-                    base.Buttons.SetButton("取消确认", false, flag && (item.Status == BillStatus.Confirm.ToString()));
-                    base.Buttons.SetButton("作废", !flag || (item.Status == BillStatus.Edit.ToString()), flag && (item.Status == BillStatus.Edit.ToString()));
-                    base.Buttons.SetButton("反作废", flag && (item.Status == BillStatus.Cancel.ToString()), flag && (item.Status == BillStatus.Cancel.ToString()));
+                    base.Buttons.SetButton("修改", true, hasFocusedItem && (item.Status == BillStatus.Edit.ToString()));
+                    base.Buttons.SetButton("确认", !hasFocusedItem || (item.Status == BillStatus.Edit.ToString()), hasFocusedItem && (item.Status == BillStatus.Edit.ToString()));
+                    base.Buttons.SetButton("取消确认", false, hasFocusedItem && (item.Status == BillStatus.Confirm.ToString()));
+                    base.Buttons.SetButton("作废", !hasFocusedItem || (item.Status == BillStatus.Edit.ToString()), hasFocusedItem && (item.Status == BillStatus.Edit.ToString()));
+                    base.Buttons.SetButton("反作废", hasFocusedItem && (item.Status == BillStatus.Cancel.ToString()), hasFocusedItem && (item.Status == BillStatus.Cancel.ToString()));
                 }
                 else
                 {
@@ -913,7 +913,7 @@ namespace AlviNo.A1Client.MainProgram
                 base.Buttons.SetButton("作废", true, false);
                 base.Buttons.SetButton("反作废", false, false);
             }
-            base.Buttons.SetButton("打印", true, flag);
+            base.Buttons.SetButton("打印", true, hasFocusedItem);
             base.RefreshButtons();
         }
 

@@ -238,17 +238,17 @@ namespace AlviNo.A1Client.MainProgram
         void UpdateButtonEnabled()
         {
             Bill item = DevExpressUtility.GetFocusedItem<Bill>(gv_Details, fEditList);
-            bool ai = (item != null) ? true : false;
-            if (ai)
+            bool hasFocusedItem = (item != null) ? true : false;
+            if (hasFocusedItem)
             {
-                Buttons.SetButton(ButtonCaption.查看, true, ai);
+                Buttons.SetButton(ButtonCaption.查看, true, hasFocusedItem);
                 // Editing actions are offered only to branch-grade users, or for bills with no
                 // BranchID. Everyone else gets view and print only.
                 if (AppOnline.Current.OnlineEmployee.Value.Grade == "网点" || item.BranchID == null)
                 {
-                    Buttons.SetButton(ButtonCaption.修改, true, ai && item.Status == BillStatus.Edit.ToString());
+                    Buttons.SetButton(ButtonCaption.修改, true, hasFocusedItem && item.Status == BillStatus.Edit.ToString());
                     // Send-for-confirmation needs a bill in Edit status.
-                    if (!(ai && item.Status == BillStatus.Edit.ToString()))
+                    if (!(hasFocusedItem && item.Status == BillStatus.Edit.ToString()))
                     {
                         Buttons.SetButton(ButtonCaption.发起确认, true, false);
                         // Audit is never enabled from this list, whatever the bill state.
@@ -265,9 +265,9 @@ namespace AlviNo.A1Client.MainProgram
                         Buttons.SetButton(ButtonCaption.审核, false, false);
                     }
                     // Void applies only to bills in Edit status.
-                    Buttons.SetButton(ButtonCaption.作废, !ai || item.Status == BillStatus.Edit.ToString(), ai && item.Status == BillStatus.Edit.ToString());
+                    Buttons.SetButton(ButtonCaption.作废, !hasFocusedItem || item.Status == BillStatus.Edit.ToString(), hasFocusedItem && item.Status == BillStatus.Edit.ToString());
                     // Unvoid applies only to voided bills.
-                    Buttons.SetButton(ButtonCaption.反作废, ai && item.Status == BillStatus.Cancel.ToString(), ai && item.Status == BillStatus.Cancel.ToString());
+                    Buttons.SetButton(ButtonCaption.反作废, hasFocusedItem && item.Status == BillStatus.Cancel.ToString(), hasFocusedItem && item.Status == BillStatus.Cancel.ToString());
                 }
                 else
                 {
@@ -287,7 +287,7 @@ namespace AlviNo.A1Client.MainProgram
                 Buttons.SetButton(ButtonCaption.作废, true, false);
                 Buttons.SetButton(ButtonCaption.反作废, false, false);
             }
-            Buttons.SetButton(ButtonCaption.打印, true, ai);
+            Buttons.SetButton(ButtonCaption.打印, true, hasFocusedItem);
             // The button bar is redrawn once after all states are set.
             RefreshButtons();
         }

@@ -314,10 +314,10 @@ namespace AlviNo.A1Client.MainProgram
         private void UpdateButtonEnabled()
         {
             Bill item = gv_Details.GetFocusedItem<Bill>(fEditList);
-            bool row = item != null;
-            if (row)
+            bool hasFocusedItem = item != null;
+            if (hasFocusedItem)
             {
-                Buttons.SetButton("查看", true, row);
+                Buttons.SetButton("查看", true, hasFocusedItem);
 
                 // Row actions are offered only to branch-grade users or for bills with no branch.
                 // Any other combination falls into the else branch with these buttons disabled.
@@ -326,10 +326,10 @@ namespace AlviNo.A1Client.MainProgram
 
                     // Only bills in the New state can be edited, audited or voided; only Cancel
                     // bills can be restored.
-                    Buttons.SetButton("修改", true, row && item.Status == BillStatus.New.ToString());
-                    Buttons.SetButton("审核", !row || item.Status == BillStatus.New.ToString(), row && item.Status == BillStatus.New.ToString());
-                    Buttons.SetButton("作废", !row || item.Status == BillStatus.New.ToString(), row && item.Status == BillStatus.New.ToString());
-                    Buttons.SetButton("反作废", row && item.Status == BillStatus.Cancel.ToString(), row && item.Status == BillStatus.Cancel.ToString());
+                    Buttons.SetButton("修改", true, hasFocusedItem && item.Status == BillStatus.New.ToString());
+                    Buttons.SetButton("审核", !hasFocusedItem || item.Status == BillStatus.New.ToString(), hasFocusedItem && item.Status == BillStatus.New.ToString());
+                    Buttons.SetButton("作废", !hasFocusedItem || item.Status == BillStatus.New.ToString(), hasFocusedItem && item.Status == BillStatus.New.ToString());
+                    Buttons.SetButton("反作废", hasFocusedItem && item.Status == BillStatus.Cancel.ToString(), hasFocusedItem && item.Status == BillStatus.Cancel.ToString());
                 }
                 else
                 {
@@ -348,7 +348,7 @@ namespace AlviNo.A1Client.MainProgram
                 Buttons.SetButton("反作废", false, false);
             }
 
-            Buttons.SetButton("打印", true, row);
+            Buttons.SetButton("打印", true, hasFocusedItem);
 
             RefreshButtons();
         }
