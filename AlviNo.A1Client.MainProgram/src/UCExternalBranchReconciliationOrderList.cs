@@ -680,8 +680,8 @@ namespace AlviNo.A1Client.MainProgram
                 else
                 {
                     int index;
-                    int num2;
-                    int num3;
+                    int cancelIndex;
+                    int unCancelIndex;
                     if (base.CaseWhen(caption, "确认"))
                     {
                         item = DevExpressUtility.GetFocusedItem<ReconciliationOrder>(this.gv_Details, this.fEditList);
@@ -710,7 +710,7 @@ namespace AlviNo.A1Client.MainProgram
                     }
                     else
                     {
-                        int num;
+                        int unConfirmIndex;
                         if (base.CaseWhen(caption, "取消确认"))
                         {
                             item = DevExpressUtility.GetFocusedItem<ReconciliationOrder>(this.gv_Details, this.fEditList);
@@ -726,8 +726,8 @@ namespace AlviNo.A1Client.MainProgram
                                 }, "取消确认成功！", "取消确认失败！");
                                 if (AppProgram.IsFinished)
                                 {
-                                    num = this.fEditList.FindIndex(p => p.ID == item.ID);
-                                    this.fEditList[num] = item;
+                                    unConfirmIndex = this.fEditList.FindIndex(p => p.ID == item.ID);
+                                    this.fEditList[unConfirmIndex] = item;
                                     this.UpdateDataSource();
                                 }
                             }
@@ -747,8 +747,8 @@ namespace AlviNo.A1Client.MainProgram
                                 }, "作废成功！", "作废失败！");
                                 if (AppProgram.IsFinished)
                                 {
-                                    num2 = this.fEditList.FindIndex(p => p.ID == item.ID);
-                                    this.fEditList[num2] = item;
+                                    cancelIndex = this.fEditList.FindIndex(p => p.ID == item.ID);
+                                    this.fEditList[cancelIndex] = item;
                                     this.UpdateDataSource();
                                 }
                             }
@@ -768,8 +768,8 @@ namespace AlviNo.A1Client.MainProgram
                                 }, "反作废成功！", "反作废失败！");
                                 if (AppProgram.IsFinished)
                                 {
-                                    num3 = this.fEditList.FindIndex(p => p.ID == item.ID);
-                                    this.fEditList[num3] = item;
+                                    unCancelIndex = this.fEditList.FindIndex(p => p.ID == item.ID);
+                                    this.fEditList[unCancelIndex] = item;
                                     this.UpdateDataSource();
                                 }
                             }

@@ -156,18 +156,18 @@ namespace AlviNo.A1Client.MainProgram
                                 // The server's returned copies replace the local entries by ID so
                                 // the grid shows the new status. If either entry is no longer in
                                 // its list, nothing is refreshed.
-                                int num = this.list_Task.FindIndex((Task p) => p.ID == taskFeeModify.CurrentTask.ID);
-                                if (num == -1)
+                                int taskIndex = this.list_Task.FindIndex((Task p) => p.ID == taskFeeModify.CurrentTask.ID);
+                                if (taskIndex == -1)
                                 {
                                     return;
                                 }
-                                this.list_Task[num] = taskFeeModify.CurrentTask;
-                                int num2 = this.list_TaskFeeModify.FindIndex((TaskFeeModify p) => p.ID == taskFeeModify.ID);
-                                if (num2 == -1)
+                                this.list_Task[taskIndex] = taskFeeModify.CurrentTask;
+                                int modifyIndex = this.list_TaskFeeModify.FindIndex((TaskFeeModify p) => p.ID == taskFeeModify.ID);
+                                if (modifyIndex == -1)
                                 {
                                     return;
                                 }
-                                this.list_TaskFeeModify[num2] = taskFeeModify;
+                                this.list_TaskFeeModify[modifyIndex] = taskFeeModify;
                                 this.UpdateDataSource();
                                 MessageBase.Current.Info("成功取消！");
                             }
@@ -282,12 +282,12 @@ namespace AlviNo.A1Client.MainProgram
                 if (e.NotifyType == NotifyType.Add)
                 {
                     TaskFeeModify taskFeeModify = e.Value as TaskFeeModify;
-                    int num = this.list_Task.FindIndex((Task p) => p.ID == taskFeeModify.CurrentTask.ID);
-                    if (num == -1)
+                    int taskIndex = this.list_Task.FindIndex((Task p) => p.ID == taskFeeModify.CurrentTask.ID);
+                    if (taskIndex == -1)
                     {
                         return;
                     }
-                    this.list_Task[num] = taskFeeModify.CurrentTask;
+                    this.list_Task[taskIndex] = taskFeeModify.CurrentTask;
                     this.list_TaskFeeModify.Add(taskFeeModify);
                     this.UpdateDataSource();
                 }
@@ -302,18 +302,18 @@ namespace AlviNo.A1Client.MainProgram
                 if (e.NotifyType == NotifyType.Update)
                 {
                     TaskFeeModify taskFeeModify = e.Value as TaskFeeModify;
-                    int num = this.list_Task.FindIndex((Task p) => p.ID == taskFeeModify.CurrentTask.ID);
-                    if (num == -1)
+                    int taskIndex = this.list_Task.FindIndex((Task p) => p.ID == taskFeeModify.CurrentTask.ID);
+                    if (taskIndex == -1)
                     {
                         return;
                     }
-                    this.list_Task[num] = taskFeeModify.CurrentTask;
-                    int num2 = this.list_TaskFeeModify.FindIndex((TaskFeeModify p) => p.ID == taskFeeModify.ID);
-                    if (num2 == -1)
+                    this.list_Task[taskIndex] = taskFeeModify.CurrentTask;
+                    int modifyIndex = this.list_TaskFeeModify.FindIndex((TaskFeeModify p) => p.ID == taskFeeModify.ID);
+                    if (modifyIndex == -1)
                     {
                         return;
                     }
-                    this.list_TaskFeeModify[num2] = taskFeeModify;
+                    this.list_TaskFeeModify[modifyIndex] = taskFeeModify;
                     this.UpdateDataSource();
                 }
             }
