@@ -208,8 +208,8 @@ namespace AlviNo.A1Client.MainProgram
                         // row margins: profit 30 over income 200 gives 15.00%. The custom footer
                         // summary shows this value as literal text. It is skipped when total
                         // income is zero, to avoid dividing by zero.
-                        decimal num2 = decimal.Round(decMaoLV / decTotal * 100M, 2);
-                        (this.gv_Details.Columns["毛利率"] as GridColumn).SummaryItem.DisplayFormat = num2 + "%";
+                        decimal overallMargin = decimal.Round(decMaoLV / decTotal * 100M, 2);
+                        (this.gv_Details.Columns["毛利率"] as GridColumn).SummaryItem.DisplayFormat = overallMargin + "%";
                     }
                     this.UpdateDataSource();
                     listBranch.Clear();
@@ -219,9 +219,9 @@ namespace AlviNo.A1Client.MainProgram
                     AppMessage.Error("查询失败！");
                 }
             }
-            catch (Exception exception3)
+            catch (Exception ex)
             {
-                MessageBase.Current.Error(exception3);
+                MessageBase.Current.Error(ex);
             }
         }
 
@@ -249,13 +249,13 @@ namespace AlviNo.A1Client.MainProgram
                     // delivery by trip id.
                     if ((this.dtDoBusiness.Rows[this.gv_Details.GetFocusedDataSourceRowIndex()]["趟次类型"] != null) && (this.dtDoBusiness.Rows[this.gv_Details.GetFocusedDataSourceRowIndex()]["趟次号"] != null))
                     {
-                        string str = this.dtDoBusiness.Rows[this.gv_Details.GetFocusedDataSourceRowIndex()]["趟次类型"].ToString();
+                        string tripType = this.dtDoBusiness.Rows[this.gv_Details.GetFocusedDataSourceRowIndex()]["趟次类型"].ToString();
                         string tripid = this.dtDoBusiness.Rows[this.gv_Details.GetFocusedDataSourceRowIndex()]["趟次号"].ToString();
-                        if (str == "长途")
+                        if (tripType == "长途")
                         {
                             PrintManager.PrintTripSenderProtocol(base.FormContainer, tripid);
                         }
-                        else if (str == "外发")
+                        else if (tripType == "外发")
                         {
                             PrintManager.PrintTripOutGoing(base.FormContainer, tripid);
                         }

@@ -394,7 +394,7 @@ namespace AlviNo.A1Client.MainProgram
 			// name+tel+mobile+mobile+tel+region+street. For example, "A", "1", "2", "R", "S" gives
 			// "A+1+2+2+1+R+S". The receiver key uses the same pattern, and changing it changes
 			// every hash.
-			string sourceString = string.Format("{0}+{1}+{2}+{2}+{1}+{3}+{4}", new object[]
+			string senderKey = string.Format("{0}+{1}+{2}+{2}+{1}+{3}+{4}", new object[]
 			{
 				itemOrder.SenderName,
 				itemOrder.SenderTel,
@@ -402,11 +402,11 @@ namespace AlviNo.A1Client.MainProgram
 				itemOrder.SenderRegionID,
 				itemOrder.SenderStreet
 			});
-			itemOrder.RememberingSenderCode = SHA1CryptoHelper.Hash(sourceString);
+			itemOrder.RememberingSenderCode = SHA1CryptoHelper.Hash(senderKey);
 			// A contact counts as remembered only when a matching code exists within the online
 			// employee's own branch.
 			itemOrder.RememberingSenderExists = AppOnline.Current.SenderList.Items.Exists((Sender p) => p.BranchID == AppOnline.Current.OnlineEmployee.Value.BranchID && p.Code == itemOrder.RememberingSenderCode);
-			string sourceString2 = string.Format("{0}+{1}+{2}+{2}+{1}+{3}+{4}", new object[]
+			string receiverKey = string.Format("{0}+{1}+{2}+{2}+{1}+{3}+{4}", new object[]
 			{
 				itemOrder.ReceiverName,
 				itemOrder.ReceiverTel,
@@ -414,7 +414,7 @@ namespace AlviNo.A1Client.MainProgram
 				itemOrder.ReceiverRegionID,
 				itemOrder.ReceiverStreet
 			});
-			itemOrder.RememberingReceiverCode = SHA1CryptoHelper.Hash(sourceString2);
+			itemOrder.RememberingReceiverCode = SHA1CryptoHelper.Hash(receiverKey);
 			itemOrder.RememberingReceiverExists = AppOnline.Current.ReceiverList.Items.Exists((Receiver p) => p.BranchID == AppOnline.Current.OnlineEmployee.Value.BranchID && p.Code == itemOrder.RememberingReceiverCode);
 			// The cargo name lookups match by exact name within the online employee's branch. They
 			// refer to list positions, so the first kept line is index 0 whatever its Sequence.
@@ -428,9 +428,9 @@ namespace AlviNo.A1Client.MainProgram
 			if (itemOrder.OrderCargoList.Count > 1)
 			{
 				OrderCargo secondCargo = itemOrder.OrderCargoList[1];
-				List<CargoName> items2 = AppOnline.Current.CargoNameList.Items;
-				Predicate<CargoName> match2 = (CargoName p) => p.BranchID == AppOnline.Current.OnlineEmployee.Value.BranchID && p.Name == itemOrder.OrderCargoList[1].Name;
-				secondCargo.RememberingCargoNameExists = items2.Exists(match2);
+				List<CargoName> items = AppOnline.Current.CargoNameList.Items;
+				Predicate<CargoName> match = (CargoName p) => p.BranchID == AppOnline.Current.OnlineEmployee.Value.BranchID && p.Name == itemOrder.OrderCargoList[1].Name;
+				secondCargo.RememberingCargoNameExists = items.Exists(match);
 			}
 			// The service call runs through base.Run, which shows the progress texts. The steps
 			// after it depend only on AppProgram.IsFinished.

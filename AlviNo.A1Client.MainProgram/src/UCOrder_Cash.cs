@@ -272,23 +272,23 @@ namespace AlviNo.A1Client.MainProgram
 
         private void SumFreightFee(object sender, EventArgs e)
         {
-            decimal x1 = 0;
+            decimal freightForPiece = 0;
             // Each line is rounded to one decimal place before summing, so the total is a sum of
             // rounded parts. For example, 3 pieces at 1.25 gives 3.75, which rounds to 3.8; with a
             // second line of 2.24 rounding to 2.2, the total is 6.0 rather than 5.99.
-            x1 += Decimal.Round(txt_Cargo1Piece.EditValueToInt32(0) * txt_Cargo1PriceForPiece.EditValueToDecimal(0), 1);
-            x1 += Decimal.Round(txt_Cargo2Piece.EditValueToInt32(0) * txt_Cargo2PriceForPiece.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForPiece.Text = string.Format(CommonSetting.Current.CurrencyFormat, x1.ToNullable());
+            freightForPiece += Decimal.Round(txt_Cargo1Piece.EditValueToInt32(0) * txt_Cargo1PriceForPiece.EditValueToDecimal(0), 1);
+            freightForPiece += Decimal.Round(txt_Cargo2Piece.EditValueToInt32(0) * txt_Cargo2PriceForPiece.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForPiece.Text = string.Format(CommonSetting.Current.CurrencyFormat, freightForPiece.ToNullable());
 
-            decimal x2 = 0;
-            x2 += Decimal.Round(txt_Cargo1Weight.EditValueToDecimal(0) * txt_Cargo1PriceForWeight.EditValueToDecimal(0), 1);
-            x2 += Decimal.Round(txt_Cargo2Weight.EditValueToDecimal(0) * txt_Cargo2PriceForWeight.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForWeight.Text = string.Format(CommonSetting.Current.CurrencyFormat, x2.ToNullable());
+            decimal freightForWeight = 0;
+            freightForWeight += Decimal.Round(txt_Cargo1Weight.EditValueToDecimal(0) * txt_Cargo1PriceForWeight.EditValueToDecimal(0), 1);
+            freightForWeight += Decimal.Round(txt_Cargo2Weight.EditValueToDecimal(0) * txt_Cargo2PriceForWeight.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForWeight.Text = string.Format(CommonSetting.Current.CurrencyFormat, freightForWeight.ToNullable());
 
-            decimal x3 = 0;
-            x3 += Decimal.Round(txt_Cargo1Volume.EditValueToDecimal(0) * txt_Cargo1PriceForVolume.EditValueToDecimal(0), 1);
-            x3 += Decimal.Round(txt_Cargo2Volume.EditValueToDecimal(0) * txt_Cargo2PriceForVolume.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForVolume.Text = string.Format(CommonSetting.Current.CurrencyFormat, x3.ToNullable());
+            decimal freightForVolume = 0;
+            freightForVolume += Decimal.Round(txt_Cargo1Volume.EditValueToDecimal(0) * txt_Cargo1PriceForVolume.EditValueToDecimal(0), 1);
+            freightForVolume += Decimal.Round(txt_Cargo2Volume.EditValueToDecimal(0) * txt_Cargo2PriceForVolume.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForVolume.Text = string.Format(CommonSetting.Current.CurrencyFormat, freightForVolume.ToNullable());
 
             // The summary labels are refreshed before these guards, so they stay current even
             // while a bulk fill or a linkage suppresses the write back to txt_FreightFee.
@@ -349,7 +349,7 @@ namespace AlviNo.A1Client.MainProgram
                 }
             }
 
-            txt_FreightFee.EditValue = (x1 + x2 + x3).ToNullable();
+            txt_FreightFee.EditValue = (freightForPiece + freightForWeight + freightForVolume).ToNullable();
         }
 
         private void SumTotalFee(object sender, EventArgs e)
