@@ -87,21 +87,21 @@ namespace AlviNo.A1Client.MainProgram
                 WhereBuilder wb = new WhereBuilder();
                 if (AppOnline.Current.OnlineEmployee.Value.Grade == "网点")
                 {
-                    var data1 = DBWhereGroup.Create();
-                    data1.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(1).And_Single("平台"))));
-                    data1.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(2).And_Single("公司").
+                    var categoryGroup = DBWhereGroup.Create();
+                    categoryGroup.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(1).And_Single("平台"))));
+                    categoryGroup.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(2).And_Single("公司").
                         Link(DFCollectionType.CompanyID.And_Single(AppOnline.Current.OnlineEmployee.Value.CompanyID)))));
-                    data1.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(3).And_Single("网点").
+                    categoryGroup.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(3).And_Single("网点").
                        Link(DFCollectionType.BranchID.And_Single(AppOnline.Current.OnlineEmployee.Value.BranchID)))));
-                    wb.Append(data1);
+                    wb.Append(categoryGroup);
                 }
                 else if (AppOnline.Current.OnlineEmployee.Value.Grade == "公司")
                 {
-                    var data2 = DBWhereGroup.Create();
-                    data2.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(1).And_Single("平台"))));
-                    data2.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(2).And_Single("公司").
+                    var categoryGroup = DBWhereGroup.Create();
+                    categoryGroup.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(1).And_Single("平台"))));
+                    categoryGroup.Append(DBWhereGroup.CreateOr(DBWhereGroup.Create(DFCollectionType.Category.Append(2).And_Single("公司").
                         Link(DFCollectionType.CompanyID.And_Single(AppOnline.Current.OnlineEmployee.Value.CompanyID)))));
-                    wb.Append(data2);
+                    wb.Append(categoryGroup);
                 }
                 else
                 {
@@ -806,9 +806,9 @@ namespace AlviNo.A1Client.MainProgram
                     listCollectionType = null;
                 }
                 this.rcbe_CollectionType.Items.Clear();
-                foreach (var item2 in this.listCollectionType)
+                foreach (var type in this.listCollectionType)
                 {
-                    rcbe_CollectionType.Items.Add(item2.Name);
+                    rcbe_CollectionType.Items.Add(type.Name);
                 }
             }
             else

@@ -242,14 +242,14 @@ namespace AlviNo.A1Client.MainProgram
                 // The service call works on a deep clone, and fEditItem is replaced only when Run
                 // reports success. A failed call therefore leaves the bill on screen exactly as it
                 // was.
-                var item2 = (Bill)fEditItem.DeepClone();
+                var bill = (Bill)fEditItem.DeepClone();
                 Run(new[] { "发起确认中.", "发起确认中..", "发起确认中..." }, () =>
                 {
-                    item2 = AppService.Invoke(AppService.FinanceService, p => p.BillSendConfirm(item2));
+                    bill = AppService.Invoke(AppService.FinanceService, p => p.BillSendConfirm(bill));
                 }, "发起确认成功！", "发起确认失败！");
                 if (AppProgram.IsFinished)
                 {
-                    fEditItem = item2;
+                    fEditItem = bill;
                     SetBtnStatus(fEditItem);
                     IsChanged = false;
                     // Other open screens are told about the new state only after this screen has
@@ -263,16 +263,16 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     return;
                 }
-                var item2 = (Bill)fEditItem.DeepClone();
+                var bill = (Bill)fEditItem.DeepClone();
                 Run(new[] { "付款中.", "付款中..", "付款中..." }, () =>
                 {
-                    item2 = AppService.Invoke(AppService.FinanceService, p => p.BillAudit(item2));
+                    bill = AppService.Invoke(AppService.FinanceService, p => p.BillAudit(bill));
                 }, "付款成功！", "付款失败！");
                 if (AppProgram.IsFinished)
                 {
-                    txt_Auditor.EditValue = item2.AuditorName;
-                    txt_AuditTime.EditValue = item2.AuditTime;
-                    fEditItem = item2;
+                    txt_Auditor.EditValue = bill.AuditorName;
+                    txt_AuditTime.EditValue = bill.AuditTime;
+                    fEditItem = bill;
                     SetBtnStatus(fEditItem);
                     IsChanged = false;
                     AppBroadcast.SendUpdateBill(this, new Forms.Message.BroadcastEventArgs(Code, fEditItem));
@@ -284,14 +284,14 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     return;
                 }
-                var item2 = (Bill)fEditItem.DeepClone();
+                var bill = (Bill)fEditItem.DeepClone();
                 Run(new[] { "作废中.", "作废中..", "作废中..." }, () =>
                 {
-                    item2 = AppService.Invoke(AppService.FinanceService, p => p.BillCancel(item2));
+                    bill = AppService.Invoke(AppService.FinanceService, p => p.BillCancel(bill));
                 }, "作废成功！", "作废失败！");
                 if (AppProgram.IsFinished)
                 {
-                    fEditItem = item2;
+                    fEditItem = bill;
                     SetBtnStatus(fEditItem);
                     IsChanged = false;
                     AppBroadcast.SendUpdateBill(this, new Forms.Message.BroadcastEventArgs(Code, fEditItem));
@@ -303,14 +303,14 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     return;
                 }
-                var item2 = (Bill)fEditItem.DeepClone();
+                var bill = (Bill)fEditItem.DeepClone();
                 Run(new[] { "反作废中.", "反作废中..", "反作废中..." }, () =>
                 {
-                    item2 = AppService.Invoke(AppService.FinanceService, p => p.BillUnCancel(item2));
+                    bill = AppService.Invoke(AppService.FinanceService, p => p.BillUnCancel(bill));
                 }, "反作废成功！", "反作废失败！");
                 if (AppProgram.IsFinished)
                 {
-                    fEditItem = item2;
+                    fEditItem = bill;
                     SetBtnStatus(fEditItem);
                     IsChanged = false;
                     AppBroadcast.SendUpdateBill(this, new Forms.Message.BroadcastEventArgs(Code, fEditItem));
@@ -904,9 +904,9 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         this.rcbe_CollectionType.Items.Add(item.Name);
                     }
-                    foreach (var item1 in fEditDetailsList)
+                    foreach (var detail in fEditDetailsList)
                     {
-                        item1.Subject = null;
+                        detail.Subject = null;
                     }
                     this.gc_Details.DataSource = fEditDetailsList;
                     this.gv_Details.RefreshData();

@@ -709,9 +709,9 @@ namespace AlviNo.A1Client.MainProgram
                 {                  
                     this.listCollectionType = listLoadCollectionType == null ? null : listLoadCollectionType.Where(x => x.GroupName == this.lk_JournalAccountType.EditValueToString()).ToList();
                     this.rcbe_CollectionType.Items.Clear();
-                    foreach (CollectionType b in this.listCollectionType)
+                    foreach (CollectionType type in this.listCollectionType)
                     {
-                        this.rcbe_CollectionType.Items.Add(b.Name);
+                        this.rcbe_CollectionType.Items.Add(type.Name);
                     }
 
                 }
@@ -748,9 +748,9 @@ namespace AlviNo.A1Client.MainProgram
                      // matches the selected type are listed.
                      this.listCollectionType = listLoadCollectionType == null ? null : listLoadCollectionType.Where(x => x.GroupName == this.lk_JournalAccountType.EditValueToString()).ToList();
                     this.rcbe_CollectionType.Items.Clear();
-                    foreach (CollectionType a in this.listCollectionType)
+                    foreach (CollectionType type in this.listCollectionType)
                     {
-                        this.rcbe_CollectionType.Items.Add(a.Name);
+                        this.rcbe_CollectionType.Items.Add(type.Name);
                     }
                     foreach (BillDetails billDetails in fEditDetailsList)
                     {
