@@ -209,7 +209,7 @@ namespace AlviNo.A1Client.MainProgram
                         // summary shows this value as literal text. It is skipped when total
                         // income is zero, to avoid dividing by zero.
                         decimal overallMargin = decimal.Round(decMaoLV / decTotal * 100M, 2);
-                        (this.gv_Details.Columns["毛利率"] as GridColumn).SummaryItem.DisplayFormat = overallMargin + "%";
+                        this.gv_Details.Columns["毛利率"].SummaryItem.DisplayFormat = overallMargin + "%";
                     }
                     this.UpdateDataSource();
                     listBranch.Clear();

@@ -242,7 +242,7 @@ namespace AlviNo.A1Client.MainProgram
                 // The service call works on a deep clone, and fEditItem is replaced only when Run
                 // reports success. A failed call therefore leaves the bill on screen exactly as it
                 // was.
-                var bill = (Bill)fEditItem.DeepClone();
+                var bill = fEditItem.DeepClone();
                 Run(new[] { "发起确认中.", "发起确认中..", "发起确认中..." }, () =>
                 {
                     bill = AppService.Invoke(AppService.FinanceService, p => p.BillSendConfirm(bill));
@@ -263,7 +263,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     return;
                 }
-                var bill = (Bill)fEditItem.DeepClone();
+                var bill = fEditItem.DeepClone();
                 Run(new[] { "付款中.", "付款中..", "付款中..." }, () =>
                 {
                     bill = AppService.Invoke(AppService.FinanceService, p => p.BillAudit(bill));
@@ -284,7 +284,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     return;
                 }
-                var bill = (Bill)fEditItem.DeepClone();
+                var bill = fEditItem.DeepClone();
                 Run(new[] { "作废中.", "作废中..", "作废中..." }, () =>
                 {
                     bill = AppService.Invoke(AppService.FinanceService, p => p.BillCancel(bill));
@@ -303,7 +303,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     return;
                 }
-                var bill = (Bill)fEditItem.DeepClone();
+                var bill = fEditItem.DeepClone();
                 Run(new[] { "反作废中.", "反作废中..", "反作废中..." }, () =>
                 {
                     bill = AppService.Invoke(AppService.FinanceService, p => p.BillUnCancel(bill));
@@ -457,7 +457,7 @@ namespace AlviNo.A1Client.MainProgram
 
             // Saving also works on a clone, so a failed add or modify leaves fEditItem and its
             // status unchanged.
-            var item = fEditItem == null ? new Bill() : (Bill)fEditItem.DeepClone();
+            var item = fEditItem == null ? new Bill() : fEditItem.DeepClone();
             item.BillDate = this.date_BillDate.DateTime;
             item.ReceiverBusinessPartnerID = lk_ReceiverBusinessPartner.EditValueToString();
             item.JournalAccountType = lk_JournalAccountType.EditValueToString();
