@@ -292,17 +292,17 @@ namespace AlviNo.A1Client.MainProgram
                 var list_branchTobranchCalc = ModelBase<List<Task>>.DeepClone(list_task);
                 list_branchTobranchCalc.OrderBy(x => x.Order.ChargeableWeightForTon);
                 var TotalDriverFee = bindingTrip.TotalDriverFee;
-                var _ChargeableWeightForTon = list_branchTobranchCalc.Sum(x => x.Order.ChargeableWeightForTon);
-                var TurnovefDriverFee = 0.00M;
+                var totalWeightTon = list_branchTobranchCalc.Sum(x => x.Order.ChargeableWeightForTon);
+                var sharedDriverFee = 0.00M;
                 var c = list_branchTobranchCalc.Count;
                 for (int i = 0; i < c; i++)
                 {
-                    decimal number = 0;
+                    decimal share = 0;
                     decimal weighted = list_branchTobranchCalc[i].Order.ChargeableWeightForTon;
                     // A single task gets the whole total, without any division.
                     if (c == 1)
                     {
-                        number = TotalDriverFee;
+                        share = TotalDriverFee;
                     }
                     else
                     {
@@ -313,10 +313,10 @@ namespace AlviNo.A1Client.MainProgram
                             // 100 and three equal weights, the first two get 33.33 each and the
                             // last gets 100 - 66.66 = 33.34. If the earlier rounded shares exceed
                             // the total, the last share is held at 0.
-                            number = TotalDriverFee - TurnovefDriverFee;
-                            if (number < 0)
+                            share = TotalDriverFee - sharedDriverFee;
+                            if (share < 0)
                             {
-                                number = 0;
+                                share = 0;
                             }
                         }
                         else
@@ -324,12 +324,12 @@ namespace AlviNo.A1Client.MainProgram
                             // Share is this task's weight over the summed weight, times the total,
                             // rounded to 2 places. The rounded amount is added to the running sum
                             // used by the last task.
-                            number = Math.Round((weighted / _ChargeableWeightForTon) * TotalDriverFee, 2);
-                            TurnovefDriverFee = TurnovefDriverFee + number;
+                            share = Math.Round((weighted / totalWeightTon) * TotalDriverFee, 2);
+                            sharedDriverFee = sharedDriverFee + share;
                         }
                     }
                     var task = list_task.First(x => x.ID.Equals(list_branchTobranchCalc[i].ID));
-                    task.DriverFee = number;
+                    task.DriverFee = share;
                 }
             }
         }
@@ -343,16 +343,16 @@ namespace AlviNo.A1Client.MainProgram
                 var list_branchTobranchCalc = ModelBase<List<Task>>.DeepClone(list_hasSelectBranchToBranchTask);
                 list_branchTobranchCalc.OrderBy(x => x.CarriageFee);
                 var TotalDriverFee = bindingTrip.TotalDriverFee;
-                var CarriageFee = list_branchTobranchCalc.Sum(x => x.CarriageFee);
-                var TurnovefDriverFee = 0.00M;
+                var totalCarriageFee = list_branchTobranchCalc.Sum(x => x.CarriageFee);
+                var sharedDriverFee = 0.00M;
                 var c = list_branchTobranchCalc.Count;
                 for (int i = 0; i < c; i++)
                 {
-                    decimal number = 0;
+                    decimal share = 0;
                     decimal carriageFee = list_branchTobranchCalc[i].CarriageFee;
                     if (c == 1)
                     {
-                        number = TotalDriverFee;
+                        share = TotalDriverFee;
                     }
                     else
                     {
@@ -360,22 +360,22 @@ namespace AlviNo.A1Client.MainProgram
                         {
                             // The last task takes the remainder here too, so the shares add up to
                             // the total. It never goes below 0.
-                            number = TotalDriverFee - TurnovefDriverFee;
-                            if (number < 0)
+                            share = TotalDriverFee - sharedDriverFee;
+                            if (share < 0)
                             {
-                                number = 0;
+                                share = 0;
                             }
                         }
                         else
                         {
                             // Same split as by weight, but by the task's CarriageFee over the
                             // summed CarriageFee.
-                            number = Math.Round((carriageFee / CarriageFee) * TotalDriverFee, 2);
-                            TurnovefDriverFee = TurnovefDriverFee + number;
+                            share = Math.Round((carriageFee / totalCarriageFee) * TotalDriverFee, 2);
+                            sharedDriverFee = sharedDriverFee + share;
                         }
                     }
                     var task = list_hasSelectBranchToBranchTask.First(x => x.ID.Equals(list_branchTobranchCalc[i].ID));
-                    task.DriverFee = number;
+                    task.DriverFee = share;
                 }
             }
         }
