@@ -186,11 +186,11 @@ namespace AlviNo.A1Client.MainProgram
         /// 清除任务上的一些设置
         /// </summary>
         /// <param name="model"></param>
-        /// <param name="isCearFourFee">是否清除四项费用</param>
-        private void ClearTaskSetting(Task model , bool isCearFourFee)
+        /// <param name="isClearFourFee">是否清除四项费用</param>
+        private void ClearTaskSetting(Task model , bool isClearFourFee)
         {
             // Driver fee, every behalf flag and the next branch are always reset. The four fees
-            // below are reset only when isCearFourFee is true.
+            // below are reset only when isClearFourFee is true.
             model.IsChecked = false;
             model.DriverFee = 0;
             model.IsBehalf = false;
@@ -202,9 +202,9 @@ namespace AlviNo.A1Client.MainProgram
             model.IsBehalfItemDeliveryFee = false;
             model.NextBranchID = null;
             //如果清空四项费用
-            if (isCearFourFee)
+            if (isClearFourFee)
             {
-                // These four fields are the fees isCearFourFee refers to.
+                // These four fields are the fees isClearFourFee refers to.
                 model.DeliveryFee = 0;
                 model.LandingFee = 0;
                 model.ShortFee = 0;

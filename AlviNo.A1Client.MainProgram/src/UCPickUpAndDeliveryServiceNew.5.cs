@@ -319,10 +319,10 @@ namespace AlviNo.A1Client.MainProgram {
         }
         /// <summary>
         /// This resets the tick, driver fee, all behalf flags and the next branch and company. The
-        /// delivery, landing, short and transfer fees are zeroed only when isCearFourFee is true.
+        /// delivery, landing, short and transfer fees are zeroed only when isClearFourFee is true.
         /// Collection tasks pass false and keep those four fees.
         /// </summary>
-        private static void ClearTaskSetting(Task model, bool isCearFourFee) {
+        private static void ClearTaskSetting(Task model, bool isClearFourFee) {
             model.IsChecked = false;
             model.DriverFee = 0;
             model.IsBehalf = false;
@@ -334,7 +334,7 @@ namespace AlviNo.A1Client.MainProgram {
             model.IsBehalfItemDeliveryFee = false;
             model.NextBranchID = null;
             model.NextCompanyID = null;
-            if (isCearFourFee) {
+            if (isClearFourFee) {
                 model.DeliveryFee = 0;
                 model.LandingFee = 0;
                 model.ShortFee = 0;
