@@ -665,8 +665,7 @@ namespace AlviNo.A1Client.MainProgram
         /// <returns></returns>
         private bool ValidateTripTask()
         {
-            bool isOk = true;
-            return isOk;
+            return true;
         }
         #endregion 趟次校验
 

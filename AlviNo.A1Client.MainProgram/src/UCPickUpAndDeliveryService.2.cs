@@ -158,10 +158,9 @@ namespace AlviNo.A1Client.MainProgram
                         if (list_hasSelectBranchToBranchTask.Exists(x => x.ID.Equals(model.ID)) || list_hasSelectDeliverTask.Exists(x => x.ID.Equals(model.ID)))
                         {
                             var task = list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.ID.Equals(model.ID)) ?? list_hasSelectDeliverTask.FirstOrDefault(x => x.ID.Equals(model.ID));
-                            decimal driverFee = task.DriverFee;
                             // The fee comes from the selected copy, so an amount already entered
                             // on the trip is carried across.
-                            model.DriverFee = driverFee;
+                            model.DriverFee = task.DriverFee;
                             // Rows are only flagged inside ForEach and dropped by RemoveAll
                             // afterwards, so the list is not changed while ForEach walks it.
                             model.IsChecked = true;
@@ -211,8 +210,7 @@ namespace AlviNo.A1Client.MainProgram
                         if (list_hasSelectCollectTask.Exists(x => x.ID.Equals(model.ID)))
                         {
                             var task = list_hasSelectCollectTask.FirstOrDefault(x => x.ID.Equals(model.ID));
-                            decimal driverFee = task.DriverFee;
-                            model.DriverFee = driverFee;
+                            model.DriverFee = task.DriverFee;
                             model.IsChecked = true;
                         }
                     });
@@ -249,8 +247,7 @@ namespace AlviNo.A1Client.MainProgram
                         if (list_hasSelectDeliverTask.Exists(x => x.ID.Equals(model.ID)) || list_hasSelectBranchToBranchTask.Exists(x => x.ID.Equals(model.ID)))
                         {
                             var task = list_hasSelectDeliverTask.FirstOrDefault(x => x.ID.Equals(model.ID)) ?? list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.ID.Equals(model.ID));
-                            decimal driverFee = task.DriverFee;
-                            model.DriverFee = driverFee;
+                            model.DriverFee = task.DriverFee;
                             model.IsChecked = true;
                         }
                     });
@@ -287,8 +284,7 @@ namespace AlviNo.A1Client.MainProgram
                     if (list_hasSelectPickupTask.Exists(x => x.ID.Equals(model.ID)))
                     {
                         var task = list_hasSelectPickupTask.FirstOrDefault(x => x.ID.Equals(model.ID));
-                        decimal driverFee = task.DriverFee;
-                        model.DriverFee = driverFee;
+                        model.DriverFee = task.DriverFee;
                         model.IsChecked = true;
                     }
                 });

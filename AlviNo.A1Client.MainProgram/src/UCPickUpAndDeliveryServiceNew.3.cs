@@ -551,8 +551,7 @@ namespace AlviNo.A1Client.MainProgram
                         list_hasSelectDeliverTask.Exists(x => x.ID.Equals(model.ID)))
                     {
                         var task = list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.ID.Equals(model.ID))??list_hasSelectDeliverTask.FirstOrDefault(x => x.ID.Equals(model.ID));
-                        var driverFee = task.DriverFee;
-                        model.DriverFee = driverFee;
+                        model.DriverFee = task.DriverFee;
                         model.IsChecked = true;
                     }
                 });

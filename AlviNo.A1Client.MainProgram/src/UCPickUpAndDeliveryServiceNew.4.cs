@@ -59,9 +59,7 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         // FirstOrDefault cannot return null here because Exists has just matched
                         // the same ID.
-                        decimal driverFee = list_hasSelectCollectTask.FirstOrDefault(x => x.ID.Equals(model.ID)).DriverFee;
-
-                        model.DriverFee = driverFee;
+                        model.DriverFee = list_hasSelectCollectTask.FirstOrDefault(x => x.ID.Equals(model.ID)).DriverFee;
                         model.IsChecked = true;
                     }
                 });
@@ -106,9 +104,7 @@ namespace AlviNo.A1Client.MainProgram
                         // transfer selected list. When it is not on the delivery list, the Exists
                         // check above proves it is on the transfer list, so that FirstOrDefault
                         // cannot be null.
-                        decimal driverFee = list_hasSelectDeliverTask.FirstOrDefault(x => x.ID.Equals(model.ID)) == null ? list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.ID.Equals(model.ID)).DriverFee : list_hasSelectDeliverTask.FirstOrDefault(x => x.ID.Equals(model.ID)).DriverFee;
-
-                        model.DriverFee = driverFee;
+                        model.DriverFee = list_hasSelectDeliverTask.FirstOrDefault(x => x.ID.Equals(model.ID)) == null ? list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.ID.Equals(model.ID)).DriverFee : list_hasSelectDeliverTask.FirstOrDefault(x => x.ID.Equals(model.ID)).DriverFee;
                         model.IsChecked = true;
                     }
                 });
@@ -151,9 +147,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     if (list_hasSelectPickupTask.Exists(x => x.ID.Equals(model.ID)))
                     {
-                        decimal driverFee = list_hasSelectPickupTask.FirstOrDefault(x => x.ID.Equals(model.ID)).DriverFee;
-
-                        model.DriverFee = driverFee;
+                        model.DriverFee = list_hasSelectPickupTask.FirstOrDefault(x => x.ID.Equals(model.ID)).DriverFee;
                         model.IsChecked = true;
                     }
                 });
