@@ -1054,7 +1054,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 // The discount is a percentage of the verification amount, rounded to two
                 // decimals. For example, paying 90 against 120 gives 75.00.
-                txt_Discount.EditValue = Decimal.Round((Convert.ToDecimal(txt_ThisTimeAmount.EditValueToDecimal(new decimal(0))) / txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0))) * 100, 2); //保留两位小数
+                txt_Discount.EditValue = Decimal.Round((txt_ThisTimeAmount.EditValueToDecimal(new decimal(0)) / txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0))) * 100, 2); //保留两位小数
             }
             else
             {
@@ -1080,7 +1080,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 // For example, 200 verified at 95 gives a payment of 190.00, rounded to two
                 // decimals.
-                txt_ThisTimeAmount.EditValue = Decimal.Round((Convert.ToDecimal(txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0))) * txt_Discount.EditValueToDecimal(new decimal(0))) / 100, 2); //保留两位小数
+                txt_ThisTimeAmount.EditValue = Decimal.Round((txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0)) * txt_Discount.EditValueToDecimal(new decimal(0))) / 100, 2); //保留两位小数
             }
             else
             {
