@@ -309,12 +309,12 @@ namespace AlviNo.A1Client.MainProgram
 
                         fEditDetailsList.Add(newDetails);
 
-                        decimal thisTimeVerificationAmount = new decimal(0);
+                        decimal thisTimeVerificationAmount = 0m;
 
                         // New rows add to the existing header total instead of replacing it,
                         // because earlier rows stay in the list. The payment is reset to the full
                         // verification amount.
-                        thisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0));
+                        thisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(0m);
                         thisTimeVerificationAmount += newDetails.ThisTimeVerificationAmount;
 
                         txt_ThisTimeVerificationAmount.EditValue = thisTimeVerificationAmount;
@@ -326,9 +326,9 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         #region mutil select
 
-                        decimal thisTimeVerificationAmount = new decimal(0);
+                        decimal thisTimeVerificationAmount = 0m;
 
-                        thisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0));
+                        thisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(0m);
 
                         foreach (JournalAccount ja in item.ListJournalAccount)
                         {
@@ -530,13 +530,13 @@ namespace AlviNo.A1Client.MainProgram
                 return false;
             }
 
-            if (txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0)) == new decimal(0))
+            if (txt_ThisTimeVerificationAmount.EditValueToDecimal(0m) == 0m)
             {
                 MessageBase.Current.Info("本次核销金额不能为0！");
                 return false;
             }
 
-            if (txt_ThisTimeAmount.EditValueToDecimal(new decimal(0)) == new decimal(0))
+            if (txt_ThisTimeAmount.EditValueToDecimal(0m) == 0m)
             {
                 MessageBase.Current.Info("本次付款金额不能为0！");
                 return false;
@@ -544,20 +544,20 @@ namespace AlviNo.A1Client.MainProgram
 
             // The header verification amount must equal the sum of the rows. This can drift when
             // rows are edited, which is why it is rechecked here.
-            if (txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0)) != fEditDetailsList.Sum(x => x.ThisTimeVerificationAmount))
+            if (txt_ThisTimeVerificationAmount.EditValueToDecimal(0m) != fEditDetailsList.Sum(x => x.ThisTimeVerificationAmount))
             {
                 MessageBase.Current.Info("本次核销金额不等于明细中本次核销合计！");
                 return false;
             }
 
-            if (txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0)) > fEditDetailsList.Sum(x => x.UnVerificationAmount))
+            if (txt_ThisTimeVerificationAmount.EditValueToDecimal(0m) > fEditDetailsList.Sum(x => x.UnVerificationAmount))
             {
                 MessageBase.Current.Info("本次核销金额不能大于未核销金额！");
                 return false;
             }
 
             // The payment may be lower than the verification amount (a discount) but never higher.
-            if (txt_ThisTimeAmount.EditValueToDecimal(new decimal(0)) > txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0)))
+            if (txt_ThisTimeAmount.EditValueToDecimal(0m) > txt_ThisTimeVerificationAmount.EditValueToDecimal(0m))
             {
                 MessageBase.Current.Info("本次收款金额不能大于本次核销金额！");
                 return false;
@@ -571,11 +571,11 @@ namespace AlviNo.A1Client.MainProgram
 
             item.BillDate = date_BillDate.DateTime;
             item.ReceiverBusinessPartnerID = lk_BusinessPartner.EditValueToString();
-            item.ThisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0));
+            item.ThisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(0m);
             item.SettlementType = rg_SettlementType.EditValueToString();
             item.SettlementNum = txt_SettlementNum.EditValueToString();
-            item.ThisTimeAmount = txt_ThisTimeAmount.EditValueToDecimal(new decimal(0));
-            item.Discount = txt_Discount.EditValueToDecimal(new decimal(0));
+            item.ThisTimeAmount = txt_ThisTimeAmount.EditValueToDecimal(0m);
+            item.Discount = txt_Discount.EditValueToDecimal(0m);
             item.Operator = lk_Operator.EditValueToString();
 
             item.Summary = cbe_Summary.EditValueToString();
@@ -893,9 +893,9 @@ namespace AlviNo.A1Client.MainProgram
                     if (e.Value != null)
                     {
                         // A zero row amount leaves the header totals unchanged.
-                        if (item.ThisTimeVerificationAmount > new decimal(0))
+                        if (item.ThisTimeVerificationAmount > 0m)
                         {
-                            decimal thisTimeVerificationAmount = new decimal(0);
+                            decimal thisTimeVerificationAmount = 0m;
 
                             // With several rows the header becomes their sum, and the discount
                             // resets to 100.
@@ -920,7 +920,7 @@ namespace AlviNo.A1Client.MainProgram
                     }
                     else
                     {
-                        item.ThisTimeVerificationAmount = new decimal(0);
+                        item.ThisTimeVerificationAmount = 0m;
                         txt_ThisTimeVerificationAmount.EditValue = 0;
                         txt_ThisTimeAmount.EditValue = 0;
                         txt_Discount.EditValue = 100;
@@ -993,7 +993,7 @@ namespace AlviNo.A1Client.MainProgram
                     gv_Details.RefreshData();
 
                     txt_ThisTimeVerificationAmount.EditValue = fEditDetailsList.Sum(x => x.ThisTimeVerificationAmount);
-                    txt_ThisTimeAmount.EditValue = txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0));
+                    txt_ThisTimeAmount.EditValue = txt_ThisTimeVerificationAmount.EditValueToDecimal(0m);
                     txt_Discount.EditValue = 100;
 
                     DisabledLinkage = false;
@@ -1050,11 +1050,11 @@ namespace AlviNo.A1Client.MainProgram
 
             // With no verification amount there is nothing to divide by, so the discount falls
             // back to 100.
-            if (txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0)) != new decimal(0))
+            if (txt_ThisTimeVerificationAmount.EditValueToDecimal(0m) != 0m)
             {
                 // The discount is a percentage of the verification amount, rounded to two
                 // decimals. For example, paying 90 against 120 gives 75.00.
-                txt_Discount.EditValue = Decimal.Round((txt_ThisTimeAmount.EditValueToDecimal(new decimal(0)) / txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0))) * 100, 2); //保留两位小数
+                txt_Discount.EditValue = Decimal.Round((txt_ThisTimeAmount.EditValueToDecimal(0m) / txt_ThisTimeVerificationAmount.EditValueToDecimal(0m)) * 100, 2); //保留两位小数
             }
             else
             {
@@ -1076,15 +1076,15 @@ namespace AlviNo.A1Client.MainProgram
             DisabledLinkage = true;
 
             // A discount of 0 is treated as no discount, so the full verification amount is paid.
-            if (txt_Discount.EditValueToDecimal(new decimal(0)) != new decimal(0))
+            if (txt_Discount.EditValueToDecimal(0m) != 0m)
             {
                 // For example, 200 verified at 95 gives a payment of 190.00, rounded to two
                 // decimals.
-                txt_ThisTimeAmount.EditValue = Decimal.Round((txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0)) * txt_Discount.EditValueToDecimal(new decimal(0))) / 100, 2); //保留两位小数
+                txt_ThisTimeAmount.EditValue = Decimal.Round((txt_ThisTimeVerificationAmount.EditValueToDecimal(0m) * txt_Discount.EditValueToDecimal(0m)) / 100, 2); //保留两位小数
             }
             else
             {
-                txt_ThisTimeAmount.EditValue = txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0));
+                txt_ThisTimeAmount.EditValue = txt_ThisTimeVerificationAmount.EditValueToDecimal(0m);
             }
 
             DisabledLinkage = false;
@@ -1101,9 +1101,9 @@ namespace AlviNo.A1Client.MainProgram
             // EditValueChanged handlers and looping back here.
             DisabledLinkage = true;
 
-            decimal thisTimeVerificationAmount = new decimal(0);
+            decimal thisTimeVerificationAmount = 0m;
 
-            thisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0));
+            thisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(0m);
 
             // The linkage flag is already set here, so this assignment does not trigger the
             // discount recalculation. The payment amount is reset to the full verification amount.
@@ -1115,7 +1115,7 @@ namespace AlviNo.A1Client.MainProgram
             // to 0.
             foreach (BillDetails item in fEditDetailsList)
             {
-                if (thisTimeVerificationAmount != new decimal(0))
+                if (thisTimeVerificationAmount != 0m)
                 {
                     if (thisTimeVerificationAmount > item.UnVerificationAmount)
                     {
@@ -1125,12 +1125,12 @@ namespace AlviNo.A1Client.MainProgram
                     else
                     {
                         item.ThisTimeVerificationAmount = thisTimeVerificationAmount;
-                        thisTimeVerificationAmount = new decimal(0);
+                        thisTimeVerificationAmount = 0m;
                     }
                 }
                 else
                 {
-                    item.ThisTimeVerificationAmount = new decimal(0);
+                    item.ThisTimeVerificationAmount = 0m;
                 }
             }
 
