@@ -130,15 +130,15 @@ namespace AlviNo.A1Client.MainProgram
                 // selection is read.
                 gv_Details.CloseEditor();
 
-                var success = fEditList.Where(p => p.IsChecked).ToList();
-                if (success.Count <= 0)
+                var checkedOrders = fEditList.Where(p => p.IsChecked).ToList();
+                if (checkedOrders.Count <= 0)
                 {
                     MessageBase.Current.Info("请选择运单！");
                     return;
                 }
 
                 string error = "";
-                foreach (Order item in success)
+                foreach (Order item in checkedOrders)
                 {
                     // Both checks append to one message, so a single prompt lists every offending
                     // waybill. Nothing is sent unless all selected rows pass.
@@ -161,7 +161,7 @@ namespace AlviNo.A1Client.MainProgram
                 // The confirm dialog receives the checked snapshot and performs the collection
                 // itself. Rows are removed only when it reports IsSuccess.
                 var form = new UCPayCashConfirm();
-                form.EditOrderList = success;
+                form.EditOrderList = checkedOrders;
                 form.Text = "现付收银";
                 form.IsSingle = false;
 
@@ -173,7 +173,7 @@ namespace AlviNo.A1Client.MainProgram
                     // ones passed to the dialog.
                     fEditList.RemoveAll(x => x.IsChecked);
 
-                    success.Clear();
+                    checkedOrders.Clear();
                     txt_TotalAmount.EditValue = null;
 
                     UpdateDataSource();
@@ -194,15 +194,15 @@ namespace AlviNo.A1Client.MainProgram
             {
                 gv_Details.CloseEditor();
 
-                var success = fEditList.Where(p => p.IsChecked).ToList();
-                if (success.Count <= 0)
+                var checkedOrders = fEditList.Where(p => p.IsChecked).ToList();
+                if (checkedOrders.Count <= 0)
                 {
                     MessageBase.Current.Info("请选择运单！");
                     return;
                 }
 
                 string error = "";
-                foreach (Order item in success)
+                foreach (Order item in checkedOrders)
                 {
                     // Revoking is the mirror of settling: rows must already be collected and their
                     // fees must not be under adjustment.
@@ -231,13 +231,13 @@ namespace AlviNo.A1Client.MainProgram
 
                 Run(new[] {
                     "撤销收银中.", "撤销收银中..", "撤销收银中..."
-                }, () => AppService.Invoke(AppService.FinanceService, p => p.CancelPayCashBatchSettlement(success)), "撤销收银成功！", "撤销收银失败！");
+                }, () => AppService.Invoke(AppService.FinanceService, p => p.CancelPayCashBatchSettlement(checkedOrders)), "撤销收银成功！", "撤销收银失败！");
 
                 if (AppProgram.IsFinished)
                 {
                     fEditList.RemoveAll(x => x.IsChecked);
 
-                    success.Clear();
+                    checkedOrders.Clear();
                     txt_TotalAmount.EditValue = null;
 
                     UpdateDataSource();
