@@ -279,8 +279,8 @@ namespace AlviNo.A1Client.MainProgram
                 IsOpenMode = false;
                 // The warehouse and entry clerk are read before Reset clears them, so that "新增"
                 // keeps them for the next order typed by the same clerk.
-                var tWarehouseItemsValue = tlk_WarehouseID.EditValueToString();
-                var tInEmployeeID = lk_InEmployeeID.EditValueToString();
+                var keptWarehouseID = tlk_WarehouseID.EditValueToString();
+                var keptInEmployeeID = lk_InEmployeeID.EditValueToString();
                 Reset();
                 ChangeReadOnlyProperty(false);
                 // When the previous order came from a search, the new order starts blank instead
@@ -288,8 +288,8 @@ namespace AlviNo.A1Client.MainProgram
                 // carries them over again.
                 if (!fEditSearch)
                 {
-                    tlk_WarehouseID.EditValue = tWarehouseItemsValue;
-                    lk_InEmployeeID.EditValue = tInEmployeeID;
+                    tlk_WarehouseID.EditValue = keptWarehouseID;
+                    lk_InEmployeeID.EditValue = keptInEmployeeID;
                 }
                 fEditSearch = false;
                 UpdateButtons();
