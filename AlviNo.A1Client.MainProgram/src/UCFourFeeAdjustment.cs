@@ -358,15 +358,15 @@ namespace AlviNo.A1Client.MainProgram
             whereBuilder.Append(dbwhereGroup);
             // Status and category are fixed here rather than read from ccbe_status and
             // ccbe_taskType, and 短驳 is not among the categories.
-            DBWhereList dbwhereList = DBWhereList.Create(DFTask.Status, true);
-            dbwhereList.Items.Add("在途");
-            dbwhereList.Items.Add("结束");
-            whereBuilder.Append(dbwhereList);
-            DBWhereList dbwhereList2 = DBWhereList.Create(DFTask.TripCategory, true);
-            dbwhereList2.Items.Add("长途");
-            dbwhereList2.Items.Add("集货");
-            dbwhereList2.Items.Add("转货");
-            whereBuilder.Append(dbwhereList2);
+            DBWhereList statusList = DBWhereList.Create(DFTask.Status, true);
+            statusList.Items.Add("在途");
+            statusList.Items.Add("结束");
+            whereBuilder.Append(statusList);
+            DBWhereList categoryList = DBWhereList.Create(DFTask.TripCategory, true);
+            categoryList.Items.Add("长途");
+            categoryList.Items.Add("集货");
+            categoryList.Items.Add("转货");
+            whereBuilder.Append(categoryList);
             whereBuilder.Append(DFTask.FeeConfirmStatus, this.rg_FeeConfirmStatus);
             if (!string.IsNullOrEmpty(this.txt_TripID.Text.Trim()))
             {
