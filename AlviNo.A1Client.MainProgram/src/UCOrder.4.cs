@@ -21,7 +21,7 @@ namespace AlviNo.A1Client.MainProgram
         #region UCOrder.Fill()
 
         /// <summary>
-        /// Copies fEditItem into the form controls. When isEdit is true, sender details, prices,
+        /// Copies fEditItem into the form controls. When isMasked is true, sender details, prices,
         /// fees and partner data are blanked instead of shown. Receiver, cargo quantities, COD
         /// amount and arrive fee are always shown.
         /// </summary>
@@ -32,22 +32,22 @@ namespace AlviNo.A1Client.MainProgram
             DisabledChanged = true;
 
             // userinfo
-            bool isEdit = false;
+            bool isMasked = false;
             // The first grade value masks for everyone of that grade, regardless of company or
             // branch.
             if (AppOnline.Current.OnlineEmployee.Value.Grade == "平台") {
-                isEdit = true;
+                isMasked = true;
             } else if (AppOnline.Current.OnlineEmployee.Value.Grade == "公司") {
                 if (fEditItem.BeginCompanyID != AppOnline.Current.OnlineEmployee.Value.CompanyID) {
-                    isEdit = true;
+                    isMasked = true;
                 }
             } else if (AppOnline.Current.OnlineEmployee.Value.Grade == "网点") {
                 if (fEditItem.BeginBranchID != AppOnline.Current.OnlineEmployee.Value.BranchID) {
-                    isEdit = true;
+                    isMasked = true;
                 }
             } else {
                 // Any grade not matched above masks the data.
-                isEdit = true;
+                isMasked = true;
             }
 
             lbl_Status.Text = fEditItem.Status;
@@ -59,14 +59,14 @@ namespace AlviNo.A1Client.MainProgram
 
             // The (string) cast gives the conditional a type; a bare null on one side would not
             // compile against a string.
-            txt_SenderName.EditValue = isEdit ? (string)null : fEditItem.SenderName;
-            txt_SenderTel.EditValue = isEdit ? (string)null : fEditItem.SenderTel;
-            txt_SenderMobile.EditValue = isEdit ? (string)null : fEditItem.SenderMobile;
-            lk_SenderRegionID.EditValue = isEdit ? null : fEditItem.SenderRegionID;
+            txt_SenderName.EditValue = isMasked ? (string)null : fEditItem.SenderName;
+            txt_SenderTel.EditValue = isMasked ? (string)null : fEditItem.SenderTel;
+            txt_SenderMobile.EditValue = isMasked ? (string)null : fEditItem.SenderMobile;
+            lk_SenderRegionID.EditValue = isMasked ? null : fEditItem.SenderRegionID;
             // NullText shows the stored region name while the lookup's list may not hold this ID;
             // masking blanks the name too.
-            lk_SenderRegionID.Properties.NullText = isEdit ? (string)null : fEditItem.SenderRegionFullName;
-            txt_SenderStreet.EditValue = isEdit ? (string)null : fEditItem.SenderStreet;
+            lk_SenderRegionID.Properties.NullText = isMasked ? (string)null : fEditItem.SenderRegionFullName;
+            txt_SenderStreet.EditValue = isMasked ? (string)null : fEditItem.SenderStreet;
 
             txt_ReceiverName.EditValue = fEditItem.ReceiverName;
             txt_ReceiverTel.EditValue = fEditItem.ReceiverTel;
@@ -117,11 +117,11 @@ namespace AlviNo.A1Client.MainProgram
                     // ToNullable is used on numeric values so the editors get null rather than a
                     // number.
                     txt_Cargo1Piece.EditValue =  fEditItem.OrderCargoList[i].Piece.ToNullable();
-                    txt_Cargo1PriceForPiece.EditValue = isEdit ? null : fEditItem.OrderCargoList[i].PriceForPiece.ToNullable();
+                    txt_Cargo1PriceForPiece.EditValue = isMasked ? null : fEditItem.OrderCargoList[i].PriceForPiece.ToNullable();
                     txt_Cargo1Weight.EditValue =  fEditItem.OrderCargoList[i].Weight.ToNullable();
-                    txt_Cargo1PriceForWeight.EditValue = isEdit ? null : fEditItem.OrderCargoList[i].PriceForWeight.ToNullable();
+                    txt_Cargo1PriceForWeight.EditValue = isMasked ? null : fEditItem.OrderCargoList[i].PriceForWeight.ToNullable();
                     txt_Cargo1Volume.EditValue =  fEditItem.OrderCargoList[i].Volume.ToNullable();
-                    txt_Cargo1PriceForVolume.EditValue = isEdit ? null : fEditItem.OrderCargoList[i].PriceForVolume.ToNullable();
+                    txt_Cargo1PriceForVolume.EditValue = isMasked ? null : fEditItem.OrderCargoList[i].PriceForVolume.ToNullable();
                 }
             }
 
@@ -133,11 +133,11 @@ namespace AlviNo.A1Client.MainProgram
                     txt_Cargo2Package.EditValue =  fEditItem.OrderCargoList[i].Package;
                     txt_Cargo2SizeType.EditValue =  fEditItem.OrderCargoList[i].SizeType;
                     txt_Cargo2Piece.EditValue =  fEditItem.OrderCargoList[i].Piece.ToNullable();
-                    txt_Cargo2PriceForPiece.EditValue = isEdit ? null : fEditItem.OrderCargoList[i].PriceForPiece.ToNullable();
+                    txt_Cargo2PriceForPiece.EditValue = isMasked ? null : fEditItem.OrderCargoList[i].PriceForPiece.ToNullable();
                     txt_Cargo2Weight.EditValue =  fEditItem.OrderCargoList[i].Weight.ToNullable();
-                    txt_Cargo2PriceForWeight.EditValue = isEdit ? null : fEditItem.OrderCargoList[i].PriceForWeight.ToNullable();
+                    txt_Cargo2PriceForWeight.EditValue = isMasked ? null : fEditItem.OrderCargoList[i].PriceForWeight.ToNullable();
                     txt_Cargo2Volume.EditValue =  fEditItem.OrderCargoList[i].Volume.ToNullable();
-                    txt_Cargo2PriceForVolume.EditValue = isEdit ? null : fEditItem.OrderCargoList[i].PriceForVolume.ToNullable();
+                    txt_Cargo2PriceForVolume.EditValue = isMasked ? null : fEditItem.OrderCargoList[i].PriceForVolume.ToNullable();
                 }
             }
 
@@ -147,51 +147,51 @@ namespace AlviNo.A1Client.MainProgram
                 MessageBase.Current.Warn(string.Format("当前页面只支持 2 行货物信息，\r\n而实际有 {0} 行货物信息！", fEditItem.OrderCargoList.Count));
             }
 
-            txt_FreightFee.EditValue = isEdit ? null : fEditItem.FreightFee.ToNullable();
-            txt_GetCargoFee.EditValue = isEdit ? null : fEditItem.GetCargoFee.ToNullable();
-            txt_DeliveryFee.EditValue = isEdit ? null : fEditItem.DeliveryFee.ToNullable();
-            txt_StevedoreFee.EditValue = isEdit ? null : fEditItem.StevedoreFee.ToNullable();
-            txt_SMSFee.EditValue = isEdit ? null : fEditItem.SMSFee.ToNullable();
-            txt_OtherFee.EditValue = isEdit ? null : fEditItem.OtherFee.ToNullable();
+            txt_FreightFee.EditValue = isMasked ? null : fEditItem.FreightFee.ToNullable();
+            txt_GetCargoFee.EditValue = isMasked ? null : fEditItem.GetCargoFee.ToNullable();
+            txt_DeliveryFee.EditValue = isMasked ? null : fEditItem.DeliveryFee.ToNullable();
+            txt_StevedoreFee.EditValue = isMasked ? null : fEditItem.StevedoreFee.ToNullable();
+            txt_SMSFee.EditValue = isMasked ? null : fEditItem.SMSFee.ToNullable();
+            txt_OtherFee.EditValue = isMasked ? null : fEditItem.OtherFee.ToNullable();
 
-            // The COD amount and return details are shown even when isEdit is true; only the COD
+            // The COD amount and return details are shown even when isMasked is true; only the COD
             // fee is masked.
             txt_CODAmount.EditValue = fEditItem.CODAmount.ToNullable();
             pc_COD.ReturnMode = fEditItem.CODReturnMode;
             pc_COD.BankName = fEditItem.CODBankName;
             pc_COD.BankAccount = fEditItem.CODBankAccount;
             pc_COD.BankUserName = fEditItem.CODBankUserName;
-            txt_CODFee.EditValue = isEdit ? null : fEditItem.CODFee.ToNullable();
+            txt_CODFee.EditValue = isMasked ? null : fEditItem.CODFee.ToNullable();
 
-            txt_InsuredDeclaredValue.EditValue = isEdit ? null : fEditItem.InsuredDeclaredValue.ToNullable();
-            txt_InsuredFee.EditValue = isEdit ? null : fEditItem.InsuredFee.ToNullable();
-            txt_ReimburseFee.EditValue = isEdit ? null : fEditItem.ReimburseFee.ToNullable();
-            lk_ReimburseExternalBranchID.EditValue = isEdit ? null : fEditItem.ReimburseExternalBranchID;
-            lk_ReimburseExternalBranchID.Properties.NullText = isEdit ? null : fEditItem.ReimburseExternalBranchName;
-            txt_BranchBusinessFee.EditValue = isEdit ? null : fEditItem.BranchBusinessFee.ToNullable();
-            lk_BusinessBranchID.EditValue = isEdit ? null : fEditItem.BusinessBranchID;
-            lk_BusinessBranchID.Properties.NullText = isEdit ? null : fEditItem.BusinessBranchName;
+            txt_InsuredDeclaredValue.EditValue = isMasked ? null : fEditItem.InsuredDeclaredValue.ToNullable();
+            txt_InsuredFee.EditValue = isMasked ? null : fEditItem.InsuredFee.ToNullable();
+            txt_ReimburseFee.EditValue = isMasked ? null : fEditItem.ReimburseFee.ToNullable();
+            lk_ReimburseExternalBranchID.EditValue = isMasked ? null : fEditItem.ReimburseExternalBranchID;
+            lk_ReimburseExternalBranchID.Properties.NullText = isMasked ? null : fEditItem.ReimburseExternalBranchName;
+            txt_BranchBusinessFee.EditValue = isMasked ? null : fEditItem.BranchBusinessFee.ToNullable();
+            lk_BusinessBranchID.EditValue = isMasked ? null : fEditItem.BusinessBranchID;
+            lk_BusinessBranchID.Properties.NullText = isMasked ? null : fEditItem.BusinessBranchName;
 
-            txt_RebateAmount.EditValue = isEdit ? null : fEditItem.RebateAmount.ToNullable();
-            txt_RebateReceiver.EditValue = isEdit ? null : fEditItem.RebateReceiver;
+            txt_RebateAmount.EditValue = isMasked ? null : fEditItem.RebateAmount.ToNullable();
+            txt_RebateReceiver.EditValue = isMasked ? null : fEditItem.RebateReceiver;
 
             // Linkage is suspended while the payment fees are set so their dependent recalculation
             // does not run on loaded values.
             DisabledLinkage = true;
-            txt_PayCashFee.EditValue = isEdit ? null : fEditItem.PayCashFee.ToNullable();
+            txt_PayCashFee.EditValue = isMasked ? null : fEditItem.PayCashFee.ToNullable();
             // The arrive fee is never masked, unlike the other fees in this group.
             txt_ArriveFee.EditValue = fEditItem.ArriveFee.ToNullable();
-            txt_ContractFee.EditValue = isEdit ? null : fEditItem.ContractFee.ToNullable();
-            txt_DeductionFee.EditValue = isEdit ? null : fEditItem.DeductionFee.ToNullable();
+            txt_ContractFee.EditValue = isMasked ? null : fEditItem.ContractFee.ToNullable();
+            txt_DeductionFee.EditValue = isMasked ? null : fEditItem.DeductionFee.ToNullable();
             DisabledLinkage = false;
 
             // Suspended again so selecting the contract customer does not trigger linked updates;
             // the partner label is set separately after.
             DisabledLinkage = true;
-            lk_ContractCustomerID.EditValue = isEdit ? null : fEditItem.ContractCustomerID;
-            lk_ContractCustomerID.Properties.NullText = isEdit ? null : fEditItem.ContractCustomerName;
+            lk_ContractCustomerID.EditValue = isMasked ? null : fEditItem.ContractCustomerID;
+            lk_ContractCustomerID.Properties.NullText = isMasked ? null : fEditItem.ContractCustomerName;
             DisabledLinkage = false;
-            lbl_ContractPartnerName.Text = isEdit ? null : fEditItem.ContractPartnerName;
+            lbl_ContractPartnerName.Text = isMasked ? null : fEditItem.ContractPartnerName;
 
             DevExpressUtility.CheckItem(ck_ReceiptType, fEditItem.ReceiptType);
             txt_ReceiptCustom.EditValue = fEditItem.ReceiptCustom;
