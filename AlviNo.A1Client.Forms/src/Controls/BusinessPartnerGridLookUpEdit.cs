@@ -205,12 +205,12 @@ namespace AlviNo.A1Client.Forms.Controls
         }
 
         /// <summary>
-        /// Designer-generated code writes IsOnlineMode only when the category is Company, the only
-        /// case where the CompanyID it sets is used in filtering.
+        /// Designer-generated code writes IsOnlineMode whenever it differs from its default, since
+        /// the CompanyID it sets is used by the Company filter and the other-company filters.
         /// </summary>
         public bool ShouldSerializeIsOnlineMode()
         {
-            return this.fDataSourceCategory == BusinessPartnerDataSourceCategory.Company;
+            return this.fIsOnlineMode != true;
         }
 
         /// <summary>
@@ -436,24 +436,23 @@ namespace AlviNo.A1Client.Forms.Controls
             // 包含其他公司
             if (this.IsContainsOtherCompany == false)
             {
-                // Keeps every non-"公司" row and "公司" rows whose CompanyID differs from this
-                // control's CompanyID. So, as written, it removes the own company's row rather
-                // than other companies; check this before relying on the property name.
+                // Keeps every non-"公司" row and "公司" rows whose CompanyID matches this
+                // control's CompanyID, so other companies are removed.
                 query = query
                     .Where(p =>
                         p.Category != "公司" ||
-                        (p.Category == "公司" && p.CompanyID != this.CompanyID));
+                        (p.Category == "公司" && p.CompanyID == this.CompanyID));
             }
 
             // 包含其他公司的网点
             if (this.IsContainsBranchInOtherCompany == false)
             {
                 // Same shape as the filter above, applied to "网点" rows: rows with this control's
-                // CompanyID are dropped and other companies' branches are kept.
+                // CompanyID are kept and other companies' branches are dropped.
                 query = query
                     .Where(p =>
                         p.Category != "网点" ||
-                        (p.Category == "网点" && p.CompanyID != this.CompanyID));
+                        (p.Category == "网点" && p.CompanyID == this.CompanyID));
             }
 
             // 不包含被禁用的往来单位
