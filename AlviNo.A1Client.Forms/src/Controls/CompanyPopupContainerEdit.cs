@@ -168,9 +168,12 @@ namespace AlviNo.A1Client.Forms.Controls
 
             if (fIsListenChanged)
             {
-                // A new handler is added on every call, so calling this more than once makes
-                // CompanyList_Changed run once per call.
+                // The handler is removed before it is added, so calling this more than once still
+                // makes CompanyList_Changed run only once per change.
+                A1Client.Forms.Schema.AppOnline.Current.CompanyList.Changed -= new EventHandler(CompanyList_Changed);
                 A1Client.Forms.Schema.AppOnline.Current.CompanyList.Changed += new EventHandler(CompanyList_Changed);
+                this.Disposed -= new EventHandler(Edit_Disposed);
+                this.Disposed += new EventHandler(Edit_Disposed);
             }
         }
         /// <summary>
@@ -187,6 +190,11 @@ namespace AlviNo.A1Client.Forms.Controls
         private void GetDataSource()
         {
             fItems = AppOnline.Current.CompanyList.Items;
+        }
+
+        private void Edit_Disposed(object sender, EventArgs e)
+        {
+            AppOnline.Current.CompanyList.Changed -= new EventHandler(CompanyList_Changed);
         }
 
         /// <summary>
