@@ -213,7 +213,7 @@ namespace AlviNo.A1Client.Forms.Controls
             {
                 this.Properties.TreeList.RefreshDataSource();
             }
-            else
+            else if (this.fIsUseCache)
             {
                 this.GetDataSource();
                 this.Properties.DataSource = this.fItems;
@@ -235,6 +235,19 @@ namespace AlviNo.A1Client.Forms.Controls
             {
                 this.EditValue = null;
             }
+        }
+
+        /// <summary>
+        /// 释放资源
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                AppOnline.Current.DepartmentList.Changed -= this.DepartmentList_Changed;
+            }
+            base.Dispose(disposing);
         }
     }
 }
