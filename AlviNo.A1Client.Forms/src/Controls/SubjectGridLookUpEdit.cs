@@ -208,6 +208,8 @@ namespace AlviNo.A1Client.Forms.Controls
             // would otherwise keep the old one.
             base.Properties.DataSource = this.Items;
             base.Properties.View.RefreshData();
+
+            this.Enabled = this.Items != null && this.Items.Count > 0;
         }
         #endregion
 
