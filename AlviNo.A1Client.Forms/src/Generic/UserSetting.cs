@@ -186,9 +186,9 @@ namespace AlviNo.A1Client.Forms.Generic
                 return null;
             }
 
-            // The value is read as InnerXml, so markup stored in it comes back unescaped as it was
+            // The value is read as InnerText, so text stored with "<" or "&" comes back as it was
             // written.
-            return xn.InnerXml;
+            return xn.InnerText;
         }
 
         /// <summary>
@@ -210,9 +210,9 @@ namespace AlviNo.A1Client.Forms.Generic
                 Current.AppendChild(xn);
             }
 
-            // The value is assigned as InnerXml, so text containing "<" or "&" is parsed as markup
-            // and can throw when it is not well formed.
-            xn.InnerXml = value == null ? "" : value;
+            // The value is assigned as InnerText, so text containing "<" or "&" is stored as
+            // literal text.
+            xn.InnerText = value == null ? "" : value;
             return true;
         }
 
@@ -235,7 +235,7 @@ namespace AlviNo.A1Client.Forms.Generic
                 Current.AppendChild(xn);
             }
 
-            xn.InnerXml = value == null ? "" : value.ToString();
+            xn.InnerText = value == null ? "" : value.ToString();
             return true;
         }
 
