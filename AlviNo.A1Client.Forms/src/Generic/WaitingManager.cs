@@ -63,7 +63,7 @@ namespace AlviNo.A1Client.Forms.Generic
         {
             // The description is set before the count changes, so nested callers only update the
             // text of the dialog that is already showing.
-            fForm.SetDescription(description);
+            SetDescription(description);
 
             openCount++;
 
@@ -84,8 +84,8 @@ namespace AlviNo.A1Client.Forms.Generic
         /// </summary>
         public static int Open(Form form, string caption, string description)
         {
-            fForm.SetCaption(caption);
-            fForm.SetDescription(description);
+            SetCaption(caption);
+            SetDescription(description);
 
             openCount++;
 
