@@ -712,9 +712,9 @@ namespace AlviNo.A1Client.Forms
                     else if (child is GridControl)
                     {
                         GridControl gridControl = child as GridControl;
-                        if (gridControl.MainView is GridView)
+                        if (gridControl.MainView is ColumnView)
                         {
-                            GridView gridView = gridControl.MainView as GridView;
+                            ColumnView gridView = gridControl.MainView as ColumnView;
                             gridView.CellValueChanged -=
                                 new CellValueChangedEventHandler(this.ColumnView_CellValueChanged);
                             gridView.RowCountChanged -=
