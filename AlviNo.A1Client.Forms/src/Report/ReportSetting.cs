@@ -154,14 +154,14 @@ namespace AlviNo.A1Client.Forms.Report
                     {
                         if (cell.Summary.Func == SummaryFunc.Count)
                         {
-                            cell.Summary.Running = SummaryRunning.Page;
+                            cell.Summary.Running = SummaryRunning.Report;
                         }
                     }
                     else if (fFooterRegex.IsMatch(cell.Text))
                     {
-                        // In the report footer a bracketed cell is summed per page instead of per
-                        // group.
-                        cell.Summary.Running = SummaryRunning.Page;
+                        // In the report footer a bracketed cell is summed over the whole report
+                        // instead of per group.
+                        cell.Summary.Running = SummaryRunning.Report;
                         cell.DataBindings.Add("Text", null, cell.Text.Substring(1, cell.Text.Length - 2));
                     }
                 }
