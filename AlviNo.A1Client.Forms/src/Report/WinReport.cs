@@ -83,6 +83,11 @@ namespace AlviNo.A1Client.Forms.Report
             // The report is read from the selected tab's Tag, so the Report property is not used
             // for printing.
             XtraReport report = this.xtraTab_report.SelectedTabPage.Tag as XtraReport;
+            if (report == null)
+            {
+                MessageBase.Current.Warn("没有数据！");
+                return;
+            }
             report.Print();
 
         }
