@@ -348,6 +348,7 @@ namespace AlviNo.A1Client.Forms.Schema
         {
             Exception = null;
             IsFinished = false;
+            fAuxiliaryException = null;
             // The descriptions array must be non-empty. Index 0 is shown first, and the modulo in
             // RunAuxiliary would divide by zero on an empty array.
             fDescriptions = descriptions;
@@ -377,6 +378,7 @@ namespace AlviNo.A1Client.Forms.Schema
         public static void Run(Form form, string[] descriptions, int length, Action action)
         {
             Exception = null;
+            fAuxiliaryException = null;
             IsFinished = false;
             fDescriptions = descriptions;
             fAction = action;
@@ -404,12 +406,15 @@ namespace AlviNo.A1Client.Forms.Schema
         public static void Start(Form form, string[] descriptions, Action action)
         {
             Exception = null;
+            fAuxiliaryException = null;
             IsFinished = false;
             fDescriptions = descriptions;
             WaitingManager.HideProgressBar();
+            fRunning = true;
             new Thread(action.Invoke).Start();
             new Thread(RunAuxiliary).Start();
             WaitingManager.Open(form, descriptions[0]);
+            fRunning = false;
             if (fAuxiliaryException != null)
             {
                 form.Invoke(new Action(() =>
@@ -429,14 +434,17 @@ namespace AlviNo.A1Client.Forms.Schema
         public static void Start(Form form, string[] descriptions, int length, Action action)
         {
             Exception = null;
+            fAuxiliaryException = null;
             IsFinished = false;
             fDescriptions = descriptions;
             WaitingManager.SetPosition(0);
             WaitingManager.SetLength(length);
             WaitingManager.ShowProgressBar();
+            fRunning = true;
             new Thread(action.Invoke).Start();
             new Thread(RunAuxiliary).Start();
             WaitingManager.Open(form, descriptions[0]);
+            fRunning = false;
             if (fAuxiliaryException != null)
             {
                 form.Invoke(new Action(() =>
