@@ -51,7 +51,7 @@ namespace AlviNo.A1Client.Forms.Schema
         {
             list.Sort(new Comparison<Task>((p, q) =>
             {
-                var i = p.Order.ReceiverAddress.CompareTo(q.Order.ReceiverAddress);
+                var i = (p.Order.ReceiverAddress ?? String.Empty).CompareTo(q.Order.ReceiverAddress ?? String.Empty);
                 if (i != 0) return i;
                 return p.OrderID.CompareTo(q.OrderID);
             }));
