@@ -126,10 +126,10 @@ namespace AlviNo.A1Client.Forms.Schema
                 if (!control.IsUnlimitedEndDate)
                 {
                     // The end date is moved forward one day so the whole last day is covered. For
-                    // example, 1st to 3rd becomes ≥1st and ≤4th 00:00.
+                    // example, 1st to 3rd becomes ≥1st and <4th 00:00.
                     var r = DBWhereDouble.Create(field, control.StartDate, control.EndDate.AddDays(1));
                     r.BeginOperator = DBOperator.GreaterEqual;
-                    r.EndOperator = DBOperator.LessEqual;
+                    r.EndOperator = DBOperator.Less;
                     return r;
                 }
 
@@ -138,7 +138,7 @@ namespace AlviNo.A1Client.Forms.Schema
 
             if (!control.IsUnlimitedEndDate)
             {
-                return DBWhereSingle.Create(field, control.EndDate.AddDays(1), DBOperator.LessEqual);
+                return DBWhereSingle.Create(field, control.EndDate.AddDays(1), DBOperator.Less);
             }
 
             // With neither end limited, no condition is produced.
