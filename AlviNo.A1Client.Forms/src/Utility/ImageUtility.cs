@@ -17,13 +17,11 @@ namespace AlviNo.A1Client.Forms.Utility
 
       // The stream is built over the same bytes and written again at position 0, so content and
       // length stay the same and the image reads the same data.
-      using (MemoryStream stream = new MemoryStream(bytes))
-      {
-        stream.Write(bytes, 0, bytes.Length);
-        // Image.FromStream needs its stream kept open for the life of the image, and this one is
-        // disposed right after.
-        image = Image.FromStream(stream, true);
-      }
+      MemoryStream stream = new MemoryStream(bytes);
+      stream.Write(bytes, 0, bytes.Length);
+      // Image.FromStream needs its stream kept open for the life of the image, so this one is
+      // not disposed here.
+      image = Image.FromStream(stream, true);
 
       return image;
     }
