@@ -25,7 +25,7 @@ namespace AlviNo.A1Client.MainProgram
     {
         private System.ComponentModel.IContainer components = null;
         List<Order> fEditList = new List<Order>();
-        WhereBuilder fEditWhere = new WhereBuilder();
+        WhereBuilder fEditWhere = null;
         public UCDeductionFeeSettlement()
         {
             InitializeComponent();
@@ -77,6 +77,11 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (CaseWhen(caption, "刷新"))
             {
+                if (this.fEditWhere == null)
+                {
+                    btn_Search_Click(this, EventArgs.Empty);
+                    return;
+                }
                 List<Order> list = null;
                 Run(new string[] { "刷新中.", "刷新中..", "刷新中..." }, new Action(delegate()
                 {
