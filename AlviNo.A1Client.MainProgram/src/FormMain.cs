@@ -1354,7 +1354,10 @@ namespace AlviNo.A1Client.MainProgram
                 fActiveFailures++;
                 if (fActiveFailures > fActiveMaxFailures)
                 {
-                    fBarItemDateTime.Caption = "与服务器断开连接！";
+                    BeginInvoke(new Action(delegate()
+                    {
+                        fBarItemDateTime.Caption = "与服务器断开连接！";
+                    }));
                 }
                 AppLog.Write(ex);
             }
