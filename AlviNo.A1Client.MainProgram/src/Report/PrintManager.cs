@@ -424,8 +424,7 @@ namespace AlviNo.A1Client.MainProgram.Report
             SplashScreenManager.Default.SetWaitFormCaption("报表初始化...");
             WhereBuilder wb = new WhereBuilder();
             wb.Append(DFTrip.ID, TripID);
-            // Starts from an empty Trip, so if the service call fails the code below works on that
-            // empty object and not on null.
+            // Starts from an empty Trip. If the service call fails, no report is built.
             Trip trip = new Trip();
             try
             {
@@ -433,11 +432,11 @@ namespace AlviNo.A1Client.MainProgram.Report
             }
             catch (Exception ex)
             {
-                // After a failure, execution carries on to build the reports. The Fail/normal
-                // lists on the empty Trip must not be null, otherwise Count throws. The later
-                // CloseForm would then run with no form open.
+                // After a failure, the wait form is closed, the error is shown and the method
+                // returns without building any report.
                 SplashScreenManager.CloseForm();
                 MessageBase.Current.Error(ex);
+                return;
             }
             WinReport win = new WinReport();
             Dictionary<string, XtraReport> reportDict = new Dictionary<string, XtraReport>();
