@@ -35,7 +35,7 @@ namespace AlviNo.A1Client.MainProgram
         private IContainer components = null;
         private LayoutControlGroup layoutControlGroup1;
         private List<Bill> fEditList = new List<Bill>();
-        private WhereBuilder fEditWB = new WhereBuilder();
+        private WhereBuilder fEditWB = null;
         private LayoutControlItem layoutControlItem1;
         private DateIntervalEdit date_BillDate;
         private LayoutControl layoutControl1;
@@ -258,9 +258,8 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (base.CaseWhen(caption, "刷新"))
             {
-                // Refresh repeats the last successful query. fEditWB is set in the field
-                // initializer and in LoadInitialize, so the Search branch runs only if it is later
-                // set to null.
+                // Refresh repeats the last successful query. fEditWB stays null until a search
+                // succeeds, so before that the Search branch runs.
                 if (this.fEditWB == null)
                 {
                     this.Search();
@@ -517,7 +516,7 @@ namespace AlviNo.A1Client.MainProgram
             this.col_TotalAmount.OptionsColumn.AllowEdit = false;
             this.col_TotalAmount.OptionsColumn.ReadOnly = true;
             this.col_TotalAmount.OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
-            this.col_TotalAmount.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SettlementAmount", "{0:#,##0.00}") });
+            this.col_TotalAmount.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TotalAmount", "{0:#,##0.00}") });
             this.col_TotalAmount.Visible = true;
             this.col_TotalAmount.VisibleIndex = 4;
             this.col_TotalAmount.Width = 0x5d;
@@ -850,7 +849,7 @@ namespace AlviNo.A1Client.MainProgram
         }
 
         /// <summary>
-        /// Creates a fresh list and filter and binds the grid to that list. Handlers are attached
+        /// Creates a fresh list, clears the filter and binds the grid to that list. Handlers are attached
         /// here, and CloseDispose removes them; calling this twice would subscribe them twice.
         /// </summary>
         public override void LoadInitialize()
@@ -858,7 +857,7 @@ namespace AlviNo.A1Client.MainProgram
             this.lk_Branch.LoadInitialize();
             this.lk_BusinessPartner.LoadInitialize();
             this.fEditList = new List<Bill>();
-            this.fEditWB = new WhereBuilder();
+            this.fEditWB = null;
             this.gc_Details.DataSource = this.fEditList;
             AppBroadcast.InsertBill += new BroadcastEventHandler(this.AppBroadcast_InsertBill);
             AppBroadcast.UpdateBill += new BroadcastEventHandler(this.AppBroadcast_UpdateBill);
