@@ -315,7 +315,7 @@ namespace AlviNo.A1Client.MainProgram
             this.lk_NewContractCustomerID.EditValue = null;
 
             // The remark is restored from the current request rather than cleared.
-            this.txt_Remark.EditValue = fEditItem.Remark;
+            this.txt_Remark.EditValue = fEditItem == null ? null : fEditItem.Remark;
             UpdateButtons();
             // Marked unchanged so the cleared form does not ask to save on close.
             IsChanged = false;
