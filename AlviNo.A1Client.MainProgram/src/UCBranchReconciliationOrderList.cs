@@ -310,7 +310,7 @@ namespace AlviNo.A1Client.MainProgram
                     // The second argument follows the status, so Confirm and Void are shown only
                     // for Edit orders, and Restore only for cancelled ones.
                     Buttons.SetButton("确认", item.Status == BillStatus.Edit.ToString(), enabled && item.Status == BillStatus.Edit.ToString());
-                    Buttons.SetButton("取消确认", false, enabled && item.Status == BillStatus.Confirm.ToString());
+                    Buttons.SetButton("取消确认", item.Status == BillStatus.Confirm.ToString(), enabled && item.Status == BillStatus.Confirm.ToString());
                     Buttons.SetButton("作废", item.Status == BillStatus.Edit.ToString(), enabled && item.Status == BillStatus.Edit.ToString());
                     Buttons.SetButton("反作废", enabled && item.Status == BillStatus.Cancel.ToString(), enabled && item.Status == BillStatus.Cancel.ToString());
                 }
