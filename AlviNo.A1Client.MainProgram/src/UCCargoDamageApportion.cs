@@ -59,21 +59,21 @@ namespace AlviNo.A1Client.MainProgram
            case "重置": if (CaseWhen(caption, "重置")) { Reset(); return; } break;
                 // After saving, the form switches to open mode, so a second save on the same share
                 // is sent as an edit.
-                case "保存": if (CaseWhen(caption, "保存")) { Save(); BindingModel(bindingCargoDamageApportion); base.IsOpenMode = true; return; } break;
-                case "保存并关闭": if (CaseWhen(caption, "保存并关闭")) { Save(); base.Close(); return; } break;
-                case "保存并新增": if (CaseWhen(caption, "保存并新增")) { Save(); Reset(); return; } break;
+                case "保存": if (CaseWhen(caption, "保存")) { if (Save()) { BindingModel(bindingCargoDamageApportion); base.IsOpenMode = true; } return; } break;
+                case "保存并关闭": if (CaseWhen(caption, "保存并关闭")) { if (Save()) base.Close(); return; } break;
+                case "保存并新增": if (CaseWhen(caption, "保存并新增")) { if (Save()) Reset(); return; } break;
                 default: break;
             }
             AppMessage.NotFoundOperate(caption);
         }
 
-        private void Save()
+        private bool Save()
         {          
             if (string.IsNullOrEmpty(txt_ResponsibilityName.Text.Trim()))
             {
                 MessageBase.Current.Error("请填写【责任方】信息！");
                 txt_ResponsibilityName.Focus();
-                return;
+                return false;
             }
             // The edited clone replaces the passed-in model, so the caller receives the clone
             // rather than its own object.
@@ -91,7 +91,7 @@ namespace AlviNo.A1Client.MainProgram
                 NotifyEventArgs e = new NotifyEventArgs(Code, cargoDamageApportion, NotifyType.Edit);
                 OnNotify(e);
             }
-     
+            return true;
         }
 
         private void Reset()
