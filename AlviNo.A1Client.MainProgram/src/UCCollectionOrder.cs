@@ -459,6 +459,7 @@ namespace AlviNo.A1Client.MainProgram
             // The list is cleared in place because the grid may still be bound to this same
             // instance.
             fEditDetailsList.Clear();
+            gv_Details.RefreshData();
             SetBtnStatus(fEditItem);
             lk_ReceiverBusinessPartner.Properties.ReadOnly = false;
             IsChanged = false;
@@ -996,6 +997,7 @@ namespace AlviNo.A1Client.MainProgram
             amount = txt_ThisTimeVerificationAmount.EditValueToDecimal(new decimal(0));
 
             txt_ThisTimeAmount.EditValue = amount;
+            txt_Discount.EditValue = 100;
 
             // Any amount left after the last row is not assigned to any row. Save then rejects the
             // bill because the header no longer equals the detail sum.
