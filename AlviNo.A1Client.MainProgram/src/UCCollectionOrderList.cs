@@ -42,7 +42,7 @@ namespace AlviNo.A1Client.MainProgram
         /// <summary>
         /// 查询条件对象
         /// </summary>
-        WhereBuilder fEditWhere = new WhereBuilder();
+        WhereBuilder fEditWhere = null;
         #endregion
 
         #region 构造器
