@@ -481,7 +481,9 @@ namespace AlviNo.A1Client.MainProgram
             this.txt_Driver1Name.EditValue = fEditItem.Driver1Name;
             this.txt_Driver1Mobile.EditValue = fEditItem.Driver1Mobile;
             this.txt_Remark.EditValue = fEditItem.Remark;
+            DisabledLinkage = true;
             this.ck_IsBehalf.EditValue = fEditItem.IsBehalf;
+            DisabledLinkage = false;
             this.txt_IsBehalf_ItemsDescription.EditValue = fEditItem.IsBehalf ? fEditItem.IsBehalf_ItemsDescription : null;
             //
             UpdateDataSource();
