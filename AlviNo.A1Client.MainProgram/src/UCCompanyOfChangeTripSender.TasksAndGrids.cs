@@ -235,8 +235,8 @@ namespace AlviNo.A1Client.MainProgram {
                 list.AddRange(this.fEditListCancel.Where(p => { return !p.IsDirectDelivery && p.NextBranchID == itemRoute.BranchID; }));
                 this.UpdateTaskIsBehalf(list, itemRoute.IsBehalf);
 
-                // The route is recalculated from the affected tasks only, not the whole task list.
-                itemRoute.Calc(list);
+                // The route is recalculated from the current task list, which excludes cancelled tasks.
+                itemRoute.Calc(this.fEditList);
                 this.gv_ListRoute.RefreshData();
                 this.gv_List.RefreshData();
             }
