@@ -261,9 +261,10 @@ namespace AlviNo.A1Client.MainProgram
                     fEditList.AddRange(fEditItem.TaskList);
                     AppSort.ByPickUpTypeAsc(fEditList);
 
-                    // A refresh also empties the cancel list; otherwise tasks removed before the
-                    // refresh would be sent as cancellations against freshly loaded data.
+                    // A refresh also empties the cancel lists; otherwise tasks or routes removed before
+                    // the refresh would be sent as cancellations against freshly loaded data.
                     fEditListCancel.Clear();
+                    fEditListRouteCancel.Clear();
 
                     foreach (Route item in fEditListRoute)
                     {
