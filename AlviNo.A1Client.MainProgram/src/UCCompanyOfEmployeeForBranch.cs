@@ -79,6 +79,7 @@ namespace AlviNo.A1Client.MainProgram
             {//保存并新增
                 if (this.Save())
                 {
+                    this.editItem.Current = null;
                     this.Reset();
                 }
                 return;
@@ -95,7 +96,7 @@ namespace AlviNo.A1Client.MainProgram
             {//刷新
                 string message = "刷新中...";
                 Action action = delegate {
-                    DBWhereBase where = DBWhereSingle.Create(DFVehicle.ID, editItem.Current.ID);
+                    DBWhereBase where = DBWhereSingle.Create(DFEmployee.ID, editItem.Current.ID);
                     editItem.Temporary = AppService.Invoke(AppService.BaseService, (BaseServiceClient p) => p.EmployeeGetBy(where));
                 };
                 base.Run(message, action, "刷新成功！", "刷新失败！");
