@@ -65,7 +65,7 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (CaseWhen(caption, "保存并新增"))
             {
-                if (Save()) { Reset(); }
+                if (Save()) { editItem.Current = null; Reset(); }
             }
             else if (CaseWhen(caption, "保存并关闭"))
             {
