@@ -902,8 +902,8 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (CaseWhen(caption, "导出Excel"))
             {
-                // A negative focused handle is taken to mean the grid has no rows to export.
-                if (this.gv_List.FocusedRowHandle < 0)
+                // A grid with no visible data rows has nothing to export.
+                if (this.gv_List.DataRowCount <= 0)
                 {
                     AppMessage.Current.Info("没有数据！");
                     return;
