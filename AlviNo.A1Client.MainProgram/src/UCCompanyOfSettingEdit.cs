@@ -269,7 +269,14 @@ namespace AlviNo.A1Client.MainProgram
                 }
                 else if (this.SettingValue.SettingParameter.SettingType == "输入")
                 {
-                    this.txt_Value.EditValue = this.SettingValue.SettingParameter.DefaultValue;
+                    if (this.SettingValue.SettingParameter.InputType == "多行")
+                    {
+                        this.txt_MultiValue.EditValue = this.SettingValue.SettingParameter.DefaultValue;
+                    }
+                    else
+                    {
+                        this.txt_Value.EditValue = this.SettingValue.SettingParameter.DefaultValue;
+                    }
                 }
             }
             // This is reached only by user changes with a default defined.
