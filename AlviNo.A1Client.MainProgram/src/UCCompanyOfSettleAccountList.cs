@@ -54,6 +54,12 @@ namespace AlviNo.A1Client.MainProgram
             AppBroadcast.UpdateSettleAccount += new Forms.Message.BroadcastEventHandler(AppBroadcase_UpdateSettleAccount);
         }
 
+        public override void CloseDispose()
+        {
+            AppBroadcast.InsertSettleAccount -= new Forms.Message.BroadcastEventHandler(AppBroadcast_InsertSettleAccount);
+            AppBroadcast.UpdateSettleAccount -= new Forms.Message.BroadcastEventHandler(AppBroadcase_UpdateSettleAccount);
+        }
+
         #region 数据部分
 
         /// <summary>
