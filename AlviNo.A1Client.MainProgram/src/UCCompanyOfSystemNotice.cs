@@ -212,9 +212,9 @@ namespace AlviNo.A1Client.MainProgram {
             // Reset and Save-and-New are shown only in add mode, and Refresh only in edit mode.
             // Refresh needs an existing ID to reload.
             this.Buttons.SetButton("重置", !this.IsOpenMode, !this.IsOpenMode);
-            this.Buttons.SetButton("保存", true, true, this.IsOpenMode ? FunctionPermission.Add : FunctionPermission.Modify);
-            this.Buttons.SetButton("保存并新增", !this.IsOpenMode, !this.IsOpenMode, this.IsOpenMode ? FunctionPermission.Add : FunctionPermission.Modify);
-            this.Buttons.SetButton("保存并关闭", true, true, this.IsOpenMode ? FunctionPermission.Add : FunctionPermission.Modify);
+            this.Buttons.SetButton("保存", true, true, this.IsOpenMode ? FunctionPermission.Modify : FunctionPermission.Add);
+            this.Buttons.SetButton("保存并新增", !this.IsOpenMode, !this.IsOpenMode, this.IsOpenMode ? FunctionPermission.Modify : FunctionPermission.Add);
+            this.Buttons.SetButton("保存并关闭", true, true, this.IsOpenMode ? FunctionPermission.Modify : FunctionPermission.Add);
             this.Buttons.SetButton("刷新", this.IsOpenMode, this.IsOpenMode);
             this.Buttons.UpdateAuthorization();
             this.RefreshButtons();
