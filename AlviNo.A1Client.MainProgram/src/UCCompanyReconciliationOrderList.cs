@@ -39,7 +39,7 @@ namespace AlviNo.A1Client.MainProgram
             lk_Branch.LoadInitialize();
             lk_BusinessPartner.LoadInitialize();
             fEditList = new List<ReconciliationOrder>();
-            fEditWB = new WhereBuilder();
+            fEditWB = null;
             // The grid is bound once to this list. Later code only mutates it, so it must not be
             // reassigned elsewhere.
             gc_Details.DataSource = fEditList;
