@@ -58,7 +58,7 @@ namespace AlviNo.A1Client.MainProgram
             // The grid is then bound to this exact list instance, which every later in-place edit
             // relies on.
             fEditList = new List<ReconciliationOrder>();
-            fEditWB = new WhereBuilder();
+            fEditWB = null;
 
             // A List<T> raises no change notifications, so the grid only shows edits after
             // UpdateDataSource calls RefreshData.
@@ -341,7 +341,7 @@ namespace AlviNo.A1Client.MainProgram
                     // is on only for a new row. A confirmed row therefore switches the confirm
                     // button off and the unconfirm button on in its place.
                     Buttons.SetButton("确认", !enable || item.Status == BillStatus.Edit.ToString(), enable && item.Status == BillStatus.Edit.ToString());
-                    Buttons.SetButton("取消确认", false, enable && item.Status == BillStatus.Confirm.ToString());
+                    Buttons.SetButton("取消确认", enable && item.Status == BillStatus.Confirm.ToString(), enable && item.Status == BillStatus.Confirm.ToString());
                     Buttons.SetButton("作废", !enable || item.Status == BillStatus.Edit.ToString(), enable && item.Status == BillStatus.Edit.ToString());
                     // Unvoid uses the Cancel status for both flags, so it only comes into play on
                     // a voided statement.
@@ -773,7 +773,7 @@ namespace AlviNo.A1Client.MainProgram
             this.col_TotalAmount.OptionsColumn.ReadOnly = true;
             this.col_TotalAmount.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.col_TotalAmount.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SettlementAmount", "{0:#,##0.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TotalAmount", "{0:#,##0.00}")});
             this.col_TotalAmount.Visible = true;
             this.col_TotalAmount.VisibleIndex = 4;
             this.col_TotalAmount.Width = 93;
