@@ -34,7 +34,7 @@ namespace AlviNo.A1Client.MainProgram
 
         #region 初始化...
         List<Order> fEditList = new List<Order>();
-        WhereBuilder fEditWhere = new WhereBuilder();
+        WhereBuilder fEditWhere = null;
 
 
         /// <summary>
@@ -88,6 +88,11 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (CaseWhen(caption, "刷新"))
             {
+                if (this.fEditWhere == null)
+                {
+                    btn_Search_Click(this, EventArgs.Empty);
+                    return;
+                }
                 List<Order> list = null;
                 Run(new string[] { "刷新中.", "刷新中..", "刷新中..." }, () =>
                 {
