@@ -265,6 +265,14 @@ namespace AlviNo.A1Client.MainProgram
                                 PrintManager.PrintPayCashSettlement(new List<Order>() { ucPayCashConfirm.CurrentOrder });
                             }
                         }
+                        else if (ucPayCashConfirm.CurrentOrder.PayCashStatus == "未收银")
+                        {
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
 
@@ -415,6 +423,11 @@ namespace AlviNo.A1Client.MainProgram
                 }, "获取流水账失败！");
                 if (AppProgram.IsFinished)
                 {
+                    if (list.Count == 0)
+                    {
+                        MessageBase.Current.Info(string.Format("运单[{0}]没有可挂账的到付运费！", order.ID));
+                        return;
+                    }
                     Bill bill = new Bill();
                     bill.BillDetails = new List<BillDetails>();
                     //创建<<BillDetails>>网点往来账信息
