@@ -261,7 +261,7 @@ namespace AlviNo.A1Client.MainProgram
             this.col_TotalAmount.OptionsColumn.ReadOnly = true;
             this.col_TotalAmount.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.col_TotalAmount.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SettlementAmount", "{0:#,##0.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TotalAmount", "{0:#,##0.00}")});
             this.col_TotalAmount.Visible = true;
             this.col_TotalAmount.VisibleIndex = 4;
             this.col_TotalAmount.Width = 93;
