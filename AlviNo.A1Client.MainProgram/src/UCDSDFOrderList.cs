@@ -42,7 +42,7 @@ namespace AlviNo.A1Client.MainProgram
             // LoadInitialize resets both the list and the stored query, then binds the grid to
             // that same list instance. Later searches mutate the list rather than replace it.
             fEditList = new List<Bill>();
-            fEditWB = new WhereBuilder();
+            fEditWB = null;
             gc_Details.DataSource = fEditList;
 
             //监听广播
