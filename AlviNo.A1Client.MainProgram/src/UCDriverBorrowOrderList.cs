@@ -29,7 +29,7 @@ namespace AlviNo.A1Client.MainProgram
         }
 
         List<Bill> fEditList = new List<Bill>();
-        WhereBuilder fEditWhere = new WhereBuilder();
+        WhereBuilder fEditWhere = null;
 
         /// <summary>
         /// Fresh list bound to the grid. Later updates change this same list in place and then call
