@@ -55,7 +55,7 @@ namespace AlviNo.A1Client.MainProgram
             // (Clear, AddRange, index assignment) rather than reassign the field, or the grid
             // would show stale rows.
             this.fEditList = new List<ReconciliationOrder>();
-            this.fEditWB = new WhereBuilder();
+            this.fEditWB = null;
 
             this.gc_Details.DataSource = this.fEditList;
 
@@ -326,7 +326,7 @@ namespace AlviNo.A1Client.MainProgram
                     this.Buttons.SetButton("确认", !(dataExist) || item.Status == BillStatus.Edit.ToString(), dataExist && item.Status == BillStatus.Edit.ToString());
                     this.Buttons.SetButton("取消确认", false, dataExist && item.Status == BillStatus.Confirm.ToString());
                     this.Buttons.SetButton("作废", !(dataExist) || item.Status == BillStatus.Edit.ToString(), dataExist && item.Status == BillStatus.Edit.ToString());
-                    this.Buttons.SetButton("反作废", dataExist && item.Status == BillStatus.Closed.ToString(), dataExist && item.Status == BillStatus.Closed.ToString());
+                    this.Buttons.SetButton("反作废", dataExist && item.Status == BillStatus.Cancel.ToString(), dataExist && item.Status == BillStatus.Cancel.ToString());
                 }
                 else
                 {
@@ -740,7 +740,7 @@ namespace AlviNo.A1Client.MainProgram
             this.col_TotalAmount.OptionsColumn.ReadOnly = true;
             this.col_TotalAmount.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.col_TotalAmount.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SettlementAmount", "{0:#,##0.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TotalAmount", "{0:#,##0.00}")});
             this.col_TotalAmount.Visible = true;
             this.col_TotalAmount.VisibleIndex = 4;
             this.col_TotalAmount.Width = 93;
