@@ -255,7 +255,7 @@ namespace AlviNo.A1Client.MainProgram
             this.col_TotalAmount.OptionsColumn.AllowEdit = false;
             this.col_TotalAmount.OptionsColumn.ReadOnly = true;
             this.col_TotalAmount.OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
-            this.col_TotalAmount.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(SummaryItemType.Sum, "SettlementAmount", "{0:#,##0.00}") });
+            this.col_TotalAmount.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(SummaryItemType.Sum, "TotalAmount", "{0:#,##0.00}") });
             this.col_TotalAmount.Visible = true;
             this.col_TotalAmount.VisibleIndex = 4;
             this.col_TotalAmount.Width = 0x5d;
@@ -613,10 +613,10 @@ namespace AlviNo.A1Client.MainProgram
         {
             this.lk_Branch.LoadInitialize();
             this.lk_BusinessPartner.LoadInitialize();
-            // A new list and filter are created on every load, and the grid is then bound to that
-            // list. The later searches and broadcasts all mutate this one instance.
+            // A new list is created and the remembered filter cleared on every load, and the grid
+            // is then bound to that list. The later searches and broadcasts all mutate this one instance.
             this.fEditList = new List<ReconciliationOrder>();
-            this.fEditWB = new WhereBuilder();
+            this.fEditWB = null;
             this.gc_Details.DataSource = this.fEditList;
             // These broadcast subscriptions are static events. They are removed in CloseDispose,
             // so that call must pair with this one.
