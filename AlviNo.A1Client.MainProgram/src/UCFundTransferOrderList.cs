@@ -26,7 +26,7 @@ namespace AlviNo.A1Client.MainProgram
         }
 
         List<Bill> fEditList = new List<Bill>();
-        WhereBuilder fEditWhere = new WhereBuilder();
+        WhereBuilder fEditWhere = null;
 
         /// <summary>
         /// 加载初始化操作，用于初始化当前类的输入参数、后台数据
