@@ -20,7 +20,7 @@ namespace AlviNo.A1Client.MainProgram
     public partial class UCOtherCollectionOrderList : UserControlBase
     {
         List<Bill> fEditList = new List<Bill>();
-        WhereBuilder fEditWhere = new WhereBuilder();
+        WhereBuilder fEditWhere = null;
 
         public UCOtherCollectionOrderList()
         {
