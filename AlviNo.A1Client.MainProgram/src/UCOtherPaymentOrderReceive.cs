@@ -114,6 +114,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     fEditItem = item;
                     fEditList = list;
+                    fEditItem.BillDetails = fEditList;
                     Fill();
                     SetButtons();
                 }
