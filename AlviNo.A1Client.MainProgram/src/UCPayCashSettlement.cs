@@ -24,7 +24,7 @@ namespace AlviNo.A1Client.MainProgram
     public partial class UCPayCashSettlement : UserControlBase
     {
         private List<Order> fEditList = new List<Order>();
-        private WhereBuilder fEditWhere = new WhereBuilder();
+        private WhereBuilder fEditWhere = null;
 
         public UCPayCashSettlement()
         {
@@ -87,6 +87,12 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (CaseWhen(caption, "刷新"))
             {
+                if (fEditWhere == null)
+                {
+                    btn_Search_Click(this, EventArgs.Empty);
+                    return;
+                }
+
                 List<Order> list = null;
 
                 Run(new[] {
