@@ -478,6 +478,8 @@ namespace AlviNo.A1Client.MainProgram
             // instance.
             fEditDetailsList.Clear();
 
+            gv_Details.RefreshData();
+
             SetBtnStatus(fEditItem);
 
             lk_BusinessPartner.Properties.ReadOnly = false;
@@ -1106,8 +1108,10 @@ namespace AlviNo.A1Client.MainProgram
             thisTimeVerificationAmount = txt_ThisTimeVerificationAmount.EditValueToDecimal(0m);
 
             // The linkage flag is already set here, so this assignment does not trigger the
-            // discount recalculation. The payment amount is reset to the full verification amount.
+            // discount recalculation. The payment amount is reset to the full verification amount,
+            // and the discount back to 100 to match it.
             txt_ThisTimeAmount.EditValue = thisTimeVerificationAmount;
+            txt_Discount.EditValue = 100;
 
             // Spreads the header total across the rows in list order, filling each row up to its
             // unverified amount before moving on. For example, a total of 150 over rows with 100
