@@ -35,7 +35,7 @@ namespace AlviNo.A1Client.MainProgram
         /// Holds the conditions of the last successful search, so that 刷新 repeats that query and
         /// not whatever the filter controls show now.
         /// </summary>
-        private WhereBuilder fEditWhere = new WhereBuilder();
+        private WhereBuilder fEditWhere = null;
         #endregion
 
         #region Constructor
