@@ -166,6 +166,7 @@ namespace AlviNo.A1Client.MainProgram
                 {
                     fEditItem = item;
                     fEditList = list;
+                    fEditItem.BillDetails = fEditList;
                     Fill();
                     SetButtons();
                 }
