@@ -422,7 +422,9 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         // Every task but the last gets its weight's share of the total, rounded to
                         // 2 decimals. The running sum of those shares is kept in result.
-                        curdriverFee = Math.Round((curWeightTon / sum_weightTon) * totalDriverFee, 2);
+                        curdriverFee = sum_weightTon == 0
+                            ? Math.Round(totalDriverFee / taskCount, 2)
+                            : Math.Round((curWeightTon / sum_weightTon) * totalDriverFee, 2);
                         result = result + curdriverFee;
                     }
                     // The clone holds the same IDs as list_task, so a match exists. With duplicate
