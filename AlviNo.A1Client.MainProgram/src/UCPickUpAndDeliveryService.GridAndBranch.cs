@@ -23,6 +23,8 @@ namespace AlviNo.A1Client.MainProgram
 {
     public partial class UCPickUpAndDeliveryService : UserControlBase
     {
+        private GridView rightMenuView;
+
         #region Events
         private void gv_Tasks_RowClick(object sender, RowClickEventArgs e)
         {
@@ -191,6 +193,7 @@ namespace AlviNo.A1Client.MainProgram
         {
             if (e.Button == MouseButtons.Right)
             {
+                rightMenuView = sender as GridView;
                 // The branch-setting item is shown only in the transfer trip grid's menu.
                 if ((sender as GridView).Equals(gv_selectBranchToBranchTask))
                 {
@@ -219,10 +222,16 @@ namespace AlviNo.A1Client.MainProgram
                 case "转货网点设置":
                     SelectLoadBranch();
                     break;
-                // Each non-null focused value overwrites the clipboard, so the copied value comes
-                // from the last grid in this order that has a focused cell: open list, pickup,
-                // delivery, transfer, collect. This holds whichever grid was right-clicked.
+                // The right-clicked grid's focused value is copied. Failing that, each non-null
+                // focused value overwrites the clipboard, so the copied value comes from the last
+                // grid in this order that has a focused cell: open list, pickup, delivery,
+                // transfer, collect.
                 case "复制单元格值":
+                    if (rightMenuView != null && rightMenuView.FocusedValue != null)
+                    {
+                        Clipboard.SetData(System.Windows.Forms.DataFormats.Text, rightMenuView.FocusedValue);
+                        break;
+                    }
                     if (((GridView)gc_UnSelectTasks.MainView).FocusedValue != null)
                     {
                         Clipboard.SetData(System.Windows.Forms.DataFormats.Text, ((GridView)gc_UnSelectTasks.MainView).FocusedValue);
