@@ -435,7 +435,7 @@ namespace AlviNo.A1Client.MainProgram
                         // so one OrderID is never added twice by this method.
                         if (list_unBranchToBranchTask.Exists(x => x.OrderID.Equals(task.OrderID)))
                         {
-                            list_unBranchToBranchTask.Remove(task);
+                            list_unBranchToBranchTask.RemoveAll(x => x.OrderID.Equals(task.OrderID));
                         }
                         else
                         {
@@ -462,7 +462,7 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         if (list_unCollectTask.Exists(x => x.OrderID.Equals(task.OrderID)))
                         {
-                            list_unCollectTask.Remove(task);
+                            list_unCollectTask.RemoveAll(x => x.OrderID.Equals(task.OrderID));
                         }
                         else
                         {
@@ -487,7 +487,7 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         if (list_unDeliverTask.Exists(x => x.OrderID.Equals(task.OrderID)))
                         {
-                            list_unDeliverTask.Remove(task);
+                            list_unDeliverTask.RemoveAll(x => x.OrderID.Equals(task.OrderID));
                         }
                         else
                         {
@@ -512,7 +512,7 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         if (list_unPickupTask.Exists(x => x.OrderID.Equals(task.OrderID)))
                         {
-                            list_unPickupTask.Remove(task);
+                            list_unPickupTask.RemoveAll(x => x.OrderID.Equals(task.OrderID));
                         }
                         else
                         {
