@@ -246,11 +246,10 @@ namespace AlviNo.A1Client.MainProgram
                     case "接货": //添加
                         if ((sender as TextEdit).Equals(txt_inputBillID))
                         {
-                            // Matches by substring on the trimmed, upper-cased input, and the
-                            // first task in list order wins. Typing "123" takes the first waybill
-                            // containing "123". An empty box matches every task. The comparison is
+                            // Matches the whole waybill number against the trimmed, upper-cased
+                            // input, and the first task in list order wins. The comparison is
                             // case-sensitive, so lower-case letters in OrderID never match.
-                            var item = this.list_pickupTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputBillID.Text.Trim().ToUpper()));
+                            var item = this.list_pickupTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputBillID.Text.Trim().ToUpper()));
                             if (item != null)
                             {
                                 // The check mark from the unselected grid is cleared so the task
@@ -277,7 +276,7 @@ namespace AlviNo.A1Client.MainProgram
                         }
                         else if ((sender as TextEdit).Equals(txt_inputRemoveBillID))
                         {
-                            var item = this.list_hasSelectPickupTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputRemoveBillID.Text.Trim().ToUpper()));
+                            var item = this.list_hasSelectPickupTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputRemoveBillID.Text.Trim().ToUpper()));
                             if (item != null)
                             {
                                 // Pickup tasks in 已转运单 state cannot be taken off the trip.
@@ -302,7 +301,7 @@ namespace AlviNo.A1Client.MainProgram
                     case "送货":
                         if ((sender as TextEdit).Equals(txt_inputBillID))
                         {
-                            var item = this.list_deliverTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputBillID.Text.Trim().ToUpper()));
+                            var item = this.list_deliverTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputBillID.Text.Trim().ToUpper()));
                             if (item != null)
                             {
                                 // Delivery tasks in 结束 state are refused and stay in the
@@ -332,7 +331,7 @@ namespace AlviNo.A1Client.MainProgram
                         // remove box.
                         if ((sender as TextEdit).Equals(txt_inputRemoveBillID))
                         {
-                            var item = this.list_hasSelectDeliverTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputRemoveBillID.Text.Trim().ToUpper()));
+                            var item = this.list_hasSelectDeliverTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputRemoveBillID.Text.Trim().ToUpper()));
                             if (item != null)
                             {
                                 ClearTaskSetting(item, true);
@@ -360,7 +359,7 @@ namespace AlviNo.A1Client.MainProgram
                             return;
                         }
                         Branch nextBranch = this.glu_EndBranchID.GetSelectedDataRow() as Branch;
-                        var item = this.list_branchToBranchTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputBillID.Text.Trim().ToUpper()));
+                        var item = this.list_branchToBranchTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputBillID.Text.Trim().ToUpper()));
                         if (item != null)
                         {
                             item.IsChecked = false;
@@ -392,7 +391,7 @@ namespace AlviNo.A1Client.MainProgram
                     }
                     else if ((sender as TextEdit).Equals(txt_inputRemoveBillID))
                     {
-                        var item = this.list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputRemoveBillID.Text.Trim().ToUpper()));
+                        var item = this.list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputRemoveBillID.Text.Trim().ToUpper()));
                         if (item != null)
                         {
                             ClearTaskSetting(item, true);
@@ -411,7 +410,7 @@ namespace AlviNo.A1Client.MainProgram
                     case "集货":
                         if ((sender as TextEdit).Equals(txt_inputBillID))
                         {
-                            var item = this.list_collectTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputBillID.Text.Trim().ToUpper()));
+                            var item = this.list_collectTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputBillID.Text.Trim().ToUpper()));
                             if (item != null)
                             {
                                 // Collect tasks in 结束 state are refused the same way as delivery
@@ -441,7 +440,7 @@ namespace AlviNo.A1Client.MainProgram
                         }
                         else if ((sender as TextEdit).Equals(txt_inputRemoveBillID))
                         {
-                            var item = this.list_hasSelectCollectTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputRemoveBillID.Text.Trim().ToUpper()));
+                            var item = this.list_hasSelectCollectTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputRemoveBillID.Text.Trim().ToUpper()));
                             if (item != null)
                             {
                                 // Collect tasks pass false to ClearTaskSetting; pickup, delivery
