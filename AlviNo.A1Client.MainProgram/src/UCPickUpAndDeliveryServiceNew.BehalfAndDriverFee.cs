@@ -25,11 +25,19 @@ namespace AlviNo.A1Client.MainProgram
             {
                 case "送货":
                     selectedRowIndex = this.gv_selectDeliverTask.GetFocusedDataSourceRowIndex();
+                    if (selectedRowIndex < 0 || selectedRowIndex >= list_hasSelectDeliverTask.Count)
+                    {
+                        break;
+                    }
                     task =list_hasSelectDeliverTask[selectedRowIndex];
                     Program.DamageRegister(task.OrderID, this.DeliverTask_Notify);
                     break;
                 case "转货":
                     selectedRowIndex = this.gv_selectBranchToBranchTask.GetFocusedDataSourceRowIndex();
+                    if (selectedRowIndex < 0 || selectedRowIndex >= list_hasSelectBranchToBranchTask.Count)
+                    {
+                        break;
+                    }
                     task = list_hasSelectBranchToBranchTask[selectedRowIndex];
                     Program.DamageRegister(task.OrderID, this.BranchToBranchTask_Notify);
                     break;
