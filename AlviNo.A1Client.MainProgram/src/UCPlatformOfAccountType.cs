@@ -61,7 +61,7 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (CaseWhen(caption, "保存并新增"))
             {
-                if (Save()) Reset(); return;
+                if (Save()) { Reset(); editItem.Current = null; } return;
             }
             else if (CaseWhen(caption, "保存并关闭"))
             {
