@@ -109,6 +109,7 @@ namespace AlviNo.A1Client.MainProgram
                     // Back to add mode with empty fields. Only the permissions set in
                     // LoadInitialize are left in place, and the buttons are not refreshed here.
                     this.IsOpenMode = false;
+                    this.fEditItem = null;
 
                     Reset();
                 }
