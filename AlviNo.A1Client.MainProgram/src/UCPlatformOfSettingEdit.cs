@@ -253,9 +253,10 @@ namespace AlviNo.A1Client.MainProgram
                 }
                 else if (this.SettingValue.SettingParameter.SettingType == "输入")
                 {
-                    // Only the single-line box receives the default. The multi-line editor is not
-                    // updated here.
+                    // Both boxes receive the default. Only the one matching the input type writes
+                    // it back.
                     txt_Value.EditValue = this.SettingValue.SettingParameter.DefaultValue;
+                    txt_MultiValue.EditValue = this.SettingValue.SettingParameter.DefaultValue;
                 }
             }
             this.SettingValue.IsUseDefaultValue = ck_IsUseDefaultValue.Checked;
