@@ -75,6 +75,11 @@ namespace AlviNo.A1Client.MainProgram
             AppBroadcast.UpdateUnion += AppBroadcast_UpdateUnion;
         }
 
+        public override void CloseDispose()
+        {
+            AppBroadcast.UpdateUnion -= AppBroadcast_UpdateUnion;
+        }
+
         protected override void Call(string caption)
         {
             if (CaseWhen(caption, "编辑"))
