@@ -27,7 +27,7 @@ namespace AlviNo.A1Client.MainProgram
         /// old one.
         /// </summary>
         List<Bill> fEditList = new List<Bill>();
-        private AlviNo.A1Client.Forms.Schema.WhereBuilder fEditWhere = new AlviNo.A1Client.Forms.Schema.WhereBuilder();
+        private AlviNo.A1Client.Forms.Schema.WhereBuilder fEditWhere = null;
 
         /// <summary>
         /// UCReceivableOrderList 的构造函数
