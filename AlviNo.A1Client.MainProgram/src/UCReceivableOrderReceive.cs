@@ -132,6 +132,7 @@ namespace AlviNo.A1Client.MainProgram {
                 {
                     fEditItem = item;
                     fEditList = list;
+                    fEditItem.BillDetails = fEditList;
                     //填充
                     Fill();
                     //2.按钮设置
