@@ -148,7 +148,7 @@ namespace AlviNo.A1Client.MainProgram
                         {
                             // Trip tracks are looked up by the trip number itself, the same value
                             // used for the waybill-track query above.
-                            listTripTrack = AppService.Invoke(AppService.TransportService, p => p.TripTrackFindBy(DBWhereSingle.Create(DFOrderTrack.TripID, searchContent)));
+                            listTripTrack = AppService.Invoke(AppService.TransportService, p => p.TripTrackFindBy(DBWhereSingle.Create(DFTripTrack.TripID, searchContent)));
                         }
                     }
                     else if (searchType == "电话号码")
