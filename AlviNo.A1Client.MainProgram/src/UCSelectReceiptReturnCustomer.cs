@@ -467,6 +467,7 @@ namespace AlviNo.A1Client.MainProgram
             this.gridColumn14.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn14.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
             this.gridColumn14.Caption = "备注";
+            this.gridColumn14.FieldName = "Remark";
             this.gridColumn14.Name = "gridColumn14";
             this.gridColumn14.OptionsColumn.AllowEdit = false;
             this.gridColumn14.OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
@@ -901,6 +902,7 @@ namespace AlviNo.A1Client.MainProgram
                 }
                 // The same fixed filters as the search button, narrowed to the typed ID.
                 this.CurrentSelectedOrderList.Clear();
+                this.CurrentSelectedOrderList.AddRange(this.editList.Current.Where(p => p.IsChecked));
                 WhereBuilder wb = new WhereBuilder();
                 wb.Append(DFOrder.BeginBranchID, AppOnline.Current.OnlineBranch.Value.ID);
                 wb.Append(DFOrder.ReceiptLastBranchID, AppOnline.Current.OnlineBranch.Value.ID);
