@@ -752,6 +752,8 @@ namespace AlviNo.A1Client.MainProgram
             AppSort.ByPickUpTypeAsc(this.fEditList);
             this.UpdateDataSource();
             this.UpdateGrossProfit();
+
+            this.OnChanged(new ChangedCancelEventArgs(sender, e));
         }
 
         private void btn_Select2_Click(object sender, EventArgs e)
