@@ -204,11 +204,11 @@ namespace AlviNo.A1Client.MainProgram
                 // On a modify, RefOrderTrack still points at the pre-edit record, so listeners get
                 // the old copy as the update target before the reference is cleared. On an add it
                 // is null, since new OrderTrack never sets it.
-                AppBroadcast.SendUpdateOrderTrack(this, new BroadcastEventArgs(Code, item.RefOrderTrack));
+                if (IsOpenMode) AppBroadcast.SendUpdateOrderTrack(this, new BroadcastEventArgs(Code, item.RefOrderTrack));
                 // Cleared before the insert broadcast and before the item becomes fEditItem, so
                 // the stored record never carries the link to its old copy.
                 item.RefOrderTrack = null;
-                AppBroadcast.SendInsertOrderTrack(this, new BroadcastEventArgs(Code, item));
+                if (!IsOpenMode) AppBroadcast.SendInsertOrderTrack(this, new BroadcastEventArgs(Code, item));
                 fEditItem = item;
                 IsChanged = false;
             }
@@ -246,9 +246,9 @@ namespace AlviNo.A1Client.MainProgram
                 // In add mode reset is on and refresh is off, since there is no saved record to
                 // reload yet.
                 Buttons.SetButton("重置", true, true);
-                Buttons.SetButton("保存", true, true, FunctionPermission.Read);
-                Buttons.SetButton("保存并新增", true, true, FunctionPermission.Read);
-                Buttons.SetButton("保存并关闭", true, true, FunctionPermission.Read);
+                Buttons.SetButton("保存", true, true, FunctionPermission.Add);
+                Buttons.SetButton("保存并新增", true, true, FunctionPermission.Add);
+                Buttons.SetButton("保存并关闭", true, true, FunctionPermission.Add);
                 Buttons.SetButton("刷新", true, false);
             }
             RefreshButtons();
