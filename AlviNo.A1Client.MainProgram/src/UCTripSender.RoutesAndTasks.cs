@@ -35,8 +35,8 @@ namespace AlviNo.A1Client.MainProgram
         {
             // The route list always holds the direct-delivery entry at sequence 0, and the limit
             // counts only arrival branches beyond it. With a limit of 3, adding is refused once
-            // the list has 5 entries.
-            if ((fEditListRoute.Count - 2) >= TripSetting.Current.MaxArriveBranchCount)
+            // the list has 4 entries.
+            if ((fEditListRoute.Count - 1) >= TripSetting.Current.MaxArriveBranchCount)
             {
                 MessageBase.Current.Warn(string.Format("[到达网点]数量达到上限 {0} 个，请优化路线！", TripSetting.Current.MaxArriveBranchCount));
                 return;
@@ -573,7 +573,7 @@ namespace AlviNo.A1Client.MainProgram
                 List<Task> list = fEditList.Where(p => p.IsDirectDelivery == false && p.NextBranchID == itemRoute.BranchID).ToList();
                 list.AddRange(fEditListCancel.Where(p => p.IsDirectDelivery == false && p.NextBranchID == itemRoute.BranchID));
                 UpdateTaskIsBehalf(list, itemRoute.IsBehalf);
-                itemRoute.Calc(list);
+                itemRoute.Calc(fEditList);
                 gv_ListRoute.RefreshData();
                 gv_List.RefreshData();
             }
