@@ -200,8 +200,8 @@ namespace AlviNo.A1Client.MainProgram
                     ReleaseEditItem();
                     Fill();
 
-                    // A trip opened by ID is always locked, even when Fill below unlocks it for
-                    // status "新单". This runs after Fill so it overrides Fill's enable flags. A
+                    // A trip opened by ID is always locked, and Fill also keeps it locked whatever
+                    // its status. This runs after Fill so it overrides Fill's enable flags. A
                     // trip opened with a Trip object follows only the status rule.
                     if (!string.IsNullOrEmpty(fEditID))
                     {
@@ -377,9 +377,9 @@ namespace AlviNo.A1Client.MainProgram
             UpdateDataSource();
             UpdateDataSourceRoute();
             UpdateGrossProfit();
-            // Only a trip with status "新单" can be edited. Every other status makes the fields
-            // read-only and disables all route and task buttons.
-            bool canEdit = fEditItem.Status == "新单";
+            // Only a trip with status "新单" that was not opened by ID can be edited. Any other
+            // trip makes the fields read-only and disables all route and task buttons.
+            bool canEdit = fEditItem.Status == "新单" && string.IsNullOrEmpty(fEditID);
             ChangeReadOnlyProperty(!canEdit);
             btn_AddRoute.Enabled = canEdit;
             btn_RemoveRoute.Enabled = canEdit;
