@@ -338,10 +338,14 @@ namespace AlviNo.A1Client.MainProgram
             IsEidtStatu = false;
             btn_ChangeTripBaseInfo.Text = "修改趟次基本信息";
             btn_cacel.Enabled = false;
-            // 接货 trips keep load and unload disabled, matching SetBtnStatus.
-            if (!trip.Category.Equals("接货"))
+            // Load and unload follow the trip category, matching SetBtnStatus.
+            if (trip.Category.Equals("送货") || trip.Category.Equals("转货"))
             {
                 btn_load.Enabled = true;
+                btn_unLoad.Enabled = true;
+            }
+            else if (trip.Category.Equals("集货"))
+            {
                 btn_unLoad.Enabled = true;
             }
             lcg_List.Enabled = true;
