@@ -1823,16 +1823,16 @@ namespace AlviNo.A1Common.Model
                     return "";
                 }
 
-                // Only the first cargo line's non-zero prices are appended, with no separator
-                // between them. A line that has both a piece price and a weight price therefore
-                // prints them run together.
+                // Only the first cargo line's non-zero prices are appended here, each on its own
+                // CRLF row. A line that has both a piece price and a weight price therefore
+                // prints them on two rows.
                 string cargoPrice = "";
                 if (this.OrderCargoList[0].PriceForPiece != 0)
                     cargoPrice += this.OrderCargoList[0].PriceForPiece == 0 ? "-" : string.Format("{0:0.00}", this.OrderCargoList[0].PriceForPiece);
                 if (this.OrderCargoList[0].PriceForVolume != 0)
-                    cargoPrice += this.OrderCargoList[0].PriceForVolume == 0 ? "-" : string.Format("{0:0.00}", this.OrderCargoList[0].PriceForVolume);
+                    cargoPrice += (cargoPrice.Length == 0 ? "" : "\r\n") + (this.OrderCargoList[0].PriceForVolume == 0 ? "-" : string.Format("{0:0.00}", this.OrderCargoList[0].PriceForVolume));
                 if (this.OrderCargoList[0].PriceForWeight != 0)
-                    cargoPrice += this.OrderCargoList[0].PriceForWeight == 0 ? "-" : string.Format("{0:0.00}", this.OrderCargoList[0].PriceForWeight);
+                    cargoPrice += (cargoPrice.Length == 0 ? "" : "\r\n") + (this.OrderCargoList[0].PriceForWeight == 0 ? "-" : string.Format("{0:0.00}", this.OrderCargoList[0].PriceForWeight));
 
                 // Each non-zero price on the later lines goes on its own CRLF row. A line whose
                 // prices are all zero adds no row, so this column need not align with the other
