@@ -47,7 +47,7 @@ namespace AlviNo.A1Common.Model {
         /// </summary>
         public string ReceiverAddressInfo
         {
-            get { return SenderRegionName + "\n" + ReceiverStreet; }
+            get { return ReceiverRegionName + "\n" + ReceiverStreet; }
         }
         /// <summary>
         /// 订单
