@@ -437,9 +437,8 @@ namespace AlviNo.A1Common.Model
         {
             get
             {
-                // This dereferences Order without a null check, unlike the other Order-based
-                // members.
-                return string.Format("{0}\r\n{1}", this.Order.ID, this.WarehouseName);
+                // When Order is not loaded, the leg's own OrderID is shown instead.
+                return string.Format("{0}\r\n{1}", this.Order != null ? this.Order.ID : this.OrderID, this.WarehouseName);
             }
         }
 
