@@ -92,6 +92,7 @@ namespace AlviNo.Chinese
                                 if (j >= 11)
                                 {
                                     ch1 = "";
+                                    ch2 = unit.Substring(i, 1);
                                     nzero = nzero + 1;
                                 }
                                 else
