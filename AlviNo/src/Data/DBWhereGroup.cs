@@ -21,8 +21,8 @@ namespace AlviNo.Data
         public override void AddSqlTo(TextBuilder tb)
         {
             // The connector is written only when this group adds something and the builder already
-            // has text. A group with neither Current nor Next writes nothing.
-            if (Current != null || Next != null)
+            // has text. A group without Current leaves the connector to Next.
+            if (Current != null)
             {
                 if (tb.HasValue)
                 {
@@ -46,7 +46,7 @@ namespace AlviNo.Data
 
         public override void AddSqlStringTo(TextBuilder tb)
         {
-            if (Current != null || Next != null)
+            if (Current != null)
             {
                 if (tb.HasValue)
                 {
