@@ -41,7 +41,7 @@ namespace AlviNo.Schema
         public List<StringBuilder> RowValue { get; set; }
         /// <summary>
         /// The first builder is created on first use. After that, this getter only returns the last
-        /// entry, so wrapping never adds entries to RowValue.
+        /// entry; wrapping adds a new entry to RowValue.
         /// </summary>
         public StringBuilder Value
         {
@@ -103,6 +103,7 @@ namespace AlviNo.Schema
             {
                 ColumnSequence = 1;
                 Value.AppendLine();
+                RowValue.Add(new StringBuilder());
             }
         }
 
