@@ -17,9 +17,7 @@ namespace AlviNo.Utility
             {
                 return null;
             }
-            // decimal.Round uses banker's rounding, which rounds to the even digit. For example,
-            // 2.5 at 0 places gives 2, and 2.35 at 1 place gives 2.4.
-            return decimal.Round(value.Value, decimals);
+            return decimal.Round(value.Value, decimals, System.MidpointRounding.AwayFromZero);
         }
 
         /// <summary>
@@ -36,7 +34,7 @@ namespace AlviNo.Utility
             {
                 return nullvalue;
             }
-            return decimal.Round(value.Value, decimals);
+            return decimal.Round(value.Value, decimals, System.MidpointRounding.AwayFromZero);
         }
     }
 }
