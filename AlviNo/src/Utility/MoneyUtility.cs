@@ -217,27 +217,27 @@ namespace AlviNo.Utility
                                         {
                                                 // For 123456.78 the units digit is at index 5, "6";
                                                 // for 6.78 it is at index 0.
-                                                if (value > Convert.ToDecimal(99999.9) && value < (Convert.ToDecimal("1000000")))
+                                                if (value >= Convert.ToDecimal("100000") && value < (Convert.ToDecimal("1000000")))
                                                 {
                                                         string F = value.ToString().Substring(5, (1));
                                                         return UpperCash.ConvertChinese(F);
                                                 }
-                                                if (value > Convert.ToDecimal(9999.9) && value < (Convert.ToDecimal("100000")))
+                                                if (value >= Convert.ToDecimal("10000") && value < (Convert.ToDecimal("100000")))
                                                 {
                                                         string F = value.ToString().Substring(4, (1));
                                                         return UpperCash.ConvertChinese(F);
                                                 }
-                                                if (value > Convert.ToDecimal(999.9) && value < (Convert.ToDecimal("10000")))
+                                                if (value >= Convert.ToDecimal("1000") && value < (Convert.ToDecimal("10000")))
                                                 {
                                                         string F = value.ToString().Substring(3, (1));
                                                         return UpperCash.ConvertChinese(F);
                                                 }
-                                                if (value > Convert.ToDecimal(99.9) && value < (Convert.ToDecimal("1000")))
+                                                if (value >= Convert.ToDecimal("100") && value < (Convert.ToDecimal("1000")))
                                                 {
                                                         string F = value.ToString().Substring(2, (1));
                                                         return UpperCash.ConvertChinese(F);
                                                 }
-                                                if (value > Convert.ToDecimal(9.9) && value < (Convert.ToDecimal("100")))
+                                                if (value >= Convert.ToDecimal("10") && value < (Convert.ToDecimal("100")))
                                                 {
                                                         string F = value.ToString().Substring(1, (1));
                                                         return UpperCash.ConvertChinese(F);
@@ -263,7 +263,7 @@ namespace AlviNo.Utility
                                         { return "零"; }
                                         else
                                         {
-                                                if (value > Convert.ToDecimal(99999.9) && value < (Convert.ToDecimal("1000000")))
+                                                if (value >= Convert.ToDecimal("100000") && value < (Convert.ToDecimal("1000000")))
                                                 {
                                                         // A value printed without a decimal point, e.g.
                                                         // 123456 or a decimal carrying no scale, has no
@@ -281,7 +281,7 @@ namespace AlviNo.Utility
                                                                 return "零";
                                                         }
                                                 }
-                                                if (value > Convert.ToDecimal(9999.9) && value < (Convert.ToDecimal("100000")))
+                                                if (value >= Convert.ToDecimal("10000") && value < (Convert.ToDecimal("100000")))
                                                 {
                                                         if (value.ToString().Contains("."))
                                                         {
@@ -294,7 +294,7 @@ namespace AlviNo.Utility
                                                                 return "零";
                                                         }
                                                 }
-                                                if (value > Convert.ToDecimal(999.9) && value < (Convert.ToDecimal("10000")))
+                                                if (value >= Convert.ToDecimal("1000") && value < (Convert.ToDecimal("10000")))
                                                 {
                                                         if (value.ToString().Contains("."))
                                                         {
@@ -307,7 +307,7 @@ namespace AlviNo.Utility
                                                                 return "零";
                                                         }
                                                 }
-                                                if (value > Convert.ToDecimal(99.9) && value < (Convert.ToDecimal("1000")))
+                                                if (value >= Convert.ToDecimal("100") && value < (Convert.ToDecimal("1000")))
                                                 {
                                                         if (value.ToString().Contains("."))
                                                         {
@@ -320,7 +320,7 @@ namespace AlviNo.Utility
                                                                 return "零";
                                                         }
                                                 }
-                                                if (value > Convert.ToDecimal(9.9) && value < (Convert.ToDecimal("100")))
+                                                if (value >= Convert.ToDecimal("10") && value < (Convert.ToDecimal("100")))
                                                 {
                                                         if (value.ToString().Contains("."))
                                                         {
@@ -353,7 +353,7 @@ namespace AlviNo.Utility
                                                 {
                                                         if (value.ToString().Contains("."))
                                                         {
-                                                                string F = value.ToString().Substring(1, (1));
+                                                                string F = value.ToString().Substring(2, (1));
                                                                 return UpperCash.ConvertChinese(F);
 
                                                         }
