@@ -123,9 +123,10 @@ namespace Updater
             httpRequest.Accept = "*/*";
             httpRequest.Credentials = CredentialCache.DefaultCredentials;   //获取或设置请求的身份验证信息
 
+            HttpWebResponse httpResponse = null;
             try
             {
-                HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse(); //获取HTTP response
+                httpResponse = (HttpWebResponse)httpRequest.GetResponse(); //获取HTTP response
                 this.fileLength = (int)httpResponse.ContentLength + (int)save.Length;
                 responseStream = httpResponse.GetResponseStream();
                 
@@ -153,6 +154,12 @@ namespace Updater
             {
                 save.Close();
                 throw err;
+            }
+            finally
+            {
+                save.Close();
+                if (responseStream != null) responseStream.Close();
+                if (httpResponse != null) httpResponse.Close();
             }
         }
     }
