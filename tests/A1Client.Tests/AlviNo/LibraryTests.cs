@@ -21,6 +21,13 @@ namespace A1Client.Tests.AlviNo
         }
 
         [Fact]
+        public void RMB_TenThousandsUnitAboveOneHundredMillion()
+        {
+            Assert.Equal("壹亿壹仟壹佰壹拾万元整", RMB.ToWords(111100000m));
+            Assert.Equal("壹亿壹仟万元整", RMB.ToWords(110000000m));
+        }
+
+        [Fact]
         public void MoneyUtility_DigitOfEachPlaceInCapitals()
         {
             Assert.Equal("贰", MoneyUtility.GetWords(123456.78m, "万"));
