@@ -51,6 +51,16 @@ namespace A1Client.Tests.AlviNo
         }
 
         [Fact]
+        public void EmptyGroupAfterText_LeavesTheConnectorToNext()
+        {
+            var where = DBWhereSingle.Create(Status, "x");
+            where.Next = DBWhereGroup.Create();
+            where.Next.Next = DBWhereSingle.Create(Fee, 5);
+            Assert.Equal("(Status = @Status) and (Fee = @Fee)", DBConvert.GetSql(where));
+            Assert.Equal("(Status = 'x') and (Fee = 5)", DBConvert.GetSqlString(where));
+        }
+
+        [Fact]
         public void SubQueries_AndNegation()
         {
             var exists = DBWhereSubExists.Create("Task", DBWhereLinkSub.Create("Task", "OrderID", "Orders", "ID"));
