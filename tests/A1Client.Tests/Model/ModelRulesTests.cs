@@ -71,6 +71,15 @@ namespace A1Client.Tests.Model
         }
 
         [Fact]
+        public void GridCargoPrice_PutsEachPriceOfTheFirstLineOnItsOwnRow()
+        {
+            var order = new Order { OrderCargoList = new List<OrderCargo> {
+                new OrderCargo { PriceForPiece = 2, PriceForWeight = 3.5m } } };
+            Assert.Equal("2.00\r\n3.50", order.GridCargoPrice);
+            Assert.Equal("2\r\n3.5", order.EliminateZeroGridCargoPrice);
+        }
+
+        [Fact]
         public void ReceiptString_CombinesOrderAndFactoryReceipts()
         {
             Assert.Equal("托运单;厂单第2联", new Order { IsReceiptOrder = true, IsReceiptFactory = true, ReceiptFactoryIndex = 2 }.ReceiptString);
