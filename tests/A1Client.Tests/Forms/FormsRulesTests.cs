@@ -72,7 +72,7 @@ namespace A1Client.Tests.Forms
             var edit = new Interval(DateIntervalEdit.IntervalRange.Today);
             var wb = new WhereBuilder();
             wb.Append(BusinessDate, edit);
-            Assert.Equal("(BusinessDate >= @BusinessDateBegin and BusinessDate <= @BusinessDateEnd)", DBConvert.GetSql(wb.Value));
+            Assert.Equal("(BusinessDate >= @BusinessDateBegin and BusinessDate < @BusinessDateEnd)", DBConvert.GetSql(wb.Value));
             var p = new List<object>(DBConvert.GetParameters(wb.Value).Values);
             Assert.Equal(new object[] { DateTime.Today, DateTime.Today.AddDays(1) }, p);
 
