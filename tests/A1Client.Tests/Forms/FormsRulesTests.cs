@@ -4,10 +4,12 @@ using System.IO;
 using AlviNo.A1Client.Forms;
 using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Generic;
+using AlviNo.A1Client.Forms.Report;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Common.Model;
 using AlviNo.Data;
 using AlviNo.Schema;
+using DevExpress.XtraReports.UI;
 using Xunit;
 
 namespace A1Client.Tests.Forms
@@ -161,17 +163,33 @@ namespace A1Client.Tests.Forms
                 Assert.True(us.Find("grid"));
                 us.SetValue("width", 120);
                 us.SetValue("name", null);
+                us.SetValue("title", "East & West <B1>");
                 us.Save();
 
                 var again = UserSetting.Open();
                 Assert.True(again.Locate("/setting/grid"));
                 Assert.Equal("120", again.GetValue("width"));
                 Assert.Equal("", again.GetValue("name"));
+                Assert.Equal("East & West <B1>", again.GetValue("title"));
                 Assert.Null(again.GetValue("height"));
                 Assert.True(again.Delete());
                 Assert.False(again.SetValue("width", 1));
             }
             finally { File.Delete(UserSetting.Path); }
+        }
+
+        [Fact]
+        public void WinReport_PrintWithoutAReportWarns()
+        {
+            var messages = new Messages();
+            MessageBase.Initialize(messages);
+            using (var win = new WinReport())
+            {
+                // A trip whose routes carry no tasks hands the preview no report.
+                win.InitReport(new Dictionary<string, XtraReport>());
+                ScreenTest.Invoke(win, "btn_print_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(new[] { "没有数据！" }, messages.Shown);
         }
     }
 }
