@@ -204,8 +204,8 @@ namespace AlviNo.A1Client.Forms.Controls
             ((RepositoryItemLookUpEditBase)this.Properties).DataSource = this.fItems;
 
             // Subscribe only once, guarded by the flag, so a change event never triggers two
-            // refreshes. CloseDispose must be called to unsubscribe, or the shared list keeps this
-            // control alive.
+            // refreshes. CloseDispose or Dispose unsubscribes, so the shared list does not keep
+            // this control alive.
             if (this.fIsListenChanged)
             {
                 AddListenChanged();
@@ -222,6 +222,20 @@ namespace AlviNo.A1Client.Forms.Controls
             // This unsubscribes even if IsListenChanged was false; removing a handler that was
             // never added has no effect.
             RemoveListenChanged();
+        }
+
+        /// <summary>
+        /// 释放资源
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            // A disposed editor leaves the shared list, as CloseDispose does.
+            if (disposing && fShownInitialized)
+            {
+                RemoveListenChanged();
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
