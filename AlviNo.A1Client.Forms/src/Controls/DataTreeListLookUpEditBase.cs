@@ -190,6 +190,20 @@ namespace AlviNo.A1Client.Forms.Controls
             RemoveListenChanged();
         }
 
+        /// <summary>
+        /// 释放资源
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            // A disposed editor leaves the shared list, as CloseDispose does.
+            if (disposing && fShownInitialized)
+            {
+                RemoveListenChanged();
+            }
+            base.Dispose(disposing);
+        }
+
         public virtual void RefreshDataSource()
         {
             // Re-queries the source, rebinds, then forces the tree to rebuild from the new list.
