@@ -224,6 +224,20 @@ namespace AlviNo.A1Client.Forms.Controls
         }
 
         /// <summary>
+        /// 释放资源
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            // A disposed editor leaves the shared list, as CloseDispose does.
+            if (disposing && this.fShownInitialized)
+            {
+                this.RemoveListenChanged();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// 刷新数据源。
         /// </summary>
         public virtual void RefreshDataSource()
