@@ -302,7 +302,7 @@ namespace AlviNo.A1Client.MainProgram
                     // Confirm 已确认, Cancel 已作废), as the other statement lists test them.
                     Buttons.SetButton("修改", true, hasItem && item.Status == BillStatus.Edit.ToString());
                     Buttons.SetButton("确认", !hasItem || item.Status == BillStatus.Edit.ToString(), hasItem && item.Status == BillStatus.Edit.ToString());
-                    Buttons.SetButton("取消确认", false, hasItem && item.Status == BillStatus.Confirm.ToString());
+                    Buttons.SetButton("取消确认", hasItem && item.Status == BillStatus.Confirm.ToString(), hasItem && item.Status == BillStatus.Confirm.ToString());
                     Buttons.SetButton("作废", !hasItem || item.Status == BillStatus.Edit.ToString(), hasItem && item.Status == BillStatus.Edit.ToString());
                     Buttons.SetButton("反作废", hasItem && item.Status == BillStatus.Cancel.ToString(), hasItem && item.Status == BillStatus.Cancel.ToString());
                 }
