@@ -324,7 +324,7 @@ namespace AlviNo.A1Client.MainProgram
                     // so Confirm and Void stay visible and are enabled only for statements in the
                     // Edit status.
                     this.Buttons.SetButton("确认", !(dataExist) || item.Status == BillStatus.Edit.ToString(), dataExist && item.Status == BillStatus.Edit.ToString());
-                    this.Buttons.SetButton("取消确认", false, dataExist && item.Status == BillStatus.Confirm.ToString());
+                    this.Buttons.SetButton("取消确认", dataExist && item.Status == BillStatus.Confirm.ToString(), dataExist && item.Status == BillStatus.Confirm.ToString());
                     this.Buttons.SetButton("作废", !(dataExist) || item.Status == BillStatus.Edit.ToString(), dataExist && item.Status == BillStatus.Edit.ToString());
                     this.Buttons.SetButton("反作废", dataExist && item.Status == BillStatus.Cancel.ToString(), dataExist && item.Status == BillStatus.Cancel.ToString());
                 }
