@@ -892,7 +892,7 @@ namespace AlviNo.A1Client.MainProgram
                     // needs Confirm status, and restoring needs Cancel status.
                     base.Buttons.SetButton("修改", true, hasFocusedItem && (item.Status == BillStatus.Edit.ToString()));
                     base.Buttons.SetButton("确认", !hasFocusedItem || (item.Status == BillStatus.Edit.ToString()), hasFocusedItem && (item.Status == BillStatus.Edit.ToString()));
-                    base.Buttons.SetButton("取消确认", false, hasFocusedItem && (item.Status == BillStatus.Confirm.ToString()));
+                    base.Buttons.SetButton("取消确认", hasFocusedItem && (item.Status == BillStatus.Confirm.ToString()), hasFocusedItem && (item.Status == BillStatus.Confirm.ToString()));
                     base.Buttons.SetButton("作废", !hasFocusedItem || (item.Status == BillStatus.Edit.ToString()), hasFocusedItem && (item.Status == BillStatus.Edit.ToString()));
                     base.Buttons.SetButton("反作废", hasFocusedItem && (item.Status == BillStatus.Cancel.ToString()), hasFocusedItem && (item.Status == BillStatus.Cancel.ToString()));
                 }
