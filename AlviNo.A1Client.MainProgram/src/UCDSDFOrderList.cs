@@ -390,7 +390,7 @@ namespace AlviNo.A1Client.MainProgram
 
                     // Cancel-confirm is offered only for an Audit bill. Void is offered only for
                     // Edit bills, and restore only for Cancel bills.
-                    Buttons.SetButton("取消确认", false, hasFocusedItem && item.Status == BillStatus.Audit.ToString());
+                    Buttons.SetButton("取消确认", hasFocusedItem && item.Status == BillStatus.Audit.ToString(), hasFocusedItem && item.Status == BillStatus.Audit.ToString());
 
                     Buttons.SetButton("作废", hasFocusedItem && item.Status == BillStatus.Edit.ToString(), hasFocusedItem && item.Status == BillStatus.Edit.ToString());
                     Buttons.SetButton("反作废", hasFocusedItem && item.Status == BillStatus.Cancel.ToString(), hasFocusedItem && item.Status == BillStatus.Cancel.ToString());
