@@ -39,10 +39,10 @@ namespace AlviNo.A1Client.MainProgram
             lk_Branch.LoadInitialize();
             lk_BusinessPartner.LoadInitialize();
 
-            // A fresh list and builder are bound here. All later code mutates this same list so
-            // the grid binding stays valid.
+            // A fresh list is bound here and the stored conditions are cleared. All later code
+            // mutates this same list so the grid binding stays valid.
             fEditList = new List<ReconciliationOrder>();
-            fEditWB = new WhereBuilder();
+            fEditWB = null;
             gc_Details.DataSource = fEditList;
 
             AppBroadcast.InsertReconciliationOrder += AppBroadcast_InsertReconciliationOrder;
@@ -220,9 +220,9 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (CaseWhen(caption, "刷新"))
             {
-                // LoadInitialize always creates a WhereBuilder, so this null branch only runs if
-                // the field is cleared elsewhere. Refresh otherwise reruns the last successful
-                // search's conditions, not what the filter editors show now.
+                // Before the first successful search there are no stored conditions, so Refresh
+                // runs a search. Otherwise it reruns the last successful search's conditions, not
+                // what the filter editors show now.
                 if (fEditWB == null)
                 {
                     Search();
