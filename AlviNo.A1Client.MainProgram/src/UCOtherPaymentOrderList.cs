@@ -70,7 +70,7 @@ namespace AlviNo.A1Client.MainProgram
         private DevExpress.XtraLayout.LayoutControlItem lci_ck_IsCompany;
 
         List<Bill> fEditList = new List<Bill>();
-        WhereBuilder fEditWhere = new WhereBuilder();
+        WhereBuilder fEditWhere = null;
 
         public UCOtherPaymentOrderList()
         {
@@ -1032,10 +1032,9 @@ namespace AlviNo.A1Client.MainProgram
             }
             else if (CaseWhen(caption, "刷新"))
             {
-                // fEditWhere starts as an empty builder and is only ever replaced by a builder
-                // whose search succeeded, so this null branch is not reached by the shown code;
-                // refresh reruns the last successful query rather than reading the current filter
-                // fields.
+                // fEditWhere stays null until a search succeeds, so before that refresh runs a
+                // search; afterwards it reruns the last successful query rather than reading the
+                // current filter fields.
                 if (fEditWhere == null)
                 {
                     Search();
