@@ -80,7 +80,7 @@ namespace AlviNo.A1Client.MainProgram
 
         //变量
         private List<Order> fEditList = new List<Order>();//列表集合
-        private WhereBuilder fEditWhere = new WhereBuilder();//SQL条件
+        private WhereBuilder fEditWhere = null;//SQL条件
 
         #region UCCollectFeeSettlement
         public UCCollectFeeSettlement()
@@ -158,6 +158,11 @@ namespace AlviNo.A1Client.MainProgram
             //当点击 刷新
             else if (CaseWhen(caption, "刷新"))
             {
+                if (fEditWhere == null)
+                {
+                    btn_Search_Click(this, EventArgs.Empty);
+                    return;
+                }
                 //返回值
                 List<Order> list = null;
                 //加载
