@@ -192,6 +192,64 @@ namespace A1Client.Tests.Finance
         }
 
         [Fact]
+        public void Receivable_list_refreshed_before_any_search_lists_only_receivables()
+        {
+            var messages = LogInWithJournalType();
+            var edit = Open(new UCFundTransferOrder());
+            Set(edit, "date_BillDate", DateTime.Today);
+            Set(edit, "lk_ReceiverBusinessPartner", "BP3");
+            Set(edit, "lk_JournalAccountType", "AOQTSR");
+            Set(edit, "rg_SettlementType", "银行转账");
+            Set(edit, "txt_TotalAmount", 200m);
+            Set(edit, "lk_Operator", "E3");
+            Assert.True((bool)Invoke(edit, "Save"), string.Join(" | ", messages.Shown.Concat(messages.Errors)) + AppProgram.Exception);
+            string id = Field<Bill>(edit, "fEditItem").ID;
+
+            var list = Open(new UCReceivableOrderList());
+            Invoke(list, "Call", "刷新");
+            var rows = Field<List<Bill>>(list, "fEditList");
+            Assert.DoesNotContain(rows, b => b.ID == id);
+            Assert.All(rows, b => Assert.Equal(BillType.应收账款.ToString(), b.BillType));
+        }
+
+        [Fact]
+        public void Pay_cash_settlement_refreshed_before_any_search_lists_no_order_of_another_branch()
+        {
+            var messages = LogIn("branch", "a1branch");
+            var order = Open(new UCOrder());
+            Set(order, "txt_ID", Field<DevExpress.XtraEditors.BaseEdit>(order, "txt_ID").Text + (DateTime.Now.Ticks / 10000 % 10000000000L).ToString("00000000000"));
+            Set(order, "rg_PickUpType", "送货");
+            Set(order, "txt_SenderName", "Zhang San"); Set(order, "txt_SenderTel", "0571-1111111"); Set(order, "lk_SenderRegionID", "330100");
+            Set(order, "txt_ReceiverName", "Wang Wu"); Set(order, "txt_ReceiverTel", "0574-2222222"); Set(order, "lk_ReceiverRegionID", "330200");
+            Set(order, "txt_ReceiverStreet", "8 Zhongshan Road");
+            Set(order, "txt_Cargo1Name", "Books"); Set(order, "txt_Cargo1Piece", 2); Set(order, "txt_Cargo1Weight", 1m);
+            Set(order, "txt_FreightFee", 50m); Set(order, "txt_PayCashFee", 50m);
+            Set(order, "lk_InEmployeeID", AppOnline.Current.OnlineEmployee.Value.ID);
+            Assert.True((bool)Invoke(order, "Save"), string.Join(" | ", messages.Shown.Concat(messages.Errors)) + AppProgram.Exception);
+            string id = Field<Order>(order, "fEditItem").ID;
+
+            LogIn("branch2", "a1branch2");
+            var settlement = Open(new UCPayCashSettlement());
+            Invoke(settlement, "Call", "刷新");
+            Assert.DoesNotContain(Field<List<Order>>(settlement, "fEditList"), o => o.ID == id);
+        }
+
+        [Fact]
+        public void Branch_statement_list_shows_unconfirm_for_a_confirmed_statement()
+        {
+            LogIn("branch", "a1branch");
+            var list = Open(new UCBranchReconciliationOrderList());
+            var rows = Field<List<ReconciliationOrder>>(list, "fEditList");
+            rows.Clear();
+            rows.Add(new ReconciliationOrder { ID = "Confirm", Status = BillStatus.Confirm.ToString() });
+            Invoke(list, "UpdateDataSource");
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gv_Details").FocusedRowHandle = 0;
+            Invoke(list, "UpdateButtonEnabled");
+            var unconfirm = list.Buttons.FindButton("取消确认");
+            Assert.True(unconfirm.Visible && unconfirm.Enabled);
+        }
+
+        [Fact]
         public void Collection_verification_amount_fills_the_rows_in_order()
         {
             LogIn("branch", "a1branch");
