@@ -349,10 +349,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             });
-            global::DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit = repositoryItemSpinEdit1;
-            int[] array = new int[4];
-            array[0] = 99999999;
-            repositoryItemSpinEdit.MaxValue = new decimal(array);
+            repositoryItemSpinEdit1.MaxValue = new decimal(new int[] { 99999999, 0, 0, 0 });
             repositoryItemSpinEdit1.Name = "repositoryItemSpinEdit1";
             gridColumn23.AppearanceHeader.BackColor = global::System.Drawing.Color.Orange;
             gridColumn23.AppearanceHeader.ForeColor = global::System.Drawing.Color.Green;
@@ -651,10 +648,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             });
-            global::DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit2 = repositoryItemSpinEdit3;
-            int[] array2 = new int[4];
-            array2[0] = 99999999;
-            repositoryItemSpinEdit2.MaxValue = new decimal(array2);
+            repositoryItemSpinEdit3.MaxValue = new decimal(new int[] { 99999999, 0, 0, 0 });
             repositoryItemSpinEdit3.Name = "repositoryItemSpinEdit3";
             gridColumn51.AppearanceHeader.BackColor = global::System.Drawing.Color.Orange;
             gridColumn51.AppearanceHeader.ForeColor = global::System.Drawing.Color.Blue;
