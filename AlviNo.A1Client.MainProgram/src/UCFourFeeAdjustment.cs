@@ -330,13 +330,13 @@ namespace AlviNo.A1Client.MainProgram
             this.gc_TaskFeeModify.DataSource = this.list_TaskFeeModify;
             this.gv_TaskFeeModify.RefreshData();
             TaskFeeModify taskFeeModify = Enumerable.FirstOrDefault<TaskFeeModify>(this.list_TaskFeeModify);
-            string text = " ";
+            string orderID = " ";
             if (taskFeeModify != null)
             {
-                text = taskFeeModify.OrderID;
+                orderID = taskFeeModify.OrderID;
             }
             // The header shows the order of the first record, or a blank when the list is empty.
-            this.lcg_taskFeeModify.Text = string.Format("运单:{0}--调账数据共：{1}条", text, this.list_TaskFeeModify.Count);
+            this.lcg_taskFeeModify.Text = string.Format("运单:{0}--调账数据共：{1}条", orderID, this.list_TaskFeeModify.Count);
             this.UpdateButtonEnabled();
         }
 
