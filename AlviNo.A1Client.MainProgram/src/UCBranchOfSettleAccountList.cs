@@ -236,14 +236,14 @@ namespace AlviNo.A1Client.MainProgram
             SettleAccount Info = e.Value as SettleAccount;
             // Only rows already loaded are replaced; an update for an account outside this list's
             // filter is ignored.
-            int num = this.editList.Current.FindIndex((SettleAccount p) => p.ID == Info.ID);
-            if (num < 0)
+            int index = this.editList.Current.FindIndex((SettleAccount p) => p.ID == Info.ID);
+            if (index < 0)
             {
                 return;
             }
             // The whole entry is replaced by the broadcast object, so any local state on the old
             // instance is lost.
-            this.editList.Current[num] = Info;
+            this.editList.Current[index] = Info;
             UpdateDataSource();
         }
         private void gv_List_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
