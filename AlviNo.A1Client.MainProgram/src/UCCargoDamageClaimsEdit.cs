@@ -515,11 +515,9 @@ namespace AlviNo.A1Client.MainProgram
             // Stays 0 when the text does not parse, and the loop below still runs with it, so
             // every proportional share is reset to 0 while ClaimsAmount keeps its previous value.
             decimal amount = 0;
-            bool flag = false;
             try
             {
-                flag = decimal.TryParse(txt_amount.EditValue.ToString(), out amount);
-                if (flag)
+                if (decimal.TryParse(txt_amount.EditValue.ToString(), out amount))
                 {
                     bindingCargoDamage.ClaimsAmount = amount;
                 }
