@@ -359,16 +359,16 @@ namespace AlviNo.A1Client.MainProgram
 
         private decimal GetTotalFee()
         {
-            decimal x = 0;
-            x += txt_FreightFee.EditValueToDecimal(0);
-            x += txt_GetCargoFee.EditValueToDecimal(0);
-            x += txt_DeliveryFee.EditValueToDecimal(0);
-            x += txt_StevedoreFee.EditValueToDecimal(0);
-            x += txt_SMSFee.EditValueToDecimal(0);
-            x += txt_OtherFee.EditValueToDecimal(0);
-            x += txt_CODFee.EditValueToDecimal(0);
-            x += txt_InsuredFee.EditValueToDecimal(0);
-            return x;
+            decimal total = 0;
+            total += txt_FreightFee.EditValueToDecimal(0);
+            total += txt_GetCargoFee.EditValueToDecimal(0);
+            total += txt_DeliveryFee.EditValueToDecimal(0);
+            total += txt_StevedoreFee.EditValueToDecimal(0);
+            total += txt_SMSFee.EditValueToDecimal(0);
+            total += txt_OtherFee.EditValueToDecimal(0);
+            total += txt_CODFee.EditValueToDecimal(0);
+            total += txt_InsuredFee.EditValueToDecimal(0);
+            return total;
         }
 
         private void rg_PickUpType_SelectedIndexChanged(object sender, EventArgs e)
