@@ -10,7 +10,8 @@
 //                             that names it: every Function of the copy carries the grade (the role screens
 //                             list functions by grade) and an ID starting with the grade's digit (平台 1,
 //                             公司 2, 网点 3; "3M1", "3M101"), or the one of a screen's IDs (ID="F201015
-//                             F301044") with that digit, as the client looks those up (001 Schema/AppFunction.cs).
+//                             F301044") with that digit, as the client looks those up
+//                             (AlviNo.A1Client.Forms/src/Schema/AppFunction.cs).
 //   Employee LoginPassword is written in clear in the file and stored DES-encrypted, as the client sends it.
 //   The business period (SettingValue Setting_Period) is the day the seed is loaded.
 using System;

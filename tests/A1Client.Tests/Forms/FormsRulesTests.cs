@@ -14,7 +14,7 @@ using Xunit;
 
 namespace A1Client.Tests.Forms
 {
-    /// <summary>The rules of the control library (001) that the screens rest on.</summary>
+    /// <summary>The rules of the control library (AlviNo.A1Client.Forms) that the screens rest on.</summary>
     [Collection("Screens")]
     public class FormsRulesTests
     {
