@@ -1,5 +1,5 @@
-// Stand-in (see DevExpress.csproj): members of the DevExpress controls that 002's screens of orders,
-// trips, pick-up and delivery use and the other stand-in files do not hold yet.
+// Stand-in (see DevExpress.csproj): members of the DevExpress controls that the main program's screens of
+// orders, trips, pick-up and delivery use and the other stand-in files do not hold yet.
 namespace DevExpress.XtraEditors.Repository
 {
     public partial class RepositoryItemCheckEdit
