@@ -96,23 +96,23 @@ namespace AlviNo.A1Client.MainProgram
                             TaskFeeModify taskFeeModify = Enumerable.FirstOrDefault<TaskFeeModify>(this.list_TaskFeeModify, 
                                 (TaskFeeModify x) => x.Status.Equals("调整中"));
                             taskFeeModify.CurrentTask = task;
-                            UCAdjustmentForFourFee tcadjustmentForFourFee = new UCAdjustmentForFourFee(taskFeeModify);
-                            tcadjustmentForFourFee.FunctionID = base.FunctionID;
+                            UCAdjustmentForFourFee uc = new UCAdjustmentForFourFee(taskFeeModify);
+                            uc.FunctionID = base.FunctionID;
 
-                            tcadjustmentForFourFee.IsOpenMode = true;
+                            uc.IsOpenMode = true;
 
-                            tcadjustmentForFourFee.Text = this.Text + "-" + caption;
-                            tcadjustmentForFourFee.Notify += new NotifyEventHandler(this.uc_Notify);
-                            FormDialog formDialog = FormDialog.Create(tcadjustmentForFourFee);
+                            uc.Text = this.Text + "-" + caption;
+                            uc.Notify += new NotifyEventHandler(this.uc_Notify);
+                            FormDialog formDialog = FormDialog.Create(uc);
                             formDialog.ShowDialog(this);
                         }
                         else
                         {
-                            UCAdjustmentForFourFee ucadjustmentForFourFee = new UCAdjustmentForFourFee(task);
-                            ucadjustmentForFourFee.FunctionID = base.FunctionID;
-                            ucadjustmentForFourFee.Text = this.Text + "-" + caption;
-                            ucadjustmentForFourFee.Notify += new NotifyEventHandler(this.uc_Notify);
-                            FormDialog formDialog = FormDialog.Create(ucadjustmentForFourFee);
+                            UCAdjustmentForFourFee uc = new UCAdjustmentForFourFee(task);
+                            uc.FunctionID = base.FunctionID;
+                            uc.Text = this.Text + "-" + caption;
+                            uc.Notify += new NotifyEventHandler(this.uc_Notify);
+                            FormDialog formDialog = FormDialog.Create(uc);
                             formDialog.ShowDialog(this);
                         }
                     }
