@@ -209,9 +209,9 @@ namespace AlviNo.A1Client.MainProgram {
                 return;
             }
             if (CaseWhen(caption, "刷新")) {
-                // beg reads editItem.Current.ID, so Current must be set. Refresh is enabled only
-                // in open mode or after a successful save.
-                Run("刷新中...", () => { beg(); });
+                // GetSettleAccount reads editItem.Current.ID, so Current must be set. Refresh is enabled
+                // only in open mode or after a successful save.
+                Run("刷新中...", () => { GetSettleAccount(); });
                 if (AppProgram.IsFinished) {
                     // On success the reloaded record replaces Current and is written back to the
                     // editors.
@@ -226,10 +226,10 @@ namespace AlviNo.A1Client.MainProgram {
             AppMessage.NotFoundOperate(caption);
         }
 
-        private void beg() {
-            DBWhereBase uptpart = DBWhereSingle.Create(DFSettleAccount.ID, this.editItem.Current.ID);
+        private void GetSettleAccount() {
+            DBWhereBase where = DBWhereSingle.Create(DFSettleAccount.ID, this.editItem.Current.ID);
             this.editItem.Temporary = AppService.Invoke<BaseServiceClient, SettleAccount>(AppService.BaseService, p =>
-                p.SettleAccountGetBy(uptpart));
+                p.SettleAccountGetBy(where));
         }
 
         protected override void Dispose(bool disposing) {
