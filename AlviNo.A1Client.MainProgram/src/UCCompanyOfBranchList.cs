@@ -130,11 +130,11 @@ namespace AlviNo.A1Client.MainProgram {
             // With no row focused, View, Edit and Link are disabled, matching the null checks in
             // Call.
             Branch file = gv_List.GetFocusedItem<Branch>(fEditList);
-            bool isb = file != null;
+            bool hasFocusedRow = file != null;
 
-            Buttons.SetButtonEnabled("查看", isb);
-            Buttons.SetButtonEnabled("修改", isb);
-            Buttons.SetButtonEnabled("关联网点", isb);
+            Buttons.SetButtonEnabled("查看", hasFocusedRow);
+            Buttons.SetButtonEnabled("修改", hasFocusedRow);
+            Buttons.SetButtonEnabled("关联网点", hasFocusedRow);
 
             RefreshButtonEnabled();
         }
