@@ -106,10 +106,10 @@ namespace AlviNo.A1Client.MainProgram
             }
             if (CaseWhen(caption, "刷新"))
             {
-                string[] mResults = new string[] { "刷新中.", "刷新中..", "刷新中..." };
+                string[] texts = new string[] { "刷新中.", "刷新中..", "刷新中..." };
                 // Refresh is enabled only in open mode, so fEditItem is set here; the lambda reads
                 // its ID before the result replaces it.
-                Run(mResults, () => { fEditItem = AppService.Invoke(AppService.BaseService, p => p.ReceiverGetBy(DFReceiver.ID.And_Single(fEditItem.ID))); }, "刷新成功！", "刷新失败！");
+                Run(texts, () => { fEditItem = AppService.Invoke(AppService.BaseService, p => p.ReceiverGetBy(DFReceiver.ID.And_Single(fEditItem.ID))); }, "刷新成功！", "刷新失败！");
                 if (!AppProgram.IsFinished) return;
                 Fill();
                 return;
