@@ -77,9 +77,10 @@ namespace A1Client.Tests.Finance
         }
 
         /// <summary>
-        /// This area's menu screens (the other screens in these menus are other areas'). The receive
-        /// screens open with a bill (Open(ID, num)), as the fund transfer job below opens one; they and
-        /// the subject screen first pick their item when the menu opens them bare (SubScreenStartTests).
+        /// The finance screens of these menus (their other screens are checked by other test classes).
+        /// The receive screens open with a bill (Open(ID, num)), as the fund transfer job below opens
+        /// one; they and the subject screen first pick their item when the menu opens them bare
+        /// (SubScreenStartTests).
         /// </summary>
         static readonly string[] Screens =
         {
