@@ -258,12 +258,12 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         private void SumCargoWeight(object sender, EventArgs e)
         {
-            var i = (decimal)0;
+            decimal weight = 0;
             // Blank weights count as zero. The sum is shown with the ton weight format from
             // CommonSetting.
-            i += txt_Cargo1Weight.EditValueToDecimal(0);
-            i += txt_Cargo2Weight.EditValueToDecimal(0);
-            lbl_CargoWeight.Text = string.Format(CommonSetting.Current.WeightForTonFormat, i.ToNullable());
+            weight += txt_Cargo1Weight.EditValueToDecimal(0);
+            weight += txt_Cargo2Weight.EditValueToDecimal(0);
+            lbl_CargoWeight.Text = string.Format(CommonSetting.Current.WeightForTonFormat, weight.ToNullable());
         }
 
         /// <summary>
@@ -271,11 +271,11 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         private void SumCargoVolume(object sender, EventArgs e)
         {
-            var i = (decimal)0;
+            decimal volume = 0;
             // Blank volumes count as zero, and the sum uses the shared volume format.
-            i += txt_Cargo1Volume.EditValueToDecimal(0);
-            i += txt_Cargo2Volume.EditValueToDecimal(0);
-            lbl_CargoVolume.Text = string.Format(CommonSetting.Current.VolumeFormat, i.ToNullable());
+            volume += txt_Cargo1Volume.EditValueToDecimal(0);
+            volume += txt_Cargo2Volume.EditValueToDecimal(0);
+            lbl_CargoVolume.Text = string.Format(CommonSetting.Current.VolumeFormat, volume.ToNullable());
         }
 
         /// <summary>
@@ -423,23 +423,23 @@ namespace AlviNo.A1Client.MainProgram
                 return;
             }
 
-            var p1 = (decimal)0;
+            decimal feeForPiece = 0;
             // Each row's product is rounded to one decimal place before it is added. decimal.Round
             // defaults to banker's rounding: 3 pieces at 2.35 gives 7.05, which becomes 7.0, not
             // 7.1.
-            p1 += decimal.Round(txt_Cargo1Piece.EditValueToInt32(0) * txt_Cargo1PriceForPiece.EditValueToDecimal(0), 1);
-            p1 += decimal.Round(txt_Cargo2Piece.EditValueToInt32(0) * txt_Cargo2PriceForPiece.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForPiece.Text = string.Format(CommonSetting.Current.CurrencyFormat, p1.ToNullable());
+            feeForPiece += decimal.Round(txt_Cargo1Piece.EditValueToInt32(0) * txt_Cargo1PriceForPiece.EditValueToDecimal(0), 1);
+            feeForPiece += decimal.Round(txt_Cargo2Piece.EditValueToInt32(0) * txt_Cargo2PriceForPiece.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForPiece.Text = string.Format(CommonSetting.Current.CurrencyFormat, feeForPiece.ToNullable());
 
-            var p2 = (decimal)0;
-            p2 += decimal.Round(txt_Cargo1Weight.EditValueToDecimal(0) * txt_Cargo1PriceForWeight.EditValueToDecimal(0), 1);
-            p2 += decimal.Round(txt_Cargo2Weight.EditValueToDecimal(0) * txt_Cargo2PriceForWeight.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForWeight.Text = string.Format(CommonSetting.Current.CurrencyFormat, p2.ToNullable());
+            decimal feeForWeight = 0;
+            feeForWeight += decimal.Round(txt_Cargo1Weight.EditValueToDecimal(0) * txt_Cargo1PriceForWeight.EditValueToDecimal(0), 1);
+            feeForWeight += decimal.Round(txt_Cargo2Weight.EditValueToDecimal(0) * txt_Cargo2PriceForWeight.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForWeight.Text = string.Format(CommonSetting.Current.CurrencyFormat, feeForWeight.ToNullable());
 
-            var p3 = (decimal)0;
-            p3 += decimal.Round(txt_Cargo1Volume.EditValueToDecimal(0) * txt_Cargo1PriceForVolume.EditValueToDecimal(0), 1);
-            p3 += decimal.Round(txt_Cargo2Volume.EditValueToDecimal(0) * txt_Cargo2PriceForVolume.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForVolume.Text = string.Format(CommonSetting.Current.CurrencyFormat, p3.ToNullable());
+            decimal feeForVolume = 0;
+            feeForVolume += decimal.Round(txt_Cargo1Volume.EditValueToDecimal(0) * txt_Cargo1PriceForVolume.EditValueToDecimal(0), 1);
+            feeForVolume += decimal.Round(txt_Cargo2Volume.EditValueToDecimal(0) * txt_Cargo2PriceForVolume.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForVolume.Text = string.Format(CommonSetting.Current.CurrencyFormat, feeForVolume.ToNullable());
 
             // The three subtotal labels above are refreshed even while DisabledChanged or
             // DisabledLinkage is set. Only the write into txt_FreightFee is suppressed, so it does
@@ -484,7 +484,7 @@ namespace AlviNo.A1Client.MainProgram
             // The freight fee is written only after every guard above has passed, so a manually
             // typed freight fee survives quantity edits on rows that have no unit price, and
             // survives while a load or a linkage update is in progress.
-            txt_FreightFee.EditValue = (p1 + p2 + p3).ToNullable();
+            txt_FreightFee.EditValue = (feeForPiece + feeForWeight + feeForVolume).ToNullable();
         }
 
         /// <summary>
@@ -510,7 +510,7 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         private decimal GetTotalFee()
         {
-            var total = (decimal)0;
+            decimal total = 0;
             // These fee fields must match the ones unlocked together under AllowChangeTotalFee.
             // Blank fields add zero.
             total += txt_FreightFee.EditValueToDecimal(0);      // 运费
