@@ -335,7 +335,7 @@ namespace AlviNo.A1Common.Model {
         public decimal UnVerificationAmount
         {
             get{
-                if(VerificationAmount == (decimal)0){
+                if(VerificationAmount == 0){
                     return TotalAmount;
                 }else{
                     return TotalAmount -  VerificationAmount;
