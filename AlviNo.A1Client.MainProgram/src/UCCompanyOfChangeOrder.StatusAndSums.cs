@@ -245,12 +245,12 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         private void SumCargoPiece(object sender, EventArgs e)
         {
-            var i = 0;
+            int cargoPiece = 0;
             // Empty or non-numeric piece counts count as zero, so one blank row still gives the
             // other row's total.
-            i += txt_Cargo1Piece.EditValueToInt32(0);
-            i += txt_Cargo2Piece.EditValueToInt32(0);
-            lbl_CargoPiece.Text = i.ToNullable().ToString();
+            cargoPiece += txt_Cargo1Piece.EditValueToInt32(0);
+            cargoPiece += txt_Cargo2Piece.EditValueToInt32(0);
+            lbl_CargoPiece.Text = cargoPiece.ToNullable().ToString();
         }
 
         /// <summary>
@@ -258,12 +258,12 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         private void SumCargoWeight(object sender, EventArgs e)
         {
-            decimal weight = 0;
+            decimal cargoWeight = 0;
             // Blank weights count as zero. The sum is shown with the ton weight format from
             // CommonSetting.
-            weight += txt_Cargo1Weight.EditValueToDecimal(0);
-            weight += txt_Cargo2Weight.EditValueToDecimal(0);
-            lbl_CargoWeight.Text = string.Format(CommonSetting.Current.WeightForTonFormat, weight.ToNullable());
+            cargoWeight += txt_Cargo1Weight.EditValueToDecimal(0);
+            cargoWeight += txt_Cargo2Weight.EditValueToDecimal(0);
+            lbl_CargoWeight.Text = string.Format(CommonSetting.Current.WeightForTonFormat, cargoWeight.ToNullable());
         }
 
         /// <summary>
@@ -271,11 +271,11 @@ namespace AlviNo.A1Client.MainProgram
         /// </summary>
         private void SumCargoVolume(object sender, EventArgs e)
         {
-            decimal volume = 0;
+            decimal cargoVolume = 0;
             // Blank volumes count as zero, and the sum uses the shared volume format.
-            volume += txt_Cargo1Volume.EditValueToDecimal(0);
-            volume += txt_Cargo2Volume.EditValueToDecimal(0);
-            lbl_CargoVolume.Text = string.Format(CommonSetting.Current.VolumeFormat, volume.ToNullable());
+            cargoVolume += txt_Cargo1Volume.EditValueToDecimal(0);
+            cargoVolume += txt_Cargo2Volume.EditValueToDecimal(0);
+            lbl_CargoVolume.Text = string.Format(CommonSetting.Current.VolumeFormat, cargoVolume.ToNullable());
         }
 
         /// <summary>
@@ -423,23 +423,23 @@ namespace AlviNo.A1Client.MainProgram
                 return;
             }
 
-            decimal feeForPiece = 0;
+            decimal freightForPiece = 0;
             // Each row's product is rounded to one decimal place before it is added. decimal.Round
             // defaults to banker's rounding: 3 pieces at 2.35 gives 7.05, which becomes 7.0, not
             // 7.1.
-            feeForPiece += decimal.Round(txt_Cargo1Piece.EditValueToInt32(0) * txt_Cargo1PriceForPiece.EditValueToDecimal(0), 1);
-            feeForPiece += decimal.Round(txt_Cargo2Piece.EditValueToInt32(0) * txt_Cargo2PriceForPiece.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForPiece.Text = string.Format(CommonSetting.Current.CurrencyFormat, feeForPiece.ToNullable());
+            freightForPiece += decimal.Round(txt_Cargo1Piece.EditValueToInt32(0) * txt_Cargo1PriceForPiece.EditValueToDecimal(0), 1);
+            freightForPiece += decimal.Round(txt_Cargo2Piece.EditValueToInt32(0) * txt_Cargo2PriceForPiece.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForPiece.Text = string.Format(CommonSetting.Current.CurrencyFormat, freightForPiece.ToNullable());
 
-            decimal feeForWeight = 0;
-            feeForWeight += decimal.Round(txt_Cargo1Weight.EditValueToDecimal(0) * txt_Cargo1PriceForWeight.EditValueToDecimal(0), 1);
-            feeForWeight += decimal.Round(txt_Cargo2Weight.EditValueToDecimal(0) * txt_Cargo2PriceForWeight.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForWeight.Text = string.Format(CommonSetting.Current.CurrencyFormat, feeForWeight.ToNullable());
+            decimal freightForWeight = 0;
+            freightForWeight += decimal.Round(txt_Cargo1Weight.EditValueToDecimal(0) * txt_Cargo1PriceForWeight.EditValueToDecimal(0), 1);
+            freightForWeight += decimal.Round(txt_Cargo2Weight.EditValueToDecimal(0) * txt_Cargo2PriceForWeight.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForWeight.Text = string.Format(CommonSetting.Current.CurrencyFormat, freightForWeight.ToNullable());
 
-            decimal feeForVolume = 0;
-            feeForVolume += decimal.Round(txt_Cargo1Volume.EditValueToDecimal(0) * txt_Cargo1PriceForVolume.EditValueToDecimal(0), 1);
-            feeForVolume += decimal.Round(txt_Cargo2Volume.EditValueToDecimal(0) * txt_Cargo2PriceForVolume.EditValueToDecimal(0), 1);
-            lbl_CargoFreightFeeForVolume.Text = string.Format(CommonSetting.Current.CurrencyFormat, feeForVolume.ToNullable());
+            decimal freightForVolume = 0;
+            freightForVolume += decimal.Round(txt_Cargo1Volume.EditValueToDecimal(0) * txt_Cargo1PriceForVolume.EditValueToDecimal(0), 1);
+            freightForVolume += decimal.Round(txt_Cargo2Volume.EditValueToDecimal(0) * txt_Cargo2PriceForVolume.EditValueToDecimal(0), 1);
+            lbl_CargoFreightFeeForVolume.Text = string.Format(CommonSetting.Current.CurrencyFormat, freightForVolume.ToNullable());
 
             // The three subtotal labels above are refreshed even while DisabledChanged or
             // DisabledLinkage is set. Only the write into txt_FreightFee is suppressed, so it does
@@ -484,7 +484,7 @@ namespace AlviNo.A1Client.MainProgram
             // The freight fee is written only after every guard above has passed, so a manually
             // typed freight fee survives quantity edits on rows that have no unit price, and
             // survives while a load or a linkage update is in progress.
-            txt_FreightFee.EditValue = (feeForPiece + feeForWeight + feeForVolume).ToNullable();
+            txt_FreightFee.EditValue = (freightForPiece + freightForWeight + freightForVolume).ToNullable();
         }
 
         /// <summary>
