@@ -889,7 +889,7 @@ namespace AlviNo.A1Client.MainProgram
             this.txt_VIN.EnterMoveNextControl = true;
             this.txt_VIN.Location = new System.Drawing.Point(552, 32);
             this.txt_VIN.Name = "txt_VIN";
-            this.txt_VIN.Properties.MaxLength = 16;
+            this.txt_VIN.Properties.MaxLength = 17;
             this.txt_VIN.Size = new System.Drawing.Size(141, 20);
             this.txt_VIN.StyleController = this.layoutControl1;
             this.txt_VIN.TabIndex = 8;
