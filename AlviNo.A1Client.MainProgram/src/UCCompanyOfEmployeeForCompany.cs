@@ -77,7 +77,7 @@ namespace AlviNo.A1Client.MainProgram
                 () =>
                 {
                     editItem.Temporary = AppService.Invoke(AppService.BaseService, p =>
-                        p.EmployeeGetBy(DBWhereSingle.Create(DFVehicle.ID, editItem.Current.ID)));
+                        p.EmployeeGetBy(DBWhereSingle.Create(DFEmployee.ID, editItem.Current.ID)));
                 },
                 "刷新成功！",
                 "刷新失败！");
@@ -454,7 +454,7 @@ namespace AlviNo.A1Client.MainProgram
         //刷新当前员工
         private void DataRefreshEmployeeModel()
         {
-            DBWhereBase dbWhereBase = DBWhereSingle.Create(DFVehicle.ID, editItem.Current.ID);
+            DBWhereBase dbWhereBase = DBWhereSingle.Create(DFEmployee.ID, editItem.Current.ID);
             editItem.Temporary = AppService.Invoke(AppService.BaseService, p =>
                 p.EmployeeGetBy(dbWhereBase)
             );
