@@ -101,5 +101,22 @@ namespace A1Client.Tests.BaseData
             Assert.Equal(employee.ID, LogIn(oldName + "x", "123456").Cache.OnlineEmployee.ID);
             Assert.ThrowsAny<Exception>(() => LogIn(oldName, "123456"));
         }
+
+        [Fact]
+        public void Multi_line_setting_set_to_its_default_takes_the_default()
+        {
+            var setting = new SettingValue
+            {
+                Code = "Setting_OrderNumberPrefixList", Value = "A\r\nB",
+                SettingParameter = new SettingParameter { Name = "运单号前缀", SettingType = "输入", InputType = "多行", IsHasDefaultValue = true, DefaultValue = "X\r\nY" }
+            };
+            var edit = new UCCompanyOfSettingEdit();
+            edit.InitializeUI(setting);
+
+            Field<DevExpress.XtraEditors.CheckEdit>(edit, "ck_IsUseDefaultValue").Checked = true;
+
+            Assert.True(setting.IsUseDefaultValue);
+            Assert.Equal("X\r\nY", setting.Value);
+        }
     }
 }
