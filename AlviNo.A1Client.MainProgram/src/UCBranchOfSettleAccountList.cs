@@ -32,10 +32,15 @@ namespace AlviNo.A1Client.MainProgram
             Loadgv_List();
             gc_list.DataSource = editList.Current;
             UpdateDataSource();
-            // These handlers are attached on every call and never detached in the code shown, so
-            // calling LoadInitialize a second time would add each broadcast row twice.
+            // These handlers are attached on every call and detached in CloseDispose, so calling
+            // LoadInitialize a second time would add each broadcast row twice.
             AppBroadcast.InsertSettleAccount += new BroadcastEventHandler(AppBroadcast_InsertSettleAccount);
             AppBroadcast.UpdateSettleAccount += new BroadcastEventHandler(AppBroadcase_UpdateSettleAccount);
+        }
+        public override void CloseDispose()
+        {
+            AppBroadcast.InsertSettleAccount -= new BroadcastEventHandler(AppBroadcast_InsertSettleAccount);
+            AppBroadcast.UpdateSettleAccount -= new BroadcastEventHandler(AppBroadcase_UpdateSettleAccount);
         }
         public void Loadgv_List()
         {
