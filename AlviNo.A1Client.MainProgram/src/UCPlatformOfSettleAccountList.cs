@@ -42,6 +42,11 @@ namespace AlviNo.A1Client.MainProgram {
             AppBroadcast.UpdateSettleAccount += AppBroadcase_UpdateSettleAccount;
         }
 
+        public override void CloseDispose() {
+            AppBroadcast.InsertSettleAccount -= AppBroadcast_InsertSettleAccount;
+            AppBroadcast.UpdateSettleAccount -= AppBroadcase_UpdateSettleAccount;
+        }
+
         public void Loadgv_List() {
             DBWhereSingle dbWhere = new DBWhereSingle();
             // Branch-grade staff ("网点") see only their own branch's accounts. Everyone else sees
