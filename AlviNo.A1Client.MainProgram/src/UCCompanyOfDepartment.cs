@@ -51,6 +51,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 if (Save())
                 {
+                    editItem.Current = null;
                     Reset();
                 }
             }
