@@ -134,6 +134,7 @@ namespace AlviNo.A1Client.MainProgram
             {
                 if (Save())
                 {
+                    this.editItem.Current = null;
                     Reset();
                 }
             }
