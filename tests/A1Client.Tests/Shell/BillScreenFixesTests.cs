@@ -162,5 +162,42 @@ namespace A1Client.Tests.Shell
             var view = Field<GridView>(search, "gv_List");
             Assert.Equal("West Branch", view.GetRowCellDisplayText(0, view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == "到达网点")));
         }
+
+        [Fact]
+        public void Self_pick_up_sign_stops_while_the_prepaid_freight_stays_unpaid()
+        {
+            LogIn("branch");
+            var order = Show(new UCOrder());
+            string id = "1" + (DateTime.Now.Ticks / 10000 % 100000000000L).ToString("00000000000");
+            Set(order, "txt_ID", id);
+            Set(order, "rg_PickUpType", "自提");
+            Set(order, "txt_SenderName", "Zhang San"); Set(order, "txt_SenderTel", "0571-1111111"); Set(order, "lk_SenderRegionID", "330100");
+            Set(order, "txt_ReceiverName", "Wang Wu"); Set(order, "txt_ReceiverTel", "0574-2222222"); Set(order, "lk_ReceiverRegionID", "330200");
+            Set(order, "txt_ReceiverStreet", "8 Zhongshan Road");
+            Set(order, "txt_Cargo1Name", "Books"); Set(order, "txt_Cargo1Piece", 1); Set(order, "txt_Cargo1Weight", 1m);
+            Set(order, "txt_FreightFee", 40m); Set(order, "txt_PayCashFee", 40m);
+            Set(order, "lk_InEmployeeID", AppOnline.Current.OnlineEmployee.Value.ID);
+            Assert.True((bool)typeof(UCOrder).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(order, null));
+            var list = Show(new UCCustomerSelfList());
+            Field<TextEdit>(list, "txt_ID").Text = id;
+            typeof(UCCustomerSelfList).GetMethod("btn_Search_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, null });
+            var dialogs = new List<Form>();
+
+            // Every dialog the sign opens is cancelled: the cash dialog first.
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<FormDialog>().LastOrDefault(f => f.Visible && f.Modal && !dialogs.Contains(f));
+                    if (form == null) return;
+                    dialogs.Add(form);
+                    form.Close();
+                };
+                timer.Start();
+                Press(list, "签收");
+            }
+
+            Assert.Equal(new[] { "UCPayCashConfirm" }, dialogs.Select(f => Field<UserControlBase>(f, "fControl").GetType().Name));
+        }
     }
 }
