@@ -400,6 +400,11 @@ namespace AlviNo.A1Client.MainProgram
                 }, "获取流水账失败！");
                 if (AppProgram.IsFinished)
                 {
+                    if (journalAccounts.Count == 0)
+                    {
+                        MessageBase.Current.Info(string.Format("运单[{0}]没有可挂账的到付运费！", list[0].ID));
+                        return;
+                    }
                     Bill bill = new Bill();
                     bill.BillDetails = new List<BillDetails>();
                     BillDetails details = new BillDetails();
