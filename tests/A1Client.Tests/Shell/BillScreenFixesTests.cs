@@ -163,10 +163,9 @@ namespace A1Client.Tests.Shell
             Assert.Equal("West Branch", view.GetRowCellDisplayText(0, view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == "到达网点")));
         }
 
-        [Fact]
-        public void Self_pick_up_sign_stops_while_the_prepaid_freight_stays_unpaid()
+        /// <summary>A self pick-up order opened at B1 for Ningbo (arriving at B2) through UCOrder; its number.</summary>
+        static string SelfPickUpOrder(decimal payCash, decimal arrive)
         {
-            LogIn("branch");
             var order = Show(new UCOrder());
             string id = "1" + (DateTime.Now.Ticks / 10000 % 100000000000L).ToString("00000000000");
             Set(order, "txt_ID", id);
@@ -175,12 +174,26 @@ namespace A1Client.Tests.Shell
             Set(order, "txt_ReceiverName", "Wang Wu"); Set(order, "txt_ReceiverTel", "0574-2222222"); Set(order, "lk_ReceiverRegionID", "330200");
             Set(order, "txt_ReceiverStreet", "8 Zhongshan Road");
             Set(order, "txt_Cargo1Name", "Books"); Set(order, "txt_Cargo1Piece", 1); Set(order, "txt_Cargo1Weight", 1m);
-            Set(order, "txt_FreightFee", 40m); Set(order, "txt_PayCashFee", 40m);
+            Set(order, "txt_FreightFee", payCash + arrive); Set(order, "txt_PayCashFee", payCash); Set(order, "txt_ArriveFee", arrive);
             Set(order, "lk_InEmployeeID", AppOnline.Current.OnlineEmployee.Value.ID);
             Assert.True((bool)typeof(UCOrder).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(order, null));
+            return id;
+        }
+
+        /// <summary>The self pick-up list showing this order, focused.</summary>
+        static UCCustomerSelfList SelfPickUpList(string id)
+        {
             var list = Show(new UCCustomerSelfList());
             Field<TextEdit>(list, "txt_ID").Text = id;
             typeof(UCCustomerSelfList).GetMethod("btn_Search_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, null });
+            return list;
+        }
+
+        [Fact]
+        public void Self_pick_up_sign_stops_while_the_prepaid_freight_stays_unpaid()
+        {
+            LogIn("branch");
+            var list = SelfPickUpList(SelfPickUpOrder(40m, 0m));
             var dialogs = new List<Form>();
 
             // Every dialog the sign opens is cancelled: the cash dialog first.
@@ -198,6 +211,18 @@ namespace A1Client.Tests.Shell
             }
 
             Assert.Equal(new[] { "UCPayCashConfirm" }, dialogs.Select(f => Field<UserControlBase>(f, "fControl").GetType().Name));
+        }
+
+        [Fact]
+        public void Arrive_fee_to_account_of_an_order_without_its_journal_row_here_is_reported()
+        {
+            var shown = LogIn("branch");
+            string id = SelfPickUpOrder(0m, 30m);
+            var list = SelfPickUpList(id);
+
+            Press(list, "到付挂账");
+
+            Assert.Contains(string.Format("运单[{0}]没有可挂账的到付运费！", id), shown);
         }
     }
 }
