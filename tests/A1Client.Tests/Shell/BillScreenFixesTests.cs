@@ -224,5 +224,19 @@ namespace A1Client.Tests.Shell
 
             Assert.Contains(string.Format("运单[{0}]没有可挂账的到付运费！", id), shown);
         }
+
+        [Fact]
+        public void Payment_bill_discount_goes_back_to_full_with_the_payment_when_the_verification_amount_changes()
+        {
+            LogIn("branch");
+            var screen = Show(new UCPaymentOrder());
+            Set(screen, "txt_ThisTimeVerificationAmount", 100m);
+            Set(screen, "txt_Discount", 90m);
+
+            Set(screen, "txt_ThisTimeVerificationAmount", 200m);
+
+            Assert.Equal(200m, Convert.ToDecimal(Field<BaseEdit>(screen, "txt_ThisTimeAmount").EditValue));
+            Assert.Equal(100m, Convert.ToDecimal(Field<BaseEdit>(screen, "txt_Discount").EditValue));
+        }
     }
 }
