@@ -22,7 +22,7 @@ namespace A1Client.Tests.Shell
     /// <summary>
     /// Bill screens and the order search through their own buttons against the stand-in server (stubs/A1Server on
     /// 127.0.0.1:8731, logins from its seed): the fund transfer after 新增, quick-added collection types, the order's
-    /// arriving branch.
+    /// arriving branch, the self pick-up list's 签收 and 到付挂账, the payment bill's discount.
     /// </summary>
     [Collection("Screens")]
     public class BillScreenFixesTests
