@@ -332,7 +332,9 @@ namespace AlviNo.A1Client.MainProgram
                             // Share is this task's weight over the summed weight, times the total,
                             // rounded to 2 places. The rounded amount is added to the running sum
                             // used by the last task.
-                            share = Math.Round((weighted / totalWeightTon) * TotalDriverFee, 2);
+                            share = totalWeightTon == 0
+                                ? Math.Round(TotalDriverFee / c, 2)
+                                : Math.Round((weighted / totalWeightTon) * TotalDriverFee, 2);
                             sharedDriverFee = sharedDriverFee + share;
                         }
                     }
