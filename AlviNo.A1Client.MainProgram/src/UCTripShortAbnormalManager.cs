@@ -741,7 +741,9 @@ namespace AlviNo.A1Client.MainProgram
                         // rounded to 2 places. For example, with a total of 100 and weights 1, 2
                         // and 3 (sum 6), the first gets 16.67 and the second 33.33, making sharedSum
                         // 50. The last then takes 100 - 50 = 50.
-                        currentfee = Math.Round((taskWeight / totalWeight) * totaldriverfee, 2);
+                        currentfee = totalWeight == 0
+                            ? Math.Round(totaldriverfee / count, 2)
+                            : Math.Round((taskWeight / totalWeight) * totaldriverfee, 2);
 
                         sharedSum = sharedSum + currentfee;
                     }
