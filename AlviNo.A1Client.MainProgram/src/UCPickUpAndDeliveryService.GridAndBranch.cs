@@ -354,6 +354,10 @@ namespace AlviNo.A1Client.MainProgram
             {
                 case "送货":
                     int focusedIndex = gv_selectDeliverTask.GetFocusedDataSourceRowIndex();
+                    if (focusedIndex < 0 || focusedIndex >= list_hasSelectDeliverTask.Count)
+                    {
+                        break;
+                    }
                     Task item = list_hasSelectDeliverTask[focusedIndex];
                     // The handler passed matches the list that holds the task, so the returned
                     // Order updates the right list.
@@ -361,6 +365,10 @@ namespace AlviNo.A1Client.MainProgram
                     break;
                 case "转货":
                     focusedIndex = gv_selectBranchToBranchTask.GetFocusedDataSourceRowIndex();
+                    if (focusedIndex < 0 || focusedIndex >= list_hasSelectBranchToBranchTask.Count)
+                    {
+                        break;
+                    }
                     item = list_hasSelectBranchToBranchTask[focusedIndex];
                     Program.DamageRegister(item.OrderID, new AlviNo.A1Client.Forms.Message.NotifyEventHandler(BranchToBranchTask_Notify));
                     break;
