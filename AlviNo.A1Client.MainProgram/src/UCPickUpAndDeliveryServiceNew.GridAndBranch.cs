@@ -15,6 +15,8 @@ namespace AlviNo.A1Client.MainProgram
 {
     public partial class UCPickUpAndDeliveryServiceNew : UserControlBase
     {
+        private GridView rightMenuView;
+
         /// <summary>
         /// 切换任务
         /// </summary>
@@ -454,6 +456,7 @@ namespace AlviNo.A1Client.MainProgram
         {
             if (e.Button == MouseButtons.Right)
             {
+                rightMenuView = sender as GridView;
                 // The branch setting item is offered only on the transfer assigned grid and hidden
                 // for all others.
                 if ((sender as GridView).Equals(gv_selectBranchToBranchTask))
@@ -485,10 +488,15 @@ namespace AlviNo.A1Client.MainProgram
                     SelectLoadBranch();
                     break;
                 case "复制单元格值":
-                    // Each non-null focused value overwrites the clipboard. When several grids
-                    // have a focused cell, the one checked last in this sequence is what gets
-                    // copied: consolidation, then transfer, delivery, pickup, and the unselected
-                    // grid first.
+                    // The right-clicked grid's focused value is copied. Failing that, each non-null
+                    // focused value overwrites the clipboard. When several grids have a focused
+                    // cell, the one checked last in this sequence is what gets copied:
+                    // consolidation, then transfer, delivery, pickup, and the unselected grid first.
+                    if (rightMenuView != null && rightMenuView.FocusedValue != null)
+                    {
+                        Clipboard.SetData(DataFormats.Text, rightMenuView.FocusedValue);
+                        break;
+                    }
                     if ((gc_UnSelectTasks.MainView as GridView).FocusedValue != null)
                     {
                         Clipboard.SetData(DataFormats.Text, (gc_UnSelectTasks.MainView as GridView).FocusedValue);
