@@ -37,6 +37,8 @@ namespace AlviNo.A1Client.MainProgram
         #endregion 构造函数
 
         #region 变量
+        private DevExpress.XtraGrid.Views.Grid.GridView rightMenuView;
+
         /// <summary>
         /// 失败的接货任务列表
         /// </summary>
@@ -679,6 +681,7 @@ namespace AlviNo.A1Client.MainProgram
         {
             if (e.Button == MouseButtons.Right)
             {
+                rightMenuView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
                 popupMenu1.ShowPopup(barManager1, Cursor.Position);
             }
         }
@@ -692,11 +695,11 @@ namespace AlviNo.A1Client.MainProgram
             switch (e.Item.Caption)
             {
                 case "复制单元格值":
-                    // The value is always taken from the pickup grid.
-                    if (gv_selectPickUpTask.FocusedValue != null)
+                    // The value is taken from the right-clicked grid.
+                    if (rightMenuView != null && rightMenuView.FocusedValue != null)
                     {
                         //复制到粘贴板(不能复制以.开头的)
-                        Clipboard.SetData(DataFormats.Text, gv_selectPickUpTask.FocusedValue);
+                        Clipboard.SetData(DataFormats.Text, rightMenuView.FocusedValue);
                     }
                     break;
             }
