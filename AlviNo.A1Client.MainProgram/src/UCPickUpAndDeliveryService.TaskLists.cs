@@ -36,10 +36,9 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         if (list_unBranchToBranchTask.Exists(x => x.OrderID.Equals(task.OrderID)))
                         {
-                            // Remove goes through Task's own Equals, while the Exists check above
-                            // matches on OrderID only. Either way a second task with the same
-                            // OrderID is never added by this path.
-                            list_unBranchToBranchTask.Remove(task);
+                            // The removal matches on OrderID like the Exists check above, so a
+                            // second task with the same OrderID is never added by this path.
+                            list_unBranchToBranchTask.RemoveAll(x => x.OrderID.Equals(task.OrderID));
                         }
                         else
                         {
@@ -67,7 +66,7 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         if (list_unCollectTask.Exists(x => x.OrderID.Equals(task.OrderID)))
                         {
-                            list_unCollectTask.Remove(task);
+                            list_unCollectTask.RemoveAll(x => x.OrderID.Equals(task.OrderID));
                         }
                         else
                         {
@@ -93,7 +92,7 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         if (list_unDeliverTask.Exists(x => x.OrderID.Equals(task.OrderID)))
                         {
-                            list_unDeliverTask.Remove(task);
+                            list_unDeliverTask.RemoveAll(x => x.OrderID.Equals(task.OrderID));
                         }
                         else
                         {
@@ -119,7 +118,7 @@ namespace AlviNo.A1Client.MainProgram
                     {
                         if (list_unPickupTask.Exists(x => x.OrderID.Equals(task.OrderID)))
                         {
-                            list_unPickupTask.Remove(task);
+                            list_unPickupTask.RemoveAll(x => x.OrderID.Equals(task.OrderID));
                         }
                         else
                         {
