@@ -36,12 +36,9 @@ namespace AlviNo.A1Client.MainProgram
                 switch (value) {
                     case "接货":
                         if ((sender as DevExpress.XtraEditors.TextEdit).Equals(txt_inputBillID)) {
-                            // string.Contains is case-sensitive and matches part of a number. The
-                            // typed text is trimmed and upper-cased, and the first task whose
-                            // OrderID contains it is taken. A partial number such as the last four
-                            // digits can therefore pick an unintended task when several share
-                            // them.
-                            Task enableModel = list_pickupTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputBillID.Text.Trim().ToUpper()));
+                            // The typed text is trimmed and upper-cased and must equal the whole
+                            // OrderID; the comparison is case-sensitive.
+                            Task enableModel = list_pickupTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputBillID.Text.Trim().ToUpper()));
                             if (enableModel != null) {
                                 // The tick is cleared so that the task does not arrive on the
                                 // selected side already ticked.
@@ -65,7 +62,7 @@ namespace AlviNo.A1Client.MainProgram
                         }
 
                         if ((sender as DevExpress.XtraEditors.TextEdit).Equals(txt_inputRemoveBillID)) {
-                            Task touchModel = list_hasSelectPickupTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputRemoveBillID.Text.Trim().ToUpper()));
+                            Task touchModel = list_hasSelectPickupTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputRemoveBillID.Text.Trim().ToUpper()));
                             if (touchModel != null) {
                                 // Pickup tasks in this status cannot be taken back off the trip.
                                 // The method returns before anything is moved or refreshed.
@@ -90,7 +87,7 @@ namespace AlviNo.A1Client.MainProgram
                         break;
                     case "送货":
                         if ((sender as DevExpress.XtraEditors.TextEdit).Equals(txt_inputBillID)) {
-                            Task matchModel = list_deliverTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputBillID.Text.Trim().ToUpper()));
+                            Task matchModel = list_deliverTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputBillID.Text.Trim().ToUpper()));
                             if (matchModel != null) {
                                 // Tasks already in this status are refused before any field on the
                                 // task changes.
@@ -115,7 +112,7 @@ namespace AlviNo.A1Client.MainProgram
                         }
 
                         if ((sender as DevExpress.XtraEditors.TextEdit).Equals(txt_inputRemoveBillID)) {
-                            Task touchModel = list_hasSelectDeliverTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputRemoveBillID.Text.Trim().ToUpper()));
+                            Task touchModel = list_hasSelectDeliverTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputRemoveBillID.Text.Trim().ToUpper()));
                             if (touchModel != null) {
                                 this.ClearTaskSetting(touchModel, true);
                                 list_deliverTask.Add(touchModel);
@@ -142,7 +139,7 @@ namespace AlviNo.A1Client.MainProgram
 
                             Branch endBranch = this.glu_EndBranchID.GetSelectedDataRow() as Branch;
 
-                            Task enableModel = list_branchToBranchTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputBillID.Text.Trim().ToUpper()));
+                            Task enableModel = list_branchToBranchTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputBillID.Text.Trim().ToUpper()));
                             if (enableModel != null) {
                                 enableModel.IsChecked = false;
                                 // The fee flags follow the on-behalf box as it stands when the
@@ -171,7 +168,7 @@ namespace AlviNo.A1Client.MainProgram
                         }
 
                         if ((sender as DevExpress.XtraEditors.TextEdit).Equals(txt_inputRemoveBillID)) {
-                            Task touchModel = list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputRemoveBillID.Text.Trim().ToUpper()));
+                            Task touchModel = list_hasSelectBranchToBranchTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputRemoveBillID.Text.Trim().ToUpper()));
                             if (touchModel != null) {
                                 this.ClearTaskSetting(touchModel, true);
                                 list_branchToBranchTask.Add(touchModel);
@@ -188,7 +185,7 @@ namespace AlviNo.A1Client.MainProgram
                         break;
                     case "集货":
                         if ((sender as DevExpress.XtraEditors.TextEdit).Equals(txt_inputBillID)) {
-                            Task enableModel = list_collectTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputBillID.Text.Trim().ToUpper()));
+                            Task enableModel = list_collectTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputBillID.Text.Trim().ToUpper()));
                             if (enableModel != null) {
                                 if (enableModel.Status.Equals("结束")) {
                                     MessageBase.Current.Warn("选中的数据中为【结束】状态的任务，不能进行移除操作，请检查！");
@@ -213,7 +210,7 @@ namespace AlviNo.A1Client.MainProgram
                         }
 
                         if ((sender as DevExpress.XtraEditors.TextEdit).Equals(txt_inputRemoveBillID)) {
-                            Task touchModel = list_hasSelectCollectTask.FirstOrDefault(x => x.OrderID.Contains(txt_inputRemoveBillID.Text.Trim().ToUpper()));
+                            Task touchModel = list_hasSelectCollectTask.FirstOrDefault(x => x.OrderID.Equals(txt_inputRemoveBillID.Text.Trim().ToUpper()));
                             if (touchModel != null) {
                                 this.ClearTaskSetting(touchModel, false);
                                 list_collectTask.Add(touchModel);
