@@ -274,7 +274,9 @@ namespace AlviNo.A1Client.MainProgram
             this.txt_Driver1Name.EditValue = this.fEditItem.Driver1Name;
             this.txt_Driver1Mobile.EditValue = this.fEditItem.Driver1Mobile;
             this.txt_Remark.EditValue = this.fEditItem.Remark;
+            this.DisabledLinkage = true;
             this.ck_IsBehalf.EditValue = this.fEditItem.IsBehalf;
+            this.DisabledLinkage = false;
             this.txt_IsBehalf_ItemsDescription.EditValue = this.fEditItem.IsBehalf ? this.fEditItem.IsBehalf_ItemsDescription : null;
 
             this.UpdateDataSource();
