@@ -297,10 +297,11 @@ namespace AlviNo.A1Client.MainProgram
                     fEditList.AddRange(fEditItem.TaskList);
                     AppSort.ByPickUpTypeAsc(fEditList);
 
-                    // Only a refresh clears the cancelled-task list. Pending removals are dropped
-                    // because the server copy is now the source of truth. The initial load in
-                    // ShownInitialize does not clear this list.
+                    // Only a refresh clears the cancelled-task and cancelled-route lists. Pending
+                    // removals are dropped because the server copy is now the source of truth. The
+                    // initial load in ShownInitialize does not clear these lists.
                     fEditListCancel.Clear();
+                    fEditListRouteCancel.Clear();
 
                     foreach (Route item in fEditListRoute)
                     {
