@@ -331,8 +331,8 @@ namespace AlviNo.A1Client.MainProgram {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void btn_AddRoute_Click(object sender, EventArgs e) {
-            // 加2是因为还有起始和直送这2个不算到达网点。
-            if (fEditListRoute.Count - 2 >= TripSetting.Current.MaxArriveBranchCount) {
+            // 减1是因为起始(直送)这1个不算到达网点。
+            if (fEditListRoute.Count - 1 >= TripSetting.Current.MaxArriveBranchCount) {
                 MessageBase.Current.Warn(string.Format("[到达网点]数量达到上限 {0} 个，请优化路线！", TripSetting.Current.MaxArriveBranchCount));
                 return;
             }
