@@ -168,6 +168,28 @@ namespace A1Client.Tests.OrdersTrips
         }
 
         [Fact]
+        public void New_trip_stays_editable_where_it_was_made_and_is_locked_when_shown_by_its_id()
+        {
+            LogIn("branch", "a1branch");
+            var screen = new UCTripSender();
+            FormDialog.Create(screen).Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<DevExpress.XtraEditors.BaseEdit>(screen, "lk_VehicleID").EditValue = "V1";
+            Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_Driver1Name").EditValue = "张师傅";
+            Field<DevExpress.XtraEditors.BaseEdit>(screen, "txt_Driver1Mobile").EditValue = "13800000000";
+            Assert.True((bool)Invoke(screen, "Save"));
+            var shown = new UCTripSender();
+            shown.Open(Field<Trip>(screen, "fEditItem").ID);
+            FormDialog.Create(shown).Show();
+            System.Windows.Forms.Application.DoEvents();
+
+            Assert.True(Field<DevExpress.XtraEditors.SimpleButton>(screen, "btn_AddRoute").Enabled);
+            Assert.Equal("新单", Field<Trip>(shown, "fEditItem").Status);
+            Assert.False(Field<DevExpress.XtraEditors.SimpleButton>(shown, "btn_AddRoute").Enabled);
+            Assert.False(Field<DevExpress.XtraEditors.SimpleButton>(shown, "btn_RemoveRoute").Enabled);
+        }
+
+        [Fact]
         public void Short_trip_on_the_road_is_found_by_the_abnormal_manager()
         {
             LogIn("branch", "a1branch");

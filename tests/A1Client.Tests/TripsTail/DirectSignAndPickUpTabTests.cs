@@ -205,5 +205,28 @@ namespace A1Client.Tests.TripsTail
             Func<int, string, string> cell = (row, caption) => view.GetRowCellDisplayText(row, view.Columns.Cast<GridColumn>().Single(c => c.Caption == caption));
             Assert.Equal(shown.OrderBy(s => s), Enumerable.Range(0, view.RowCount).Select(i => cell(i, "发货人") + " | " + cell(i, "接货地址")).OrderBy(s => s));
         }
+
+        [Fact]
+        public void Enter_on_an_empty_waybill_box_takes_no_pick_up_task()
+        {
+            LogIn("branch", "a1branch");
+            var pre = Show(new UCPreOrderEdit());
+            Set(pre, "glu_SenderRegionID", "330100"); Set(pre, "glu_ReceiverRegionID", "330100");
+            Set(pre, "txt_LinkMan", "Zhou Qi"); Set(pre, "txt_ReceiverStreet", "9 Jiefang Road");
+            Set(pre, "txt_CargoName", "Tea"); Set(pre, "txt_CargoPiece", 3);
+            Press(pre, "保存");
+            var car = Show(new UCPickUpAndDeliveryServiceNew());
+            Set(car, "rg_taskType", "接货");
+            Click(car, "btn_getTask_Click");
+            int open = Field<List<Task>>(car, "list_pickupTask").Count;
+            var input = Field<TextEdit>(car, "txt_inputBillID");
+            input.Text = "";
+
+            car.GetType().GetMethod("txt_BillID_KeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(car, new object[] { input, new KeyEventArgs(Keys.Enter) });
+
+            Assert.Empty(Field<List<Task>>(car, "list_hasSelectPickupTask"));
+            Assert.Equal(open, Field<List<Task>>(car, "list_pickupTask").Count);
+        }
+
     }
 }

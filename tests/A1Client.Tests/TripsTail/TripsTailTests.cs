@@ -186,6 +186,22 @@ namespace A1Client.Tests.TripsTail
         }
 
         [Fact]
+        public void Transfer_trip_fee_is_split_evenly_over_tasks_whose_orders_weigh_nothing()
+        {
+            LogIn();
+            var trip = NewTrip("转货");
+            trip.Status = "在途";
+            trip.TotalDriverFee = 100m;
+            trip.ListBranchToBranchTask.Add(new Task { ID = "T1", Status = "结束", Order = new Order() });
+            trip.ListBranchToBranchTask.Add(new Task { ID = "T2", Status = "结束", Order = new Order() });
+
+            var screen = Open(new UCPickUpAndDeliveryEnd(trip));
+
+            var tasks = Field<Trip>(screen, "bindingTrip").ListBranchToBranchTask;
+            Assert.Equal(new[] { 50m, 50m }, new[] { tasks[0].DriverFee, tasks[1].DriverFee });
+        }
+
+        [Fact]
         public void Company_change_list_shows_only_finished_out_going_trips()
         {
             LogIn();
