@@ -96,9 +96,6 @@ namespace AlviNo.Utility
                                                         string B = value.ToString().Substring(1, (1));
                                                         return UpperCash.ConvertChinese(B);
                                                 }
-                                                // The lower bound 9999.9 lets in amounts such as
-                                                // 9999.95, which print with four integer digits, so
-                                                // index 0 is then the thousands digit.
                                                 if (value > Convert.ToDecimal(9999.9) && value < (Convert.ToDecimal("100000")))
                                                 {
                                                         string B = value.ToString().Substring(0, (1));
