@@ -98,9 +98,10 @@ namespace A1Client.Tests.ScreensOpen
             {
                 timer.Tick += (s, e) =>
                 {
-                    // A dialog is acted on once it has loaded (no wait window over it).
+                    // A dialog is acted on once it has loaded: Mono shows it during its Load, and the wait there
+                    // runs this timer before the wait window is up, so no wait may be open.
                     var dialog = Application.OpenForms.OfType<FormDialog>().LastOrDefault(f => f.Visible && !handled.Contains(f));
-                    if (dialog == null || handled.Count >= dialogs.Length || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) return;
+                    if (dialog == null || handled.Count >= dialogs.Length || WaitingManager.OpenCount > 0 || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) return;
                     handled.Add(dialog);
                     try
                     {

@@ -105,7 +105,7 @@ namespace A1Client.Tests.Server
                 timer.Tick += (s, e) =>
                 {
                     var form = Application.OpenForms.OfType<FormDialog>().LastOrDefault(f => f.Visible && f.Modal);
-                    if (handled || form == null || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) return;
+                    if (handled || form == null || WaitingManager.OpenCount > 0 || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) return;
                     handled = true;
                     dialog(Field<UserControlBase>(form, "fControl"));
                     if (form.Visible) form.Close();
