@@ -167,19 +167,24 @@ namespace A1Client.Tests.Finance
             Assert.Null(Field<Bill>(edit, "fEditItem").ID);
         }
 
-        [Fact]
-        public void Fund_transfer_sent_is_found_by_its_number_and_opened_by_its_receiver()
+        /// <summary>A fund transfer to BP3 of this amount, saved through UCFundTransferOrder; the saved bill.</summary>
+        static Bill SaveFundTransfer(Messages messages, decimal amount)
         {
-            var messages = LogInWithJournalType();
             var edit = Open(new UCFundTransferOrder());
             Set(edit, "date_BillDate", DateTime.Today);
             Set(edit, "lk_ReceiverBusinessPartner", "BP3");
             Set(edit, "lk_JournalAccountType", "AOQTSR");
             Set(edit, "rg_SettlementType", "银行转账");
-            Set(edit, "txt_TotalAmount", 500m);
+            Set(edit, "txt_TotalAmount", amount);
             Set(edit, "lk_Operator", "E3");
             Assert.True((bool)Invoke(edit, "Save"), string.Join(" | ", messages.Shown.Concat(messages.Errors)) + AppProgram.Exception);
-            Bill saved = Field<Bill>(edit, "fEditItem");
+            return Field<Bill>(edit, "fEditItem");
+        }
+
+        [Fact]
+        public void Fund_transfer_sent_is_found_by_its_number_and_opened_by_its_receiver()
+        {
+            Bill saved = SaveFundTransfer(LogInWithJournalType(), 500m);
 
             var list = Open(new UCFundTransferOrderList());
             Set(list, "txt_BillNum", saved.BillNum);
@@ -195,16 +200,7 @@ namespace A1Client.Tests.Finance
         [Fact]
         public void Receivable_list_refreshed_before_any_search_lists_only_receivables()
         {
-            var messages = LogInWithJournalType();
-            var edit = Open(new UCFundTransferOrder());
-            Set(edit, "date_BillDate", DateTime.Today);
-            Set(edit, "lk_ReceiverBusinessPartner", "BP3");
-            Set(edit, "lk_JournalAccountType", "AOQTSR");
-            Set(edit, "rg_SettlementType", "银行转账");
-            Set(edit, "txt_TotalAmount", 200m);
-            Set(edit, "lk_Operator", "E3");
-            Assert.True((bool)Invoke(edit, "Save"), string.Join(" | ", messages.Shown.Concat(messages.Errors)) + AppProgram.Exception);
-            string id = Field<Bill>(edit, "fEditItem").ID;
+            string id = SaveFundTransfer(LogInWithJournalType(), 200m).ID;
 
             var list = Open(new UCReceivableOrderList());
             Invoke(list, "Call", "刷新");
