@@ -137,6 +137,13 @@ namespace AlviNo.A1Client.Forms.Controls
         {
             var list = AppOnline.Current.VehicleList.Items;
 
+            // Integration keeps only "一体车" and TrailerTractor only "挂车用牵引车"; All, MyBranch
+            // and OutGoing keep every category.
+            if (DataSourceCategory == VehicleDataSourceCategory.Integration)
+                list = list.Where(p => p.Category == "一体车").ToList();
+            else if (DataSourceCategory == VehicleDataSourceCategory.TrailerTractor)
+                list = list.Where(p => p.Category == "挂车用牵引车").ToList();
+
             // Disabled vehicles are dropped unless IsShowDisabled is true; the setting only takes
             // effect the next time the data source is loaded.
             if (!IsShowDisabled)

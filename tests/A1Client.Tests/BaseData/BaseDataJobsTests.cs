@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.Forms;
+using AlviNo.A1Client.Forms.Controls;
 using AlviNo.A1Client.Forms.Generic;
 using AlviNo.A1Client.MainProgram;
 using AlviNo.A1Client.MainProgram.Generic;
@@ -81,6 +83,28 @@ namespace A1Client.Tests.BaseData
             list.CloseDispose();
 
             Assert.False(rows.Find(v => v.ID == vehicle.ID).IsEnabled);
+        }
+
+        [Fact]
+        public void Vehicle_lookup_lists_only_its_category()
+        {
+            LogIn("platform", "a1platform");
+            Func<string, Vehicle> add = category => AppService.Invoke<BaseServiceClient, Vehicle>(AppService.BaseService, p => p.VehicleAdd(new Vehicle
+            {
+                Name = "浙B" + Guid.NewGuid().ToString("N").Substring(0, 5), Category = category, CompanyID = "C1", IsEnabled = true
+            }));
+            var integration = add("一体车");
+            var tractor = add("挂车用牵引车");
+            AppOnline.Cache(LogIn("platform", "a1platform").Cache);
+
+            Func<VehicleDataSourceCategory, IEnumerable<string>> listed = category =>
+            {
+                var lookUp = new VehicleGridLookUpEdit { DataSourceCategory = category };
+                lookUp.LoadInitialize();
+                return lookUp.Items.Select(v => v.ID).Intersect(new[] { integration.ID, tractor.ID });
+            };
+            Assert.Equal(new[] { integration.ID }, listed(VehicleDataSourceCategory.Integration));
+            Assert.Equal(new[] { tractor.ID }, listed(VehicleDataSourceCategory.TrailerTractor));
         }
 
         [Fact]
