@@ -86,6 +86,11 @@ namespace AlviNo.A1Client.MainProgram
         {
             UCCargoDamageRegisterEdit uc = new UCCargoDamageRegisterEdit(orderid);
             Function function = AppOnline.Current.OnlineFunctionList.Items.Find(x => x.Name.Equals("货损货差登记"));
+            if (function == null)
+            {
+                MessageBase.Current.Warn("你没有【货损货差登记】的权限，请联系管理员");
+                return;
+            }
             uc.FunctionID =function.ID;
             uc.Text = "货损货差登记";
             uc.Notify += new NotifyEventHandler(uc_NotifyToTaskOfOrderEntity.Invoke);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using AlviNo.A1Client.Forms.Generic;
+using AlviNo.A1Client.Forms.Message;
 using AlviNo.A1Client.Forms.Schema;
 using AlviNo.A1Client.MainProgram;
 using AlviNo.A1Client.MainProgram.Generic;
@@ -135,6 +136,28 @@ namespace A1Client.Tests.OrdersTrips
 
             Assert.False((bool)Invoke(edit, "Save"));
             Assert.Contains(messages.Shown, s => s.Contains("不相等"));
+        }
+
+        [Fact]
+        public void Cargo_damage_register_without_the_function_right_warns()
+        {
+            var messages = LogIn("branch", "a1branch");
+            var items = AppOnline.Current.OnlineFunctionList.Items;
+            var removed = items.FindAll(x => x.Name == "货损货差登记");
+            items.RemoveAll(x => x.Name == "货损货差登记");
+            try
+            {
+                // Program is internal: its DamageRegister is called through a delegate, so any exception escapes unwrapped.
+                var register = (Action<string, NotifyEventHandler>)Delegate.CreateDelegate(typeof(Action<string, NotifyEventHandler>),
+                    typeof(UCOrder).Assembly.GetType("AlviNo.A1Client.MainProgram.Program").GetMethod("DamageRegister"));
+                register("YD0001", (s, e) => { });
+
+                Assert.Contains("你没有【货损货差登记】的权限，请联系管理员", messages.Shown);
+            }
+            finally
+            {
+                items.AddRange(removed);
+            }
         }
 
         [Fact]
