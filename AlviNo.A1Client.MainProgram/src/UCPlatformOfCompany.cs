@@ -123,11 +123,12 @@ namespace AlviNo.A1Client.MainProgram
                     this.txt_EmployeeName.Enabled = false;
                     this.txt_EmployeeRealName.Enabled = false;
                     this.txt_EmployeeLoginName.Enabled = false;
+                    // Set before SetText and SetButton, which branch on it; later saves call modify
+                    // instead of add.
+                    IsOpenMode = true;
                     SetText();
                     SetButton();
                     RefreshButtonVisible();  //刷新可见按钮
-                    // Later saves call modify instead of add.
-                    IsOpenMode = true;
                 }
             }
             else if (CaseWhen(caption, "保存并新增"))

@@ -210,5 +210,26 @@ namespace A1Client.Tests.Server
                 p => p.BranchFindBy(DBWhereSingle.Create(DFBranch.CompanyID, AppOnline.Current.OnlineCompany.Value.ID)));
             Assert.Equal(new[] { "公司" + Tag + "总部", "分部" + Tag }.OrderBy(n => n), branches.Where(b => b.Category == "内部网点").Select(b => b.Name).OrderBy(n => n));
         }
+
+        [Fact]
+        public void Company_saved_from_the_platform_menu_is_then_in_edit_mode()
+        {
+            var messages = LogIn("platform", "a1platform");
+            string login = "edt" + Tag;
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var edit = OpenFromMenu(main, "UCPlatformOfCompany");
+                Set(edit, "txt_Name", "编辑公司" + Tag); Set(edit, "txt_Linkman", "Zhang"); Set(edit, "txt_Tel", "0571-88886666");
+                Set(edit, "lk_RegionID", "330100"); Set(edit, "txt_Street", "1 Road");
+                Set(edit, "txt_EmployeeName", login); Set(edit, "txt_EmployeeRealName", "Admin"); Set(edit, "txt_EmployeeLoginName", login);
+                Invoke(edit, "Call", "保存");
+                Assert.True(edit.IsOpenMode, string.Join("\n", messages.Shown));
+                Assert.Equal(edit.FunctionName + " - 编辑公司" + Tag, edit.Text);
+                Assert.True(edit.Buttons.FindButton("刷新").Visible);
+                Assert.False(edit.Buttons.FindButton("保存并新增").Visible);
+                Assert.False(edit.Buttons.FindButton("重置").Visible);
+            }
+        }
     }
 }
