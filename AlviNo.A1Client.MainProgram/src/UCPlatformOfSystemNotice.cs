@@ -79,7 +79,7 @@ namespace AlviNo.A1Client.MainProgram
         public override void ShownInitialize()
         {
             this.lk_CompanyID.ShownInitialize();
-            this.Text = string.Format("{0} - {1}", this.FunctionName, this.IsOpenMode ? "新增" : "修改");
+            this.Text = string.Format("{0} - {1}", this.FunctionName, this.IsOpenMode ? "修改" : "新增");
             this.UpdateButtons();            
             if (this.IsOpenMode)
                 this.Fill();
@@ -103,7 +103,7 @@ namespace AlviNo.A1Client.MainProgram
                     // Save already sets open mode. The title and buttons are refreshed here
                     // because Save does not update them.
                     this.IsOpenMode = true;
-                    this.Text = string.Format("{0} - {1}", this.FunctionName, this.IsOpenMode ? "新增" : "修改");
+                    this.Text = string.Format("{0} - {1}", this.FunctionName, this.IsOpenMode ? "修改" : "新增");
                     this.UpdateButtons();                  
 
                 }//end if.

@@ -304,6 +304,24 @@ namespace A1Client.Tests.Server
         }
 
         [Fact]
+        public void Platform_notice_opened_from_the_menu_is_titled_new_then_modify_once_saved()
+        {
+            var messages = ScreenTest.LogIn("platform", "a1platform", new Messages());
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var edit = ScreenTest.Opened(ScreenTest.ClickMenu(main, "UCPlatformOfSystemNotice"));
+                Assert.EndsWith(" - 新增", edit.Text);
+                Set(edit, "txt_Name", NewName("通知"));
+                Set(edit, "txt_Content", "今晚维护");
+                Set(edit, "rg_Grade", "平台");
+                Invoke(edit, "Call", "保存");
+                Assert.True(edit.IsOpenMode, string.Join(" | ", messages.Shown));
+                Assert.EndsWith(" - 修改", edit.Text);
+            }
+        }
+
+        [Fact]
         public void Disabled_employee_is_refused_at_login()
         {
             LogIn("company", "a1company");
