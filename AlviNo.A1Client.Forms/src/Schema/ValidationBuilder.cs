@@ -869,19 +869,19 @@ namespace AlviNo.A1Client.Forms.Schema
                 // A lookup with no selected data row is judged by its typed text, not by
                 // EditValue. Blank text is treated as null, so it is reported only under
                 // IsNullOrWhiteSpace. Non-blank text that matched no row is reported as not
-                // existing.
+                // existing. With ignore set, either text goes to the overload that checks nothing.
                 if (edit.GetSelectedDataRow() == null)
                 {
                     string text = edit.Text.Trim();
 
-                    if (string.IsNullOrEmpty(text))
+                    if (ignore || string.IsNullOrEmpty(text))
                     {
                         return this.Validate(null, edit, ValidationDescription.Create(item.Text), options, ignore);
                     }
                     else
                     {
-                        // This "not found" message is added without consulting options or ignore,
-                        // and item.Text fills the {0} placeholder.
+                        // This "not found" message is added without consulting options, and
+                        // item.Text fills the {0} placeholder.
                         return this.Append(new ValidationItem(edit, ValidationDescription.Create(item.Text, "【{0}】所输入的内容不存在！").ToString()));
                     }
                 }

@@ -119,6 +119,18 @@ namespace A1Client.Tests.Forms
         }
 
         [Fact]
+        public void Validate_LookUpWithUnknownTextHonoursIgnore()
+        {
+            // No row carries the key, so the lookup shows the text with no selected row.
+            var item = new DevExpress.XtraLayout.LayoutControlItem { Text = "站点", Control = new DevExpress.XtraEditors.LookUpEdit { EditValue = "东站" } };
+            var vb = new ValidationBuilder();
+            Assert.False(vb.Validate(item, ValidationLengthOption.IsNullOrWhiteSpace, true));
+            Assert.Empty(vb.Value);
+            Assert.True(vb.Validate(item, ValidationLengthOption.IsNullOrWhiteSpace, false));
+            Assert.Equal(new[] { "【站点】所输入的内容不存在！" }, vb.Value.ConvertAll(i => i.Description));
+        }
+
+        [Fact]
         public void ValidateFormatAndRange_NameTheField()
         {
             var vb = new ValidationBuilder();
