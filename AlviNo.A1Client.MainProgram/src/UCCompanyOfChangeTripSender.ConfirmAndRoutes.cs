@@ -36,7 +36,8 @@ namespace AlviNo.A1Client.MainProgram {
  
             if (!builder.Validate(lci_date_BusinessDate)) {
                 // A trip date earlier than the current business date gets its own message. This
-                // only runs when the layout item's own validation has already failed.
+                // runs only when the layout item's own check added no message, that is, when a
+                // date was entered.
                 if (date_BusinessDate.DateTime.Date < AppOnline.Current.BusinessDate) {
                     builder.Append(new ValidationItem(date_BusinessDate, "【趟次日期】超出【业务期间】！"));
                 }
