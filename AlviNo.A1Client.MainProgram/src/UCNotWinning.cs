@@ -47,7 +47,7 @@ namespace AlviNo.A1Client.MainProgram
         public override void ShownInitialize()
         {
             lk_CompanyID.ShownInitialize();
-            Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "新增" : "修改");
+            Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "修改" : "新增");
             UpdateButtons();
             if (IsOpenMode)
             {
@@ -79,7 +79,7 @@ namespace AlviNo.A1Client.MainProgram
                 if (Save())
                 {
                     IsOpenMode = true;
-                    Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "新增" : "修改");
+                    Text = string.Format("{0} - {1}", FunctionName, IsOpenMode ? "修改" : "新增");
                     UpdateButtons();
                 }
                 return;

@@ -322,6 +322,24 @@ namespace A1Client.Tests.Server
         }
 
         [Fact]
+        public void Not_winning_prize_opened_from_the_menu_is_titled_new_then_modify_once_saved()
+        {
+            var messages = ScreenTest.LogIn("platform", "a1platform", new Messages());
+            using (var main = new FormMain())
+            {
+                main.Show();
+                var edit = ScreenTest.Opened(ScreenTest.ClickMenu(main, "UCNotWinning"));
+                Assert.EndsWith(" - 新增", edit.Text);
+                Set(edit, "txt_Prize", NewName("奖品"));
+                Set(edit, "txt_Worth", "10");
+                Set(edit, "rg_Grade", "平台");
+                Invoke(edit, "Call", "保存");
+                Assert.True(edit.IsOpenMode, string.Join(" | ", messages.Shown));
+                Assert.EndsWith(" - 修改", edit.Text);
+            }
+        }
+
+        [Fact]
         public void Disabled_employee_is_refused_at_login()
         {
             LogIn("company", "a1company");
