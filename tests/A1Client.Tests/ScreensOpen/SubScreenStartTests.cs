@@ -94,14 +94,18 @@ namespace A1Client.Tests.ScreensOpen
         {
             var handled = new HashSet<Form>();
             Exception failed = null;
+            int quiet = 0;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
                     // A dialog is acted on once it has loaded: Mono shows it during its Load, and the wait there
-                    // runs this timer before the wait window is up, so no wait may be open.
+                    // runs this timer before the wait window is up (its worker may even have ended), so no wait may
+                    // be open for three ticks in a row.
                     var dialog = Application.OpenForms.OfType<FormDialog>().LastOrDefault(f => f.Visible && !handled.Contains(f));
-                    if (dialog == null || handled.Count >= dialogs.Length || WaitingManager.OpenCount > 0 || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) return;
+                    if (dialog == null || handled.Count >= dialogs.Length || WaitingManager.OpenCount > 0 || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) { quiet = 0; return; }
+                    if (++quiet < 3) return;
+                    quiet = 0;
                     handled.Add(dialog);
                     try
                     {

@@ -62,12 +62,14 @@ namespace A1Client.Tests.Server
         static void WithDialog(Messages messages, Action act, Action<UserControlBase> dialog)
         {
             bool handled = false;
+            int quiet = 0;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
                     var form = Application.OpenForms.OfType<FormDialog>().LastOrDefault(f => f.Visible && f.Modal);
-                    if (handled || form == null || WaitingManager.OpenCount > 0 || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) return;
+                    if (handled || form == null || WaitingManager.OpenCount > 0 || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) { quiet = 0; return; }
+                    if (++quiet < 3) return;
                     handled = true;
                     dialog(Field<UserControlBase>(form, "fControl"));
                     if (form.Visible) form.Close();
@@ -82,12 +84,14 @@ namespace A1Client.Tests.Server
         static UserControlBase OpenFromMenu(FormMain main, string type, Action<UserControlBase> pick = null)
         {
             bool picked = pick == null;
+            int quiet = 0;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
                     var dialog = Application.OpenForms.OfType<FormDialog>().LastOrDefault(f => f.Visible && f.Modal);
-                    if (picked || dialog == null || WaitingManager.OpenCount > 0 || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) return;
+                    if (picked || dialog == null || WaitingManager.OpenCount > 0 || Application.OpenForms.OfType<FormWaiting>().Any(f => f.Visible)) { quiet = 0; return; }
+                    if (++quiet < 3) return;
                     picked = true;
                     pick(Field<UserControlBase>(dialog, "fControl"));
                 };
