@@ -303,35 +303,19 @@ namespace A1Client.Tests.Server
             Assert.DoesNotContain(LoginByClient("branch", "a1branch").SystemNoticeList, n => n.Name == title);
         }
 
-        [Fact]
-        public void Platform_notice_opened_from_the_menu_is_titled_new_then_modify_once_saved()
+        [Theory]
+        [InlineData("UCPlatformOfSystemNotice", "txt_Name", "txt_Content", "今晚维护")]
+        [InlineData("UCNotWinning", "txt_Prize", "txt_Worth", "10")]
+        public void Screen_opened_from_the_menu_is_titled_new_then_modify_once_saved(string type, string nameField, string otherField, string otherValue)
         {
             var messages = ScreenTest.LogIn("platform", "a1platform", new Messages());
             using (var main = new FormMain())
             {
                 main.Show();
-                var edit = ScreenTest.Opened(ScreenTest.ClickMenu(main, "UCPlatformOfSystemNotice"));
+                var edit = ScreenTest.Opened(ScreenTest.ClickMenu(main, type));
                 Assert.EndsWith(" - 新增", edit.Text);
-                Set(edit, "txt_Name", NewName("通知"));
-                Set(edit, "txt_Content", "今晚维护");
-                Set(edit, "rg_Grade", "平台");
-                Invoke(edit, "Call", "保存");
-                Assert.True(edit.IsOpenMode, string.Join(" | ", messages.Shown));
-                Assert.EndsWith(" - 修改", edit.Text);
-            }
-        }
-
-        [Fact]
-        public void Not_winning_prize_opened_from_the_menu_is_titled_new_then_modify_once_saved()
-        {
-            var messages = ScreenTest.LogIn("platform", "a1platform", new Messages());
-            using (var main = new FormMain())
-            {
-                main.Show();
-                var edit = ScreenTest.Opened(ScreenTest.ClickMenu(main, "UCNotWinning"));
-                Assert.EndsWith(" - 新增", edit.Text);
-                Set(edit, "txt_Prize", NewName("奖品"));
-                Set(edit, "txt_Worth", "10");
+                Set(edit, nameField, NewName("标题"));
+                Set(edit, otherField, otherValue);
                 Set(edit, "rg_Grade", "平台");
                 Invoke(edit, "Call", "保存");
                 Assert.True(edit.IsOpenMode, string.Join(" | ", messages.Shown));
